@@ -1,0 +1,2401 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Data;
+using Gradience.AutoUpdate;
+using System.Diagnostics;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using System.IO;
+using System.Drawing.Printing;
+using Microsoft.Win32;
+using ZenmeBex;
+using RALDALIN.HrCalendar.ShareLib;
+
+
+namespace RALDALIN.HrCalendar
+{
+    public partial class MainForm : System.Windows.Forms.Form
+    {
+        DAO.HREmployee HREmployee = new RALDALIN.HrCalendar.DAO.HREmployee();
+        DAO.HRCompany HRCompany = new RALDALIN.HrCalendar.DAO.HRCompany();
+        private Entity.Person4 person;
+
+        public String SSN = "";
+        /// <summary>
+        /// Read by drawAll: whether reason ids are printed in each day cell.
+        /// </summary>
+        public bool includeReason = true;
+        /// <summary>
+        /// Omit flag passed to the first load, the employee list, the search and the calendar. The
+        /// employee list may change it.
+        /// </summary>
+        public bool omitFlagStates = true;
+        /// <summary>
+        /// Last result of bindingSourceEmployee.Find, shared by several handlers. -1 means not
+        /// found.
+        /// </summary>
+        public int bindSourcePostion;
+
+        public DataTable EmployeeTable;
+        public frmEmployeeList frmEmployeelist;
+
+        /// <summary>
+        /// Year printed by drawAll. It is replaced whenever an absence calendar is opened.
+        /// </summary>
+        public int year = 2008;
+
+        DAO.HRCompany HRCompanyDao = new DAO.HRCompany();
+
+        
+        private UpdateChecker checker;
+
+        int pageMonth;
+        int monthLine;
+        int totalheight;
+        int oldmonth;
+        /// <summary>
+        /// Set from the print dialog before printing or previewing. drawAll switches its layout on
+        /// it.
+        /// </summary>
+        bool landscape;
+        bool newPage;
+
+        /// <summary>
+        /// Set through the sent event of frmPersonalInformation when a new record is saved.
+        /// </summary>
+        public bool newSave = false;
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+            frmHRcalendar frmHRcalendar2 = new frmHRcalendar();
+            frmHRcalendar2.OmitFlag = omitFlagStates;
+            frmHRcalendar2.StartPosition = FormStartPosition.CenterParent;
+            frmHRcalendar2.ShowDialog();
+        }
+
+        private void benifToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmBenefit frmBenefit2 = new frmBenefit();
+            frmBenefit2.ShowDialog();
+        }
+
+        private void vacationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            try
+            {
+
+                frmReportVacSick FrmReportVacSick2 = new frmReportVacSick();
+                FrmReportVacSick2.SSN = this.SSN;
+                if (FrmReportVacSick2.ShowDialog() == DialogResult.OK)
+                {
+                    frmReport frm = new frmReport();
+
+                    try
+                    {
+                        string selectStr = FrmReportVacSick2.selection;
+                        string suffix = FrmReportVacSick2.print_range;
+                        // Report file, selection and formulas all come from the dialog. The window
+                        // opens as an MDI child of this form.
+                        frm.setReportSource(FrmReportVacSick2.rptName);
+                        frm.setReportDataSet(null);
+                        frm.setFormula("detail", FrmReportVacSick2.detail);
+                        frm.setFormula("print_range", suffix);
+                        frm.setFormula("Title", FrmReportVacSick2.reportName);
+
+                        frm.Text = FrmReportVacSick2.reportName;
+
+                        frm.setReportSelectionFormula(selectStr);
+                        frm.MdiParent = this;
+                        frm.Show();
+                        frm.disposeDoc();
+
+                    }
+                    catch (Exception ex)
+                    {
+                        // A failed setup disposes the report window, so no empty child stays open.
+                        // Errors end here without a message.
+                        frm.Dispose();
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void corportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            try
+            {
+                frm.setReportSource("HOLLIST.rpt");
+                frm.setReportDataSet(null);
+                frm.Text = RALDALIN.HrCalendar.ShareLib.HRConsts.wndHolidayTitle;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void toolBarToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Click only flips Checked. CheckedChanged does the showing and hiding.
+            if (toolBarToolStripMenuItem.Checked)
+            {
+                toolBarToolStripMenuItem.Checked = false;
+            }
+            else
+            {
+                toolBarToolStripMenuItem.Checked = true;
+            }
+
+        }
+
+
+        private void menuEmployees_Click(object sender, EventArgs e)
+        {
+            frmEmployeeList frmEmployeelist2 = new frmEmployeeList();
+            frmEmployeelist2.ShowDialog();
+        }
+
+        private void personInformationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            showPersonInfoDialog(false);
+
+        }
+
+        private void frmPerson_sent(bool saveNew)
+        {
+            this.newSave = saveNew;
+        }
+
+        /// <summary>
+        /// Opens the personal information dialog. With isSave true it opens in new-record mode, and
+        /// the sent event sets newSave. Afterwards the current employee follows the SSN the dialog
+        /// ends on.
+        /// </summary>
+        private void showPersonInfoDialog(bool isSave)
+        {
+            frmPersonalInformation frmPersonalInformation2 = new frmPersonalInformation();
+            if (isSave)
+            {
+                frmPersonalInformation2.sent += new frmPersonalInformation.setNewSave(frmPerson_sent);
+                frmPersonalInformation2.isSave = true;
+            }
+            else
+            {
+                frmPersonalInformation2.isSave = false;
+            }
+            frmPersonalInformation2.StartPosition = FormStartPosition.CenterParent;
+            frmPersonalInformation2.ssn = this.SSN;
+            frmPersonalInformation2.EmployeeTable = this.EmployeeTable;
+            frmPersonalInformation2.ShowDialog();
+            this.SSN = frmPersonalInformation2.ssn;
+            setTitle(this.SSN);
+            if (this.EmployeeTable != null)
+            {
+                bindingSourceEmployee.DataSource = EmployeeTable;
+
+                // The binding source is reset to EmployeeTable first, so Find searches the current
+                // table. A result of -1 keeps the old position.
+                bindSourcePostion = bindingSourceEmployee.Find("SSN", frmPersonalInformation2.ssn.ToString());
+                if (bindSourcePostion != -1)
+                {
+                    bindingSourceEmployee.Position = bindSourcePostion;
+                    SSN = frmPersonalInformation2.ssn.ToString();
+                    setTitle(SSN);
+
+                }
+            }
+        }
+
+        private void braToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmBranchOfficeList frmBranchOfficeList2 = new frmBranchOfficeList();
+            frmBranchOfficeList2.ShowDialog();
+        }
+
+        private void departmentsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmDepartmentList frmDepartmentList2 = new frmDepartmentList();
+            frmDepartmentList2.ShowDialog();
+        }
+
+        private void positionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmPosition frmPosition2 = new frmPosition();
+            frmPosition2.ShowDialog();
+        }
+
+        private void employmentToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmEmployeeStatusList frmEmployeeStatusList2 = new frmEmployeeStatusList();
+            frmEmployeeStatusList2.ShowDialog();
+        }
+
+        private void resoncodesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReason frmReason2 = new frmReason();
+            frmReason2.ShowDialog();
+        }
+
+        private void paymentToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmPaymentFrequencies frm = new frmPaymentFrequencies();
+            frm.ShowDialog();
+        }
+
+        private void holidaysToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmHolidays frmHolidays2 = new frmHolidays();
+            frmHolidays2.ShowDialog();
+        }
+
+        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void newEmployeeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            // The title is set first, then the dialog opens in new-record mode.
+            this.Text = HRConsts.newEmployee;
+            showPersonInfoDialog(true);
+        }
+
+        private void eEOToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            frmEEOMessage eeoForm = null;
+            Entity.CompanyPreference cpEntity = HRCompanyDao.getCompanyInfo();
+            // A missing preference row, or EEOMsg false, shows the EEO message before the list.
+            if (cpEntity == null || cpEntity.EEOMsg == false)
+            {
+                try
+                {
+                    eeoForm = new frmEEOMessage();
+                    eeoForm.ShowDialog();
+                }
+                finally
+                {
+                    eeoForm.Dispose();
+                }
+            }
+            frmEEOService eeoService = new frmEEOService();
+            try
+            {
+                eeoService.ShowDialog();
+            }
+            finally
+            {
+                eeoService.Dispose();
+            }
+        }
+        private void setDefaultState()
+        {
+            StateMessage.Text = HRConsts.help;
+        }
+
+        /// <summary>
+        /// Adds default reason codes only when the list is empty. A list with even one row is left
+        /// as it is.
+        /// </summary>
+        public void addReasonDefaultValues()
+        {
+            //Load the reason info first time
+            DataSet ReasonList = HRCompanyDao.getReasonList();
+
+            if ((ReasonList.Tables[0] != null) && (ReasonList.Tables[0].Rows.Count == 0))
+            {
+                HRCompanyDao.addDefaultReasons();
+
+            }
+        }
+
+        /// <summary>
+        /// Adds default payment frequencies only when none exist.
+        /// </summary>
+        public void addPayFrequencyDefaultValues()
+        {
+            //Load the paymentfrequencyInfo first time
+            DataSet payFrequencies = HRCompanyDao.getPaymentFrequenciesList();
+
+            //Add the payment frequencues info in payment frequencues table when program was run in first
+            if (payFrequencies.Tables[0] != null && payFrequencies.Tables[0].Rows.Count == 0)
+            {
+                HRCompanyDao.addDefaultFrequnces();
+            }
+        }
+
+        /// <summary>
+        /// Adds default EEO service entries only when none exist.
+        /// </summary>
+        public void addEEOServiceDefaultValues()
+        {
+            DataSet serviceList = HRCompanyDao.getEEOServiceList();
+            //Add the eeo info when he was run first time
+            if (serviceList.Tables[0] != null && serviceList.Tables[0].Rows.Count == 0)
+            {
+                HRCompanyDao.addDefaultRaceService();
+
+            }
+        }
+
+        /// <summary>
+        /// Adds default race entries only when none exist.
+        /// </summary>
+        public void addEEODefaultValues()
+        {
+            //Load the eeo info first time
+            DataSet RaceList = HRCompanyDao.getEEORaceList();
+            //Add the race info default value when he was run in first time
+            if (RaceList.Tables[0] != null && RaceList.Tables[0].Rows.Count == 0)
+            {
+                HRCompanyDao.addDefaultRace();
+
+            }
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // Backup and restore are offered only for the standalone setup.
+            if (!HRCompany.IsStandaloneApp())
+            {
+                MenuBackUP.Enabled = false;
+                menuStore.Enabled = false;
+            }
+
+            setTitle(SSN);
+            // Setting Checked raises CheckedChanged, which shows the toolbar.
+            toolBarToolStripMenuItem.Checked = true;
+
+            // Same text and format as timer_Tick, so the clock is filled before the first tick.
+            statusTime.Text = "  " + DateTime.Now.ToString("hh:mm tt");
+        }
+
+
+        public void MainForm_Shown(object sender, EventArgs e)
+        {
+            // Without a valid key, the product key dialog must succeed. Cancelling it disposes the
+            // main form and skips every later step: login, employee load and update check.
+            if (!License.checkKey())
+            {
+                frmProductKey frmProductKey2 = new frmProductKey();
+                if (frmProductKey2.ShowDialog() == DialogResult.Cancel)
+                {
+                    this.Dispose();
+                    return;
+                }
+            }
+
+            // A demo licence is judged by its expiry date. A full licence is judged by its maximum
+            // year further down.
+            if (License.IsDemo)
+            {
+                // Cancel on this message lets startup continue. Each command then asks again
+                // through ExpiredDemoAskKey. Only cancelling the key dialog closes the form.
+                if (License.DemoExpired)
+                {
+                    if (HyperlinkMsgBox.Show("This demo of HRcalendar has expired.\r\nTo purchase visit vendor.example or click OK to enter product key.", "HRcalendar", "vendor.example", "http://www.vendor.example/products/hrcalendar", MessageBoxButtons.OKCancel, MessageBoxIcon.Error) == DialogResult.OK)
+                    {
+                        frmProductKey frmProductKey2 = new frmProductKey();
+                        if (frmProductKey2.ShowDialog() == DialogResult.Cancel)
+                        {
+                            this.Dispose();
+                            return;
+                        }
+                    } 
+                }
+                else
+                {
+                    // Reminder while the demo is still running. The registry value holds the next
+                    // date, stored with DateTime.ToBinary, on which the warning may show again.
+                    // The warning shows whenever that date is before today.
+                    bool showMessage = false;
+                    // Days added to today when the next reminder date is stored. With 6, the next
+                    // warning comes 7 days later, because the stored day itself is not before
+                    // today.
+                    int RegValue = 6;
+
+                    // The last 15 days switch the reminder to daily. Example: expiry on day 30
+                    // gives day 15 here, so from day 16 on RegValue becomes 0.
+                    DateTime DemoExpireMsg = License.DemoExpire.AddDays(-15);
+                    // The key is per user and created if missing, so each Windows user has a
+                    // separate reminder schedule.
+                    RegistryKey regKeyDemo = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Gradience\Demo");
+                    // With nothing stored, the default is yesterday, so the first run always shows
+                    // the warning. The value is written as a QWord and read back as a long for
+                    // FromBinary.
+                    DateTime regValue = DateTime.FromBinary((long)regKeyDemo.GetValue(@"HRcalendar", DateTime.Today.AddDays(-1).ToBinary()));
+
+                    if ((DemoExpireMsg < DateTime.Today) && (regValue < DateTime.Today))
+                    {
+                        if (regValue > DateTime.Today)
+                        {
+                            regValue = DateTime.Today - TimeSpan.FromDays(1);
+                        }
+
+                        // Storing today itself makes the stored date past by tomorrow, so the
+                        // warning repeats each day.
+                        RegValue = 0;
+                    }
+
+                    showMessage = regValue < DateTime.Today;
+
+                    if (showMessage)
+                    {
+                        HyperlinkMsgBox.Show("This demo of HRcalendar will expire on " + License.DemoExpire.ToShortDateString() + ".\r\nTo purchase visit vendor.example.", "HRcalendar", "vendor.example", "http://www.vendor.example/products/hrcalendar", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        // The next date is written only after a warning was shown. A day without a
+                        // warning leaves the stored date in place.
+                        regKeyDemo.SetValue("HRcalendar", DateTime.Today.AddDays(RegValue).ToBinary(), RegistryValueKind.QWord);
+                    }
+                    
+                }
+            }
+            else
+            {
+                bool versionExpired = false;
+                // A maximum year of 0 means no year limit, and both year checks are skipped.
+                if (License.MaximumYear() != 0)
+                {
+                    // The version counts as expired once the calendar year is past the licensed
+                    // year. The message only informs, and startup goes on.
+                    if (DateTime.Now.Year > License.MaximumYear())
+                    {
+                        HyperlinkMsgBox.Show("Sorry, this version of HRcalendar has expired.\r\n"
+                                                           + "To upgrade to the " + DateTime.Now.Year.ToString() + " version visit vendor.example or enter the new product key found in the Quick Start Guide by selecting\r\nHelp > Enter Product Key option from the File Menu within the application.", HRConsts.applicationTitle + " " + License.MaximumYear().ToString() + " Has Expired", "vendor.example", "http://www.vendor.example/products/hrcalendar-net-renew", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        versionExpired = true;
+                    }
+                }
+
+                // The warning runs from midnight on November 15 of the licensed year to the end of
+                // that year. It is skipped when the expired message was already shown.
+                if (!versionExpired && License.MaximumYear() != 0 && DateTime.Now > new DateTime(License.MaximumYear(), 11, 15))
+                {
+                    HyperlinkMsgBox.Show("Warning, this version of HRcalendar expires at the end of December " + License.MaximumYear().ToString() + ".\r\n"
+                                               + "To upgrade visit vendor.example or enter the new product key found in the Quick Start Guide by selecting\r\nHelp > Enter Product Key option from the File Menu within the application.",
+                                                HRConsts.applicationTitle + " " + License.MaximumYear().ToString() + " is Expiring", "vendor.example", "http://www.vendor.example/products/hrcalendar-net-renew", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+
+            // A standalone licence on a client server setup asks for a new key. The check runs
+            // again afterwards, because only a different key can lift the limit. Cancel, or a key
+            // that is still standalone, closes the form.
+            if (License.IsStandalone && !HRCompany.IsStandaloneApp())
+            {
+                HyperlinkMsgBox.Show("This application is not licensed for client server access.\r\nTo find out more and purchase visit vendor.example.", "HRcalendar Licensing", "vendor.example", "http://www.vendor.example/products/hrcalendar", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+                frmProductKey frmProductKey2 = new frmProductKey();
+                if (frmProductKey2.ShowDialog() == DialogResult.Cancel)
+                {
+                    this.Dispose();
+                    return;
+                }
+
+                if (License.IsStandalone)
+                {
+                    HyperlinkMsgBox.Show("This application is not licensed for client server access.\r\nTo find out more and purchase visit vendor.example.", "HRcalendar Licensing", "vendor.example", "http://www.vendor.example/products/hrcalendar", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    this.Dispose();
+                    return;
+                }
+            }
+
+            // With an empty SSN the title shows the not-selected text, plus the demo prefix under
+            // a demo licence.
+            setTitle("");
+
+            //Check if user name and pass is required
+            Entity.CompanyPreference cpEntity = HRCompanyDao.getCompanyInfo();
+            // A non-blank Internal value in the company preference turns on the login prompt.
+            // Cancel there closes the form.
+            if (cpEntity != null && cpEntity.Internal != null && cpEntity.Internal.Trim().Length > 0)
+            {
+                frmLogin frmLogin2 = new frmLogin();
+                if (frmLogin2.ShowDialog() == DialogResult.Cancel)
+                {
+                    this.Dispose();
+                    return;
+                }
+            }
+
+            // The form starts at opacity 0, so the window stays invisible until every licence and
+            // login gate above has passed.
+            this.Opacity = 1;
+
+            setDefaultState();
+
+            // The first employee of the list, with omitFlagStates applied, becomes current. An
+            // empty list leaves SSN blank.
+            DataSet employees = HRCompanyDao.getEmployees(omitFlagStates);
+
+            if (employees.Tables[0].Rows.Count > 0)
+            {
+                SSN = employees.Tables[0].Rows[0]["SSN"].ToString();
+
+                if (SSN.Length > 0)
+                {
+                    // The binding source must hold the table before MoveFirst can act on it.
+                    RefreshBinding(SSN, employees.Tables[0]);
+                    bindingSourceEmployee.MoveFirst();
+                }
+            }
+
+            // The file version of the running executable is the one the update check compares
+            // against.
+            FileVersionInfo info = FileVersionInfo.GetVersionInfo(Application.ExecutablePath);
+
+            // The product id given to the update check depends on whether the licence is
+            // standalone.
+            if (License.IsStandalone)
+                checker = new UpdateChecker(GradienceProductId.HRcalendarWN, info.FileVersion);
+            else
+                checker = new UpdateChecker(GradienceProductId.HRcalendar, info.FileVersion);
+
+            // checker is assigned only here, so the Check for Updates command depends on Shown
+            // having reached this line.
+            checker.PerformCheckAsynch();
+        }
+
+        private void MenuItemRace_Click(object sender, EventArgs e)
+        {
+            frmEEOMessage eeoForm = null;
+            // Same gate as the EEO service list: a missing preference or EEOMsg false shows the
+            // message first.
+            Entity.CompanyPreference cpEntity = HRCompanyDao.getCompanyInfo();
+            if (cpEntity == null || cpEntity.EEOMsg == false)
+            {
+                try
+                {
+                    eeoForm = new frmEEOMessage();
+                    eeoForm.ShowDialog();
+                }
+                finally
+                {
+                    eeoForm.Dispose();
+                }
+            }
+            frmEEORaceList eeoEthincity = new frmEEORaceList();
+            try
+            {
+                eeoEthincity.ShowDialog();
+            }
+            finally
+            {
+                eeoEthincity.Dispose();
+            }
+
+        }
+
+        /// <summary>
+        /// Updates the title for the given SSN and enables the employee commands. An empty SSN
+        /// shows the not-selected text. This method only enables those items and never disables
+        /// them.
+        /// </summary>
+        public void setTitle(String SSN)
+        {
+            if (SSN.Length != 0)
+            {
+                newEmployeeToolStripMenuItem.Enabled = true;
+                personInformationToolStripMenuItem.Enabled = true;
+                calendarToolStripMenuItem.Enabled = true;
+                benifitsToolStripMenuItem.Enabled = true;
+                salaryHistoryToolStripMenuItem.Enabled = true;
+                abentToolStripMenuItem.Enabled = true;
+
+            }
+
+            string demoExpireMessage = "";
+            if (License.IsDemo)
+            {
+                // The expiry day itself still reads "expires on". From the next day the text reads
+                // "expired on".
+                if (License.DemoExpire >= DateTime.Now.Date)
+                {
+                    demoExpireMessage = string.Format("[ DEMO expires on: {0} ] ", License.DemoExpire.ToShortDateString());
+                }
+                else
+                {
+                    demoExpireMessage = string.Format("[ DEMO expired on: {0} ] ", License.DemoExpire.ToShortDateString());
+                }
+            }
+
+            if (SSN.Length == 0)
+                this.Text = demoExpireMessage + HRConsts.notSelectMsg;
+            else
+            {
+                // A non-empty SSN is looked up in the database on every call, so each navigation
+                // step costs one query.
+                Entity.Person4 person = HREmployee.getPersons(SSN);
+                this.Text = demoExpireMessage + "HRcalendar - " + person.FIRST_NAME + " " + person.LAST_NAME;
+            }
+                
+                
+        }
+
+        /// <summary>
+        /// Makes dt the data behind both the binding source and EmployeeTable, then moves to the
+        /// row with the given SSN. A null table changes nothing.
+        /// </summary>
+        public void RefreshBinding(String SSN, DataTable dt)
+        {
+            if (dt != null)
+            {
+                bindingSourceEmployee.DataSource = dt;
+
+                EmployeeTable = dt;
+                if (SSN.Length > 0)
+                {
+                    // Find returns -1 when no row matches, and the position is then left where it
+                    // was.
+                    bindSourcePostion = bindingSourceEmployee.Find("SSN", SSN);
+                }
+
+                if (bindSourcePostion > -1)
+                {
+                    bindingSourceEmployee.Position = bindSourcePostion;
+                }
+            }
+        }
+
+        /// <summary>
+        /// "new" shows the new-employee title. Any other value shows the not-selected text.
+        /// </summary>
+        public void MainForm_setNewTitle(String type)
+        {
+            if (type.Equals("new"))
+                this.Text = HRConsts.newEmployee;
+            else
+                this.Text = HRConsts.notSelectMsg;
+        }
+
+        private void EmployeeList_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            try
+            {
+                frmEmployeelist = new frmEmployeeList();
+                // While the list is open, it changes this window's title through
+                // MainForm_setNewTitle.
+                frmEmployeelist.sent += new frmEmployeeList.setNewTitle(this.MainForm_setNewTitle);
+                frmEmployeelist.SSN = this.SSN;
+                frmEmployeelist.parentForm = this;
+                frmEmployeelist.omitFlag = this.omitFlagStates;
+                frmEmployeelist.ShowDialog();
+                this.SSN = frmEmployeelist.SSN;
+                // A blank SSN from the list leaves the binding and the title as they were.
+                if (this.SSN.Trim().Length > 0)
+                {
+                    RefreshBinding(this.SSN, frmEmployeelist.EmployeeSourceTable);
+                    setTitle(this.SSN);
+                }
+
+                // The omit choice made in the list is kept for the next list, search and calendar.
+                this.omitFlagStates = frmEmployeelist.omitFlag;
+
+            }
+            finally
+            {
+                // Also runs when the dialog throws, so the list form is always released.
+                frmEmployeelist.Dispose();
+            }
+
+        }
+
+        public void benifitsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmBenefitList frmBenefitList2 = new frmBenefitList();
+            frmBenefitList2.ssn = this.SSN;
+            frmBenefitList2.EmployeeTable = this.EmployeeTable;
+            frmBenefitList2.StartPosition = FormStartPosition.CenterParent;
+            frmBenefitList2.ShowDialog();
+            // The dialog may move to another employee. The binding, the title and SSN follow the
+            // SSN it returns.
+            RefreshBinding(frmBenefitList2.ssn, this.EmployeeTable);
+            setTitle(frmBenefitList2.ssn);
+            this.SSN = frmBenefitList2.ssn;
+        }
+
+        private void salaryHistoryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmSalaryHistory frmSalaryHistory2 = new frmSalaryHistory();
+            frmSalaryHistory2.ssn = this.SSN;
+            frmSalaryHistory2.EmployeeTable = this.EmployeeTable;
+            frmSalaryHistory2.StartPosition = FormStartPosition.CenterParent;
+            frmSalaryHistory2.ShowDialog();
+            // Same rule as benefits: the binding, the title and SSN follow the employee the dialog
+            // ends on.
+            RefreshBinding(frmSalaryHistory2.ssn, EmployeeTable);
+            setTitle(frmSalaryHistory2.ssn);
+            this.SSN = frmSalaryHistory2.ssn;
+        }
+
+        private void toolStripButton2_Click(object sender, EventArgs e)
+        {
+            frmEmployeeList frmEmployee2 = null;
+
+                frmEmployee2 = new frmEmployeeList();
+                frmEmployee2.ShowDialog();
+        }
+
+        private void NextEmployee_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            // Before any employee list is loaded, navigation does nothing.
+            if (EmployeeTable == null)
+                return;
+
+            // Next wraps around: in a 5-row table, position 4 goes to 0.
+            if (bindingSourceEmployee.Position == EmployeeTable.Rows.Count - 1 )
+            {
+                bindingSourceEmployee.Position = 0;
+            }
+            else
+            {
+                bindingSourceEmployee.MoveNext();
+            }
+
+            if (EmployeeTable != null)
+            {
+                // The table row is picked by the binding position. These line up only while the
+                // binding source has no sort or filter.
+                SSN = EmployeeTable.Rows[bindingSourceEmployee.Position]["SSN"].ToString();
+                setTitle(SSN);
+            }
+
+        }
+
+        private void PreviousEmployee_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            if (EmployeeTable == null)
+                return;
+
+            // Previous also wraps: position 0 goes to the last row, e.g. 4 in a 5-row table.
+            if (bindingSourceEmployee.Position == 0)
+            {
+                bindingSourceEmployee.Position = EmployeeTable.Rows.Count - 1;
+            }
+            else
+            {
+                bindingSourceEmployee.MovePrevious();
+            }
+
+            if (EmployeeTable != null)
+            {
+                SSN = EmployeeTable.Rows[bindingSourceEmployee.Position]["SSN"].ToString();
+                setTitle(SSN);
+            }
+
+        }
+
+        private void FirstEmployee_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            if (EmployeeTable == null)
+                return;
+
+
+            bindingSourceEmployee.MoveFirst();
+
+            if (EmployeeTable != null)
+            {
+                SSN = EmployeeTable.Rows[bindingSourceEmployee.Position]["SSN"].ToString();
+                setTitle(SSN);
+            }
+
+        }
+
+        private void LastEmployee_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            if (EmployeeTable == null)
+                return;
+
+            bindingSourceEmployee.MoveLast();
+
+            if (EmployeeTable != null)
+            {
+                SSN = EmployeeTable.Rows[bindingSourceEmployee.Position]["SSN"].ToString();
+                setTitle(SSN);
+            }
+
+        }
+
+        private void SearchEmployee_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            if (EmployeeTable == null)
+                return;
+
+            using (frmSearchLastName searchName = new frmSearchLastName())
+            {
+                // The search gets the same omit flag that the employee list uses.
+                searchName.Omitflag = this.omitFlagStates;
+                if (searchName.ShowDialog() == DialogResult.OK && searchName.SSN.Length > 0)
+                {
+                    // An SSN that is not in the loaded table leaves the current employee
+                    // unchanged.
+                    bindSourcePostion = bindingSourceEmployee.Find("SSN", searchName.SSN.ToString());
+                    if (bindSourcePostion != -1)
+                    {
+                        bindingSourceEmployee.Position = bindSourcePostion;
+                        SSN = searchName.SSN.ToString();
+                        setTitle(SSN);
+
+                    }
+                }
+            }
+        }
+
+        private void calendarToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmHRcalendar frmCalendar = new frmHRcalendar();
+            try
+            {
+                // With no employee selected, the error is shown. The finally block still disposes
+                // the calendar form.
+                if (this.SSN.Length == 0)
+                {
+                    MessageBox.Show(HRConsts.calenderMessage, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                frmCalendar.OmitFlag = omitFlagStates;
+                frmCalendar.SSN = this.SSN;
+                frmCalendar.EmployeeTable = this.EmployeeTable;
+                frmCalendar.ShowDialog();
+                this.SSN = frmCalendar.SSN;
+                setTitle(this.SSN);
+                if (EmployeeTable != null)
+                {
+                    bindingSourceEmployee.DataSource = EmployeeTable;
+
+                    // Realigns the binding with the SSN the calendar ended on.
+                    bindSourcePostion = bindingSourceEmployee.Find("SSN", SSN.ToString());
+                    if (bindSourcePostion != -1)
+                    {
+                        bindingSourceEmployee.Position = bindSourcePostion;
+                        setTitle(SSN);
+
+                    }
+                }
+            }
+            finally
+            {
+                frmCalendar.Dispose();
+            }
+        }
+
+        private void btnCalendar_MouseHover(object sender, EventArgs e)
+        {
+            StateMessage.Text = HRConsts.stateCalendarMsg;
+        }
+
+        private void btnEmployee_MouseHover(object sender, EventArgs e)
+        {
+            StateMessage.Text = HRConsts.stateEmployeeMsg;
+        }
+
+        private void btnPerson_MouseHover(object sender, EventArgs e)
+        {
+            StateMessage.Text = HRConsts.stateInfoMsg;
+        }
+
+        private void btnPerson_MouseLeave(object sender, EventArgs e)
+        {
+            setDefaultState();
+        }
+
+        private void btnEmployee_MouseLeave(object sender, EventArgs e)
+        {
+            setDefaultState();
+        }
+
+        private void btnCalendar_MouseLeave(object sender, EventArgs e)
+        {
+            setDefaultState();
+        }
+
+        /// <summary>
+        /// Sets the report items of the File menu from the open MDI children. Print and Preview
+        /// only apply to the absence calendar, which printDocument draws through drawAll.
+        /// </summary>
+        private void getMDIChild()
+        {
+            System.Windows.Forms.Form[] lstFrm = this.MdiChildren;
+            // With no children open, all report items are hidden.
+            if (lstFrm.Length == 0)
+            {
+                menuCloseReport.Visible = false;
+                menuPrintPreview.Visible = false;
+                menuPrintReport.Visible = false;
+                SeparatorReport.Visible = false;
+            }
+
+            bool check = false;
+            for (int i = 0; i < lstFrm.Length; i++)
+            {
+                if (lstFrm[i] is frmReportAbSence)
+                {
+                    check = true;
+                }
+            }
+            // When an absence calendar is open, the items are shown and printing is enabled.
+            if (check && lstFrm.Length > 0)
+            {
+
+                menuCloseReport.Visible = true;
+                menuPrintPreview.Visible = true;
+                menuPrintReport.Visible = true;
+                menuPrintPreview.Enabled = true;
+                menuPrintReport.Enabled = true;
+                SeparatorReport.Visible = true;
+
+            }
+
+            // When only other children are open and the items were already showing, Close Report
+            // stays usable and printing is disabled.
+            if (check == false && lstFrm.Length > 0 && menuCloseReport.Visible)
+            {
+
+                menuCloseReport.Visible = true;
+                menuPrintPreview.Visible = true;
+                menuPrintReport.Visible = true;
+                menuPrintPreview.Enabled = false;
+                menuPrintReport.Enabled = false;
+                SeparatorReport.Visible = true;
+            }
+        }
+
+        private void abentToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmWhichYear wich = new frmWhichYear();
+
+            if (wich.ShowDialog() == DialogResult.OK)
+            {
+                // The employee is looked up before the window opens, for its title.
+                Entity.Person4 employee = HREmployee.getPersons(this.SSN);
+                RALDALIN.HrCalendar.frmReportAbSence absenceCalendar = new RALDALIN.HrCalendar.frmReportAbSence();
+
+                absenceCalendar.year = wich.year;
+                absenceCalendar.Text = wich.reportName + " , " + employee.FIRST_NAME + " " + employee.LAST_NAME;
+
+                // drawAll prints year, includeReason and SSN from the main form, so they are kept
+                // here as well as on the new window.
+                this.year = wich.year;
+
+                absenceCalendar.includeReason = wich.includeReason;
+                this.includeReason = wich.includeReason;
+                
+                absenceCalendar.MdiParent = this;
+                absenceCalendar.SSN = this.SSN;
+                absenceCalendar.Show();
+
+                int res = 0;
+                // Every open absence calendar is switched to the current employee and year, so all
+                // of them match what Print produces.
+                for (res = 0; res < MdiChildren.Length; res++)
+                {
+                    if (MdiChildren[res] is RALDALIN.HrCalendar.frmReportAbSence)
+                    {
+                        ((RALDALIN.HrCalendar.frmReportAbSence)MdiChildren[res]).SSN = this.SSN;
+                        ((RALDALIN.HrCalendar.frmReportAbSence)MdiChildren[res]).year = wich.year;
+                    }
+                        
+                }
+                menuCloseReport.Visible = true;
+                menuPrintPreview.Visible = true;
+                menuPrintReport.Visible = true;
+                SeparatorReport.Visible = true;
+                // The toolbar toggle is hidden once an absence calendar opens.
+                toolBarToolStripMenuItem.Visible = false;
+                
+                
+            }
+
+        }
+
+        private void btnPerson_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            // With no employee selected, the toolbar button opens the dialog in new-record mode.
+            if (SSN.Length > 0)
+                showPersonInfoDialog(false);
+            else
+                showPersonInfoDialog(true);
+
+        }
+
+
+        private void absenceeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmABSREPTDIALOG wich = new frmABSREPTDIALOG();
+            wich.StartPosition = FormStartPosition.CenterParent;
+            wich.ssn = this.SSN;
+            if (wich.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                frmReport frm = new frmReport();
+                frm.setReportSource(wich.filename);
+                frm.setReportDataSet(null);
+                frm.setReportSelectionFormula(wich.selection);
+                frm.setFormula("Title", wich.reportname);
+                frm.Text = wich.reportname;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+        }
+
+        private void resonCodeListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            try
+            {
+                frm.setReportSource("REALIST.rpt");
+                frm.setReportDataSet(null);
+                frm.Text = HRConsts.wndReportReasonTitle;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void salaryHistoryToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmSalaryCondition FrmSalaryCondition2 = new frmSalaryCondition();
+
+            try
+            {
+                    FrmSalaryCondition2.SSN = this.SSN;
+                    // The title starts with a literal double quote character.
+                    FrmSalaryCondition2.reportName = "\"" + "Salary History";
+                    if (FrmSalaryCondition2.ShowDialog() == DialogResult.OK)
+                    {
+                        frmReport frm = new frmReport();
+                        frm.setReportSource("empsal.rpt");
+                        frm.setReportDataSet(null);
+                        frm.setReportSelectionFormula(FrmSalaryCondition2.selection);
+                        frm.setFormula("Title", FrmSalaryCondition2.reportName);
+
+                        frm.Text = FrmSalaryCondition2.reportName;
+                        frm.MdiParent = this;
+                        frm.Show();
+                        frm.disposeDoc();
+                    }
+            }
+            catch (Exception ex)
+            {
+
+            }
+        }
+
+        private void employeeBinToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            RALDALIN.HrCalendar.frmReportBenfit frmReportBenfit = new frmReportBenfit();
+            try
+            {
+                    frmReportBenfit.SSN = this.SSN;
+                    if (frmReportBenfit.ShowDialog() == DialogResult.OK)
+                    {
+                        frmReport frm = new frmReport();
+                        frm.setReportSource("empben.rpt");
+                        frm.setReportDataSet(null);
+                        frm.setReportSelectionFormula(frmReportBenfit.selection);
+                        frm.setFormula("Title", frmReportBenfit.reportName);
+                        frm.Text = frmReportBenfit.reportName;
+                        frm.MdiParent = this;
+                        frm.Show();
+                        frm.disposeDoc();
+                    }
+            }
+            catch (Exception ex)
+            {
+
+            }
+        }
+
+        private void corporateBenefitListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            try
+            {
+                frm.setReportSource("BENLIST.rpt");
+                frm.setReportDataSet(null);
+                frm.Text = HRConsts.wndBenefitTitle;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void positionListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            try
+            {
+                frm.setReportSource("POSLIST.rpt");
+                frm.setReportDataSet(null);
+                frm.Text = HRConsts.wndReportPositionTitle;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void departMentListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            try
+            {
+                frm.setReportSource("DEPLIST.rpt");
+                frm.setReportDataSet(null);
+                frm.Text = HRConsts.wndDepartTitle;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void eEOSummaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            DAO.HREmployee HREmployee1 = new RALDALIN.HrCalendar.DAO.HREmployee();
+            try
+            {
+                // When eeoValid returns false, the EEO summary is shown. When it returns true, a
+                // message and a validation report are shown instead.
+                if (HREmployee1.eeoValid() == false)
+                {
+                    frm.setReportSource("EEOSUM2.rpt");
+                    frm.setReportDataSet(null);
+                    frm.Text = HRConsts.wndEEOTitle;
+                    frm.MdiParent = this;
+                    frm.Show();
+                    frm.disposeDoc();
+                }
+                else
+                {
+                    MessageBox.Show(HRConsts.eeoValidation, HRConsts.titleOfeeoValidation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    frm.setReportSource("EEOValidation.rpt");
+                    frm.setReportDataSet(null);
+                    frm.Text = HRConsts.textOfeeoValidation;
+                    // Crystal selection: employees with no termination date or a future one, plus
+                    // records whose termination precedes hire or whose hire date is empty.
+                    string selectStr = "(isnull({Person4.TERMINATE}) or {Person4.TERMINATE} > Today) or ({Person4.TERMINATE} < {Person4.HIRE}  or isnull({Person4.HIRE}))";
+                    frm.setReportSelectionFormula(selectStr);
+                    frm.MdiParent = this;
+                    frm.Show();
+                    frm.disposeDoc();
+                }
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void caToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LayoutMdi(MdiLayout.Cascade);
+        }
+        private void titleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LayoutMdi(MdiLayout.TileHorizontal);
+        }
+        private void arrayIconsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LayoutMdi(MdiLayout.ArrangeIcons);
+        }
+        private void indexToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // A hidden form with a created handle serves as the parent of the help window.
+            System.Windows.Forms.Form formHelp = new System.Windows.Forms.Form();
+            formHelp.CreateControl();
+            System.Windows.Forms.Help.ShowHelp(formHelp, "HRcalendar.chm");
+        }
+
+        private void showToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                frmEEOActive frming = new frmEEOActive();
+                if (frming.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    // Confirming clears EEOMsg, and inserts a preference row when none exists yet.
+                    Entity.CompanyPreference cpEntity = HRCompanyDao.getCompanyInfo();
+                    if (cpEntity != null)
+                    {
+                        cpEntity.EEOMsg = false;
+                        HRCompanyDao.updateCompanyInfo(cpEntity);
+                    }
+                    else
+                    {
+                        cpEntity = new Entity.CompanyPreference();
+                        cpEntity.EEOMsg = false;
+                        HRCompanyDao.insertCompanyInfo(cpEntity);
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void usingHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void aboutHRcanldToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Form frmMain = this;
+            frmAbout frmAbout1 = new frmAbout();
+            try
+            {
+                frmAbout1.ShowDialog();
+            }
+            finally
+            {
+                frmAbout1.Dispose();
+            }
+        }
+
+        private void i9ExprToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            try
+            {
+                frm.setReportSource("I9exp.rpt");
+                frm.setReportDataSet(null);
+                frm.Text = HRConsts.wndI9Title;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void toolStripMenuItemCompany_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmCompanyPreference frmCompanyPreference = new frmCompanyPreference();
+            frmCompanyPreference.ShowDialog();
+        }
+
+        private void employeeListToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReportEmployeeList frmReportEmployeeList = new frmReportEmployeeList();
+            try
+            {
+                frmReportEmployeeList.SSN = this.SSN;
+                if (frmReportEmployeeList.ShowDialog() == DialogResult.OK)
+                {
+                    frmReport frm = new frmReport();
+                    frm.setReportSource(frmReportEmployeeList.fileName);
+                    frm.setReportDataSet(null);
+                    frm.setReportSelectionFormula(frmReportEmployeeList.selection);
+                    // The sort string is applied at sort index 0.
+                    frm.setReportSort(frmReportEmployeeList.sortString, 0);
+
+                    // The Title formula is set only when the dialog asks for a title.
+                    if (frmReportEmployeeList.showTitle)
+                        frm.setFormula("Title", frmReportEmployeeList.reportName);
+
+                    frm.Text = frmReportEmployeeList.reportName;
+                    frm.MdiParent = this;
+                    frm.Show();
+                    frm.disposeDoc();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+        }
+
+        private void lastToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            try
+            {
+                frmReportReview FrmReportReview2 = new frmReportReview();
+
+                if (FrmReportReview2.ShowDialog() == DialogResult.OK)
+                {
+                    frmReport frm = new frmReport();
+
+                    try
+                    {
+                        string selectStr = FrmReportReview2.selection;
+                        string suffix = FrmReportReview2.print_range;
+                        frm.setReportSource(FrmReportReview2.rptName);
+                        frm.setReportDataSet(null);
+                        frm.setReportSelectionFormula(selectStr);
+                        frm.setReportSort(FrmReportReview2.sortString, 0);
+                        frm.setFormula("Title", FrmReportReview2.reportName);
+                        frm.Text = FrmReportReview2.reportName;
+                        frm.MdiParent = this;
+                        frm.Show();
+                        frm.disposeDoc();
+
+                    }
+                    catch (Exception ex)
+                    {
+                        frm.Dispose();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void oneDaysBirthdayToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            try
+            {
+                frmReportBirthday FrmReportBirthday2 = new frmReportBirthday();
+
+                if (FrmReportBirthday2.ShowDialog() == DialogResult.OK)
+                {
+                    frmReport frm = new frmReport();
+
+                    try
+                    {
+                        string selectStr = FrmReportBirthday2.selection;
+                        string suffix = FrmReportBirthday2.print_range;
+                        frm.setReportSource(FrmReportBirthday2.rptName);
+                        frm.setReportDataSet(null);
+                        frm.setFormula("Title", FrmReportBirthday2.reportName);
+
+                        frm.setReportSelectionFormula(selectStr);
+                        frm.Text = FrmReportBirthday2.reportName;
+                        frm.MdiParent = this;
+                        frm.Show();
+                        frm.disposeDoc();
+                    }
+                    catch (Exception ex)
+                    {
+                        frm.Dispose();
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void timeWorkToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmTimeworked wich = new frmTimeworked();
+            wich.StartPosition = FormStartPosition.CenterParent;
+            wich.ssn = this.SSN;
+            if (wich.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                frmReport frm = new frmReport();
+                frm.setReportSource(wich.filename);
+                frm.setReportDataSet(null);
+                frm.setReportSelectionFormula(wich.selection);
+                frm.setFormula("Title", wich.reportname);
+                frm.Text = wich.reportname;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+        }
+
+        private void vcationSchedulingToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmVacsched wich = new frmVacsched();
+            wich.StartPosition = FormStartPosition.CenterParent;
+            wich.ssn = this.SSN;
+            if (wich.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                frmReport frm = new frmReport();
+                frm.setReportSource(wich.filename);
+                frm.setReportDataSet(null);
+                frm.setReportSelectionFormula(wich.selection);
+                frm.setFormula("Title", wich.reportname);
+                frm.Text = wich.reportname;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+        }
+
+        private void eventRemainToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmEveReminder wich = new frmEveReminder();
+            wich.StartPosition = FormStartPosition.CenterParent;
+            wich.ssn = this.SSN;
+            if (wich.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                frmReport frm = new frmReport();
+                frm.setReportSource(wich.filename);
+                frm.setReportDataSet(null);
+                frm.setReportSelectionFormula(wich.selection);
+                frm.setFormula("Title", wich.reportname);
+
+                frm.Text = wich.reportname;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+        }
+
+        private void prefectAttenceToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmPerAtt wich = new frmPerAtt();
+            wich.StartPosition = FormStartPosition.CenterParent;
+            wich.ssn = this.SSN;
+            if (wich.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                frmReport frm = new frmReport();
+                frm.setReportSource(wich.filename);
+                frm.setReportDataSet(null);
+                frm.setReportSelectionFormula(wich.selection);
+                // An empty sTempFor falls back to wich.formula for the abscodes formula.
+                if (wich.sTempFor.ToString().Length == 0)
+                {
+                    frm.setFormula("abscodes", wich.formula);
+                }
+                else
+                {
+                    frm.setFormula("abscodes", wich.sTempFor);
+                }
+                frm.setFormula("Title", wich.reportname);
+
+                frm.Text = wich.reportname;
+                frm.MdiParent = this;
+                frm.Show();
+                frm.disposeDoc();
+            }
+        }
+
+        private void customCrystalReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            frmReport frm = new frmReport();
+            try
+            {
+                openFileDialog.InitialDirectory = Application.StartupPath;
+                // The filter is reset on every use, replacing the one set in the designer.
+                openFileDialog.Filter = @"Crystal Reports(*.rpt)|*.rpt|All files(*.*)|*.*";
+                openFileDialog.ShowDialog();
+                if (openFileDialog.FileName.Length > 0)
+                {
+                    frm.Text = openFileDialog.FileName;
+                    frm.MdiParent = this;
+                    frm.setCustomReportSource(openFileDialog.FileName);
+                    frm.setReportDataSet(null);
+                    // setReportDoc is called here and disposeDoc is not, unlike the built-in
+                    // reports.
+                    frm.setReportDoc();
+                    frm.Show();
+                }
+            }
+            catch (Exception ex)
+            {
+                frm.Dispose();
+            }
+        }
+
+        private void MenuProductKey_Click(object sender, EventArgs e)
+        {
+            frmProductKey frmpk = new frmProductKey();
+            try
+            {
+                frmpk.ShowDialog();
+            }
+            finally
+            {
+                frmpk.Dispose();
+            }
+            // The title is refreshed so the demo prefix follows the key just entered.
+            setTitle(this.SSN);
+        }
+
+        private void menuPrintSetup_Click(object sender, System.EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            printDialog.ShowDialog();
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Dispose();
+        }
+
+        /// <summary>
+        /// Offers a save dialog in a "Data Backup" folder and hands the chosen file to
+        /// HRbackup.BackUp. Any failure shows one fixed error message.
+        /// </summary>
+        private void MenuBackUP_Click(object sender, System.EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            try
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory.ToString();
+                DirectoryInfo di = new DirectoryInfo(dir);
+                // The parent of the base directory, so the backup folder sits beside the
+                // application folder, not inside it.
+                string path = di.Parent.FullName.ToString();
+                
+                path += @"\Data Backup";
+
+                if (!System.IO.Directory.Exists(path))
+                    System.IO.Directory.CreateDirectory(path);
+
+
+                string backupFileN = "";
+                SaveFileDialog saveFile = new SaveFileDialog();
+                saveFile.InitialDirectory = path;
+                // The suggested name is ABSDATA plus month-day-year-hour-minute in 24-hour form.
+                // Two backups in the same minute get the same suggestion.
+                backupFileN = "ABSDATA" + DateTime.Now.ToString("MM-dd-yyyy-HHmm") + ".bak";
+                saveFile.FileName = backupFileN;
+                saveFile.Filter = @"HRCalendar Files(*.bak)|*.bak";
+
+                if (saveFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    // FileName stays readable after Dispose. Update repaints the area the dialog
+                    // covered before the backup starts.
+                    saveFile.Dispose();
+                    this.Update();
+                    RALDALIN.HrCalendar.DAO.HRbackup hrBackup = new DAO.HRbackup();
+                    // The second argument is the suggested name, whatever name was picked in the
+                    // dialog.
+                    hrBackup.BackUp(saveFile.FileName, backupFileN);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(HRConsts.backupMsg, "HRcalendar can not create a Backup", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void menuCloseReport_Click(object sender, System.EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            // With more than one child open, only the active one closes and the report items stay.
+            // Closing the last child also hides them.
+            if (this.MdiChildren.Length > 1)
+            {
+                this.ActiveMdiChild.Close();
+                return;
+            }
+
+            menuCloseReport.Visible = false;
+            menuPrintPreview.Visible = false;
+            menuPrintReport.Visible = false;
+            SeparatorReport.Visible = false;
+            this.ActiveMdiChild.Close();
+        }
+
+        private void menuPrintReport_Click(object sender, System.EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            // Linking the document first makes the dialog edit that document's printer settings.
+            printDialog.Document = printDocument;
+            if (printDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                printDocument.PrinterSettings = printDialog.PrinterSettings;
+                // drawAll reads landscape: day rows shrink from 26 to 18 and the layout moves 160
+                // to the right.
+                landscape = Convert.ToBoolean(printDialog.PrinterSettings.DefaultPageSettings.Landscape);
+                printDocument.Print();
+            }
+        }
+
+        private void menuPrintPreview_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            PrintPreviewDialog p1 = new PrintPreviewDialog();
+            // Uses whatever was last chosen in Print Setup or Print, since both share printDialog.
+            printDocument.PrinterSettings = printDialog.PrinterSettings;
+            landscape = Convert.ToBoolean(printDialog.PrinterSettings.DefaultPageSettings.Landscape);
+            // Each click opens a new preview window as an MDI child, at 20,20 with the main
+            // window's size.
+            p1.MdiParent = this;
+            p1.Document = printDocument;
+            p1.FormBorderStyle = FormBorderStyle.Fixed3D;
+            p1.SetBounds(20, 20, this.Width, this.Height);
+            p1.Show();
+        }
+
+        private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            // drawAll draws all twelve months on this one page. HasMorePages is never set, so a
+            // single page is printed.
+            int Month = 1;
+
+            drawAll(e.Graphics, e, Month);
+
+        }
+
+        /// <summary>
+        /// Draws one year of absences for the current SSN on a single page: a code legend, the
+        /// year, an employee box, then the month grids in four rows of three, starting from month.
+        /// It reads year, includeReason, landscape and SSN from the form, so those must be set
+        /// before printing.
+        /// </summary>
+        private void drawAll(Graphics gfx, PrintPageEventArgs e, int month)
+        {
+            string[] Dayname2 = new string[7] { "S", "M", "T", "W", "T", "F", "S" };
+            // Codes allowed in a day cell. A code not found in this string is never drawn.
+            string str1 = "A V H L S T  P Q ";
+            string[] monthName = new string[12] { "JANUARY", "FEBRUARY", "MARCH", "APRIL", "MAY", "JUNE", "JULY", "AUGUST", "SEPTEMBER", "OCTOBER", "NOVEMBER", "DECEMBER" };
+            Entity.Person4 personformation = HREmployee.getPersons(SSN);
+
+            // Cell size in page units: 33 wide and 26 high, or 18 high in landscape so that four
+            // month rows fit the shorter page.
+            int dayWidth = 33;
+            int dayheight = 26;
+            if (landscape)
+                dayheight = 18;
+            int monthspace = 20;
+            int width = 5;
+            int height = 5;
+
+            // Left offset added to every x position: 7 in portrait, 160 in landscape. It moves the
+            // whole layout right on the wider landscape page.
+            int namewidth = 7;
+            if (landscape)
+                namewidth = 160;            
+
+            // x of the first legend column: 27 in portrait, 180 in landscape.
+            int allmonthwidth = 20 + namewidth;
+
+            Image logoimage = RALDALIN.HrCalendar.Properties.Resources.LOGO;
+
+            int markspace = 70;
+
+            gfx.DrawImage(logoimage, allmonthwidth, 5);
+            Font fontTitle = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            Pen brush1 = System.Drawing.Pens.Black;
+
+
+            gfx.DrawString("Absence Codes", fontTitle, System.Drawing.Brushes.Black, allmonthwidth, markspace);
+
+            int markwidth = 10;
+
+            Font font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            // Legend boxes are 15 by 18, the first at y = 90. Each following row moves down
+            // markwidth + 13 = 23.
+            Rectangle recta = new Rectangle(Convert.ToInt32(allmonthwidth), Convert.ToInt32(markspace + 20), 15, 18);
+
+            gfx.DrawRectangle(brush1, recta);
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            drawRectText(gfx, "A", font2, Brushes.Blue, recta);
+
+            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            // The first label sits at y = 70 + 10 + 13 = 93, level with the first box.
+            gfx.DrawString("Absent", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + 17, markspace + markwidth + 13));
+
+            recta.Y = recta.Y + markwidth + 13;
+
+            gfx.DrawRectangle(brush1, recta);
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            drawRectText(gfx, "V", font2, Brushes.Blue, recta);
+
+            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Vacation", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+
+            recta.Y = recta.Y + markwidth + 13;
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawRectangle(brush1, recta);
+
+            drawRectText(gfx, "H", font2, Brushes.Blue, recta);
+
+            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Holiday", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+
+            recta.Y = recta.Y + markwidth + 13;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            
+            // P and Q get a legend row only when the company preference marks them as absences.
+            // Their label text also comes from the preference.
+            Entity.CompanyPreference cpEntity = HRCompany.getCompanyInfo();
+            if (cpEntity != null)
+            {
+                bool checkP = cpEntity.PIsABS;
+                if (checkP)
+                {
+                    gfx.DrawRectangle(brush1, recta);
+                    drawRectText(gfx, "P", font2, Brushes.Blue, recta);
+                    font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+                    gfx.DrawString(cpEntity.P_Label.ToString(), font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+                }
+            }
+
+            // The slot moves down even when P was not drawn, so Q always keeps the fifth row.
+            recta.Y = recta.Y + markwidth + 13;
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            if (cpEntity != null)
+            {
+                bool checkQ = cpEntity.QIsABS;
+                if (checkQ)
+                {
+                    gfx.DrawRectangle(brush1, recta);
+                    
+                    drawRectText(gfx, "Q", font2, Brushes.Blue, recta);
+                    
+                    font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+                    gfx.DrawString(cpEntity.Q_label.ToString(), font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+                }
+            }
+
+            // Second legend column at 85 + namewidth. The third column follows at 145 and the year
+            // at 330.
+            allmonthwidth = 85 + namewidth;
+
+            recta = new Rectangle(Convert.ToInt32(allmonthwidth), Convert.ToInt32(markspace + 20), 15, 18);
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            gfx.DrawRectangle(brush1, recta);
+            drawRectText(gfx, "L", font2, Brushes.Blue, recta);
+
+            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Layoff", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+
+            recta.Y = recta.Y + markwidth + 13;
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawRectangle(brush1, recta);
+
+            drawRectText(gfx, "S", font2, Brushes.Blue, recta);
+
+            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Sick", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+
+            recta.Y = recta.Y + markwidth + 13;
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawRectangle(brush1, recta);
+
+            drawRectText(gfx, "T", font2, Brushes.Blue, recta);
+
+            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Tardy", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+
+            allmonthwidth = 145 + namewidth;
+
+            markspace = 70;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Red letter", font2, System.Drawing.Brushes.Red, new PointF(allmonthwidth, markspace));
+
+            // The width of "Red Letter " places " denotes an" right after the red words.
+            SizeF leg = gfx.MeasureString("Red Letter ", font2);
+
+            gfx.DrawString(" denotes an", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + leg.Width, markspace));
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("unexcused absence.", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
+
+            Pen p = new Pen(System.Drawing.Brushes.Black, 2);
+
+            leg = gfx.MeasureString("unexcused absence.", font2);
+
+            // The underline sits two text lines below the start of the heading.
+            gfx.DrawLine(p, new Point(allmonthwidth, markspace + Convert.ToInt32(2 * leg.Height)), new Point(allmonthwidth + Convert.ToInt32(leg.Width), markspace + Convert.ToInt32(2 * leg.Height)));
+
+            markspace = markspace + 40;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Black letter denotes an", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("excused absence.", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
+
+            leg = gfx.MeasureString("excused absence.", font2);
+
+            gfx.DrawLine(p, new Point(allmonthwidth, markspace + 2 * Convert.ToInt32(leg.Height)), new Point(allmonthwidth + Convert.ToInt32(leg.Width), markspace + 2 * Convert.ToInt32(leg.Height)));
+
+            markspace = markspace + 25;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Major holidays are shaded", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
+
+
+            p.Width = 1;
+
+            allmonthwidth = 330 + namewidth;
+            markspace = 75;
+            font2 = new Font("Microsoft Sans Serif", 21, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString(year.ToString(), font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            // Employee box of 342 by 170 at x = 410 + namewidth, y = 5. The print date goes near
+            // its top right corner.
+            gfx.DrawRectangle(p, 410 + namewidth, 5, 342, 170);
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            gfx.DrawString(DateTime.Now.ToString("MM/dd/yyyy"), font2, System.Drawing.Brushes.Black, new PointF(670 + namewidth, 5));
+   
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            markspace = 35;
+
+            allmonthwidth = 415 + namewidth;
+
+            // Values start 90 units right of their labels, and each underline runs to 300.
+            int length_b = 90;
+
+            // This one height, measured for "Name:", places the underline for all five rows.
+            SizeF le = gfx.MeasureString("Name:", font2);
+            gfx.DrawString("Name:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            gfx.DrawString(personformation.FIRST_NAME + " " + personformation.LAST_NAME, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+
+            markspace = markspace + 30;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Employee ID:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+
+            gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString(personformation.EMPLOY_ID, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+
+            markspace = markspace + 30;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Branch:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+
+            gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            Entity.OfficeBranch branchinfo = HRCompany.getBranch(personformation.BRANCH_ID);
+
+            gfx.DrawString(branchinfo.BranchName, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+
+
+            markspace = markspace + 30;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Department:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+
+            gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            string departmentinfo = HRCompany.getDepartName(personformation.DEPT_ID);
+
+            gfx.DrawString(departmentinfo, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+
+            markspace = markspace + 30;
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Position:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+
+            gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
+
+            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            string posninfo = HRCompany.getPositionName(personformation.POSN_ID);
+
+            gfx.DrawString(posninfo, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+
+            int col = 0;
+            int row = 0;
+
+            allmonthwidth = 20 + namewidth;
+            // The first month row starts at y = 230, or 220 in landscape.
+            markspace = 230;
+            if (landscape)
+                markspace = 220;
+            int markheight = 15;
+            // Set to 0 for the first month of a row and 1 for the others.
+            int sunday = 0;
+
+            monthLine = 0;
+            totalheight = 0;
+            for (; month <= 12; month++)
+            {
+                // Adds one month width plus the gap, 7 * 33 + 20 = 251, for every month but the
+                // first in a row. Portrait months start at x 27, 278 and 529.
+                allmonthwidth = allmonthwidth + sunday * 7 * dayWidth + sunday * monthspace;
+
+                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+                gfx.DrawString(monthName[month - 1].ToString(), font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth - 3), Convert.ToInt32(markspace - 17)));
+
+                // Header cells of 33 by 15 hold the day letters.
+                for (row = 0; row <= 6; row++)
+                    gfx.DrawRectangle(brush1, allmonthwidth + row * dayWidth, markspace, dayWidth, markheight);
+
+                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+                for (col = 0; col <= 6; col++)
+                {
+                    leg = gfx.MeasureString(Dayname2[col], font2);
+                    float sevenWidth = leg.Width;
+                    // Each letter is centred horizontally in its 33-wide header cell.
+                    gfx.DrawString(Dayname2[col], font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + (col * dayWidth) + (dayWidth - sevenWidth) / 2), Convert.ToInt32(markspace + markheight / 2 - leg.Height / 2 + 1)));
+                }
+                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+                // Seven horizontal lines bound six week rows.
+                for (col = 0; col <= 6; col++)
+                    gfx.DrawLine(brush1, allmonthwidth, col * dayheight + Convert.ToSingle(markheight + markspace), Convert.ToSingle(7 * dayWidth + allmonthwidth), col * dayheight + Convert.ToSingle(markspace + markheight));
+
+                // Eight vertical lines bound seven day columns.
+                for (row = 0; row <= 7; row++)
+                    gfx.DrawLine(brush1, allmonthwidth + row * dayWidth, markheight + markspace, allmonthwidth + row * dayWidth, 6 * dayheight + markspace + markheight);
+
+                int lastday = DateTime.DaysInMonth(year, month);
+
+                string yearday = month + "/01/" + year;
+                DateTime firstday = Convert.ToDateTime(yearday.ToString());
+                // Column of the first day of the month, Sunday = 0, matching the S M T W T F S
+                // header.
+                int loc = getcol(firstday);
+                int monthday = 0;
+                int tempheight = allmonthwidth;
+                int tempheight1 = 0;
+                // Six week rows cover every month. The largest case, a 31-day month starting on
+                // Saturday, uses 6 + 31 = 37 of the 42 cells.
+                for (int i = 0; i <= 5; i++)
+                {
+                    tempheight1 = markheight + markspace + i * dayheight;
+                    allmonthwidth = tempheight;
+                    for (col = 0; col <= 6; col++)
+                    {
+                        // Day number shown in this cell. Example: the first falls on Wednesday, so
+                        // loc = 3. Column 3 of row 0 gives 1, and column 0 of row 1 gives 5.
+                        // Values below 1 or past lastday leave the cell blank.
+                        monthday = col + i * 7 + 1 - loc;
+                        if (monthday > 0 && monthday <= lastday)
+                        {
+                            string str = month.ToString() + "/" + monthday + "/" + year.ToString();
+                            DateTime today = Convert.ToDateTime(str);
+                            // One database query per day cell, so up to 366 queries per printed
+                            // page.
+                            DataSet dsAbsences = HREmployee.getDayAbsences(SSN, today);
+                            
+                            String daystring = null;
+                            Entity.AbSences absences = null;
+                            bool unexcusedcheck = false;
+                            System.Collections.ArrayList daystingin = new System.Collections.ArrayList();
+                            int k = 0;
+                            if (dsAbsences.Tables[0] != null && dsAbsences.Tables[0].Rows.Count > 0)
+                            {
+                                foreach (DataRow dr in dsAbsences.Tables[0].Rows)
+                                {
+                                    k++;
+                                    absences = new Entity.AbSences();
+                                    absences.DURATION = Convert.ToDecimal(dr["DURATION"].ToString());
+                                    absences.Sub_Code = dr["SUb_Code"].ToString();
+                                    absences.Reason_ID = Convert.ToDecimal(dr["Reason_id"].ToString());
+                                    absences.Points = Convert.ToDecimal(dr["Points"].ToString());
+                                    absences.Notes = dr["Notes"].ToString();
+                                    absences.Unexcused = Convert.ToBoolean(dr["unexcused"].ToString());
+                                    absences.V_Warn = Convert.ToBoolean(dr["V_Warn"].ToString());
+                                    absences.W_Notice = Convert.ToBoolean(dr["W_Notice"].ToString());
+                                    absences.End_Date = Convert.ToDateTime(dr["End_Date"].ToString());
+                                    absences.When = Convert.ToDateTime(dr["When"].ToString());
+                                    absences.SSN = dr["SSN"].ToString();
+                                    absences.Units = dr["Units"].ToString();
+                                    absences.Entry_No = Convert.ToDecimal(dr["Entry_no"].ToString());
+                                    absences.Code = dr["Code"].ToString();
+
+                                    // With reasons included, only the day's last absence row
+                                    // counts: its code, then its Reason_ID when that is not zero.
+                                    // Without reasons, the codes of all rows are joined.
+                                    if (includeReason)
+                                    {
+                                        // Sub codes "E" and "=" suppress the letter for that row.
+                                        if (k == dsAbsences.Tables[0].Rows.Count && absences.Code != null && absences.Code.Length > 0 && str1.IndexOf(absences.Code) != -1 && absences.Sub_Code != null && !absences.Sub_Code.Equals("E") && !absences.Sub_Code.Equals("="))
+                                        {
+                                            daystring = daystring + absences.Code;
+                                        }
+
+                                        if (k == dsAbsences.Tables[0].Rows.Count)
+                                        {
+                                            if (absences.Reason_ID != 0)
+                                                daystring = daystring + absences.Reason_ID;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (absences.Code != null && absences.Code.Length > 0 && str1.IndexOf(absences.Code) != -1 && absences.Sub_Code != null && !absences.Sub_Code.Equals("E") && !absences.Sub_Code.Equals("="))
+                                        {
+                                            daystring = daystring + absences.Code;
+                                        }
+
+                                    }
+
+                                    // A single unexcused row turns the whole cell red.
+                                    if (absences.Unexcused)
+                                    {
+                                        unexcusedcheck = true;
+                                    }
+                                }
+
+                                // An H anywhere in the cell text shades the cell as a holiday.
+                                if (daystring != null && daystring.IndexOf("H") != -1)
+                                {
+                                    gfx.FillRectangle(System.Drawing.Brushes.DarkGray, new System.Drawing.Rectangle(allmonthwidth + col * dayWidth + 1, tempheight1 + 1, dayWidth - 1, dayheight - 1));
+                                }
+
+                                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+                                // The height is measured before trimming and is used only to
+                                // centre the text vertically.
+                                SizeF le2 = gfx.MeasureString(daystring, font2);
+
+                                if (daystring != null)
+                                    daystring = daystring.Trim();
+                                String deleteData = "";
+                                if (daystring != null)
+                                {
+                                    // Keeps the longest prefix that fits the 33-unit cell. The
+                                    // character that overflows and everything after it are
+                                    // dropped.
+                                    for (int deleteDaystring = 0; deleteDaystring < daystring.Length; deleteDaystring++)
+                                    {
+                                        deleteData = deleteData + daystring[deleteDaystring];
+                                        SizeF le3 = gfx.MeasureString(deleteData, font2);
+                                        if (le3.Width > dayWidth)
+                                        {
+                                            daystring = deleteData.Substring(0, deleteDaystring);
+                                            break;
+                                        }
+                                    }
+                                }
+
+                                if (unexcusedcheck)
+                                {
+
+                                    if (daystring != null)
+                                        gfx.DrawString(daystring, font2, System.Drawing.Brushes.Red, new PointF(allmonthwidth + col * dayWidth, tempheight1 + (dayheight - le2.Height) / 2));
+                                }
+                                else
+                                {
+                                    if (daystring != null)
+                                        gfx.DrawString(daystring, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + col * dayWidth, tempheight1 + (dayheight - le2.Height) / 2));
+                                }
+                            }
+
+                            font2 = new Font("Microsoft Sans Serif", 6, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+                            // Two-digit day numbers start 23 units into the cell and single digits
+                            // start at 27, so both end near the right edge.
+                            if (monthday.ToString().Length == 2)
+                            {
+                                gfx.DrawString(monthday.ToString(), font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + col * dayWidth + 23), Convert.ToInt32(tempheight1)));
+                            }
+                            else
+                            {
+                                gfx.DrawString(monthday.ToString(), font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + col * dayWidth + 27), Convert.ToInt32(tempheight1)));
+                            }
+                        }
+                    }
+                    allmonthwidth = tempheight;
+                }
+
+                // After every third month a new row starts, monthLine rows down, each 7 *
+                // dayheight + 15 high. April starts at 230 + 197 = 427 in portrait and 220 + 141 =
+                // 361 in landscape.
+                if (month % 3 == 0)
+                {
+                    markspace = 230;
+                    if (landscape)
+                        markspace = 220;
+                    monthLine = month / 3;
+                    markspace = markspace + monthLine * 7 * dayheight + monthLine * markheight;
+                    allmonthwidth = 20 + namewidth;
+
+                    sunday = 0;
+                }
+                else
+                {
+                    sunday = 1;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Centres s in rect. The width is halved in integers, e.g. 15 / 2 = 7.
+        /// </summary>
+        private void drawRectText(Graphics gfx, string s, Font font, Brush brush, Rectangle rect)
+        {
+            SizeF size = gfx.MeasureString(s, font);
+            float left = rect.Left + rect.Width / 2 - size.Width / 2;
+            float top = rect.Top + rect.Height / 2 - size.Height / 2;
+            gfx.DrawString(s, font, brush, left, top);
+        }
+
+        /// <summary>
+        /// Maps the weekday to a grid column, from Sunday 0 to Saturday 6.
+        /// </summary>
+        private int getcol(DateTime day)
+        {
+            int sum = 0;
+            if (day.DayOfWeek == DayOfWeek.Sunday)
+            {
+                sum = 0;
+            }
+            else if (day.DayOfWeek == DayOfWeek.Monday)
+            {
+                sum = 1;
+            }
+            else if (day.DayOfWeek == DayOfWeek.Tuesday)
+            {
+                sum = 2;
+            }
+            else if (day.DayOfWeek == DayOfWeek.Wednesday)
+            {
+                sum = 3;
+            }
+            else if (day.DayOfWeek == DayOfWeek.Thursday)
+            {
+                sum = 4;
+            }
+            if (day.DayOfWeek == DayOfWeek.Friday)
+            {
+                sum = 5;
+            }
+            else if (day.DayOfWeek == DayOfWeek.Saturday)
+            {
+                sum = 6;
+            }
+            return sum;
+        }
+
+        private void MenuItemFile_DropDownOpened(object sender, EventArgs e)
+        {
+            getMDIChild();
+        }
+
+        private void menuStore_Click(object sender, EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            try
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory.ToString();
+                DirectoryInfo di = new DirectoryInfo(dir);
+                string path = di.Parent.FullName.ToString();
+                path += @"\Data Backup";
+
+                if (!System.IO.Directory.Exists(path))
+                    System.IO.Directory.CreateDirectory(path);
+
+
+                string backupFileN = "";
+                OpenFileDialog saveFile = new OpenFileDialog();
+
+                saveFile.InitialDirectory = path;
+                backupFileN = saveFile.FileName;
+
+                saveFile.Filter = @"HRCalendar Files(*.bak)|*.bak";
+                if (saveFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    saveFile.Dispose();
+                    this.Update();
+                    // Strips the backup folder prefix and keeps the separator: "...\Data
+                    // Backup\a.bak" gives "\a.bak". The selected file is expected inside that
+                    // folder.
+                    backupFileN = saveFile.FileName.Substring(path.Length, saveFile.FileName.Length - path.Length);
+                    RALDALIN.HrCalendar.DAO.HRbackup hrBackup = new DAO.HRbackup();
+                    hrBackup.Restore(saveFile.FileName, backupFileN);
+                }
+            }
+            catch (Exception ex)
+            {
+                // The full exception text is shown to the user.
+                MessageBox.Show(ex.ToString());
+            }
+        }
+
+
+        private void MenuItemWindows_DropDownOpened(object sender, System.EventArgs e)
+        {
+            // Cascade, Tile and Arrange Icons are usable only while a child window is open.
+            if (MdiChildren.Length > 0)
+            {
+                arrayIconsToolStripMenuItem.Enabled = true;
+                caToolStripMenuItem.Enabled = true;
+                titleToolStripMenuItem.Enabled = true;
+            }
+            else
+            {
+                arrayIconsToolStripMenuItem.Enabled = false;
+                caToolStripMenuItem.Enabled = false;
+                titleToolStripMenuItem.Enabled = false;
+            }
+
+            // Separators in the Windows menu are hidden while no child is open.
+            if (MdiChildren.Length == 0)
+            {
+                for (int i = 0; i < MenuItemWindows.DropDownItems.Count; i++)
+                {
+                    if (MenuItemWindows.DropDownItems[i] is ToolStripSeparator)
+                        MenuItemWindows.DropDownItems[i].Visible = false;
+                }
+            }
+
+
+        }
+
+        private void toolBarToolStripMenuItem_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (toolBarToolStripMenuItem.Checked)
+            {
+                toolbarMain.Visible = true;
+            }
+            else
+            {
+                toolbarMain.Visible = false;
+            }
+        }
+
+        private void menuPurge_Click(object sender, System.EventArgs e)
+        {
+            if (ExpiredDemoAskKey()) return;
+            // using disposes the purge dialog after it closes.
+            using (frmPurge PurgeUI = new frmPurge())
+            {
+                PurgeUI.ShowDialog();
+            }
+        }
+
+        private void MainForm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+        }
+
+        private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The default cursor comes back even if the check throws.
+                this.Cursor = Cursors.WaitCursor;
+                checker.PerformCheck();
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        private void printPreviewDialog_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void timer_Tick(object sender, EventArgs e)
+        {
+            // No Interval is set, so the timer ticks at the default 100 ms. The text is 12-hour
+            // hh:mm with AM or PM.
+            statusTime.Text = "  " + DateTime.Now.ToString("hh:mm tt");
+        }
+
+        /// <summary>
+        /// Returns true to tell the caller to stop. It returns false when the demo has not expired,
+        /// or when the user presses OK and then completes the key dialog with OK.
+        /// </summary>
+        private bool ExpiredDemoAskKey()
+        {
+            bool ret = false;
+            if (License.DemoExpired)
+            {
+                ret = true;
+                if (HyperlinkMsgBox.Show("This demo of HRcalendar has expired.\r\nTo purchase visit vendor.example or click OK to enter product key.", "HRcalendar", "vendor.example", "http://www.vendor.example/products/hrcalendar", MessageBoxButtons.OKCancel, MessageBoxIcon.Error) == DialogResult.OK)
+                {
+                    frmProductKey frmProductKey2 = new frmProductKey();
+                    if (frmProductKey2.ShowDialog() == DialogResult.OK)
+                    {
+                        ret = false;
+                    }
+                }
+            }
+            return ret;
+        }
+    }
+
+
+
+}
