@@ -9,6 +9,14 @@ namespace RALDALIN.HrCalendar {
         ///</summary>
         public partial class PERSON4Row : global::System.Data.DataRow {
             
+            private PERSON4DataTable tablePERSON4;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PERSON4Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePERSON4 = ((PERSON4DataTable)(this.Table));
+            }
+            
             /// <summary>
             ///Gets or sets the value of the 'BIRTH' column.
             ///</summary>

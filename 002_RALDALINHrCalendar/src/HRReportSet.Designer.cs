@@ -21,6 +21,12 @@ namespace RALDALIN.HrCalendar {
             private absent5DataTable tableabsent5;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal absent5Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableabsent5 = ((absent5DataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CODE {
                 get {
                     try {
@@ -972,6 +978,306 @@ namespace RALDALIN.HrCalendar {
                 }
                 set {
                     this[this.tableINFO.N2_LABELColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class absent5DataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn CODEColumn {
+                get {
+                    return this.Columns["CODE"];
+                }
+            }
+            
+            public global::System.Data.DataColumn SUB_CODEColumn {
+                get {
+                    return this.Columns["SUB_CODE"];
+                }
+            }
+            
+            public global::System.Data.DataColumn REASON_IDColumn {
+                get {
+                    return this.Columns["REASON_ID"];
+                }
+            }
+            
+            public global::System.Data.DataColumn POINTSColumn {
+                get {
+                    return this.Columns["POINTS"];
+                }
+            }
+            
+            public global::System.Data.DataColumn UNEXCUSEDColumn {
+                get {
+                    return this.Columns["UNEXCUSED"];
+                }
+            }
+            
+            public global::System.Data.DataColumn W_NOTICEColumn {
+                get {
+                    return this.Columns["W_NOTICE"];
+                }
+            }
+            
+            public global::System.Data.DataColumn V_WARNColumn {
+                get {
+                    return this.Columns["V_WARN"];
+                }
+            }
+            
+            public global::System.Data.DataColumn UNITSColumn {
+                get {
+                    return this.Columns["UNITS"];
+                }
+            }
+            
+            public global::System.Data.DataColumn DURATIONColumn {
+                get {
+                    return this.Columns["DURATION"];
+                }
+            }
+            
+            public global::System.Data.DataColumn NOTESColumn {
+                get {
+                    return this.Columns["NOTES"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class BENYGIVEDataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn SSNColumn {
+                get {
+                    return this.Columns["SSN"];
+                }
+            }
+            
+            public global::System.Data.DataColumn BENYNAM_IDColumn {
+                get {
+                    return this.Columns["BENYNAM_ID"];
+                }
+            }
+            
+            public global::System.Data.DataColumn START_DATEColumn {
+                get {
+                    return this.Columns["START_DATE"];
+                }
+            }
+            
+            public global::System.Data.DataColumn END_DATEColumn {
+                get {
+                    return this.Columns["END_DATE"];
+                }
+            }
+            
+            public global::System.Data.DataColumn NUM_PER_YRColumn {
+                get {
+                    return this.Columns["NUM_PER_YR"];
+                }
+            }
+            
+            public global::System.Data.DataColumn AMOUNTColumn {
+                get {
+                    return this.Columns["AMOUNT"];
+                }
+            }
+            
+            public global::System.Data.DataColumn PERCENTAGEColumn {
+                get {
+                    return this.Columns["PERCENTAGE"];
+                }
+            }
+            
+            public global::System.Data.DataColumn CEILINGColumn {
+                get {
+                    return this.Columns["CEILING"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class BENYNAMEDataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn BENYNAM_IDColumn {
+                get {
+                    return this.Columns["BENYNAM_ID"];
+                }
+            }
+            
+            public global::System.Data.DataColumn BENYNAMEColumn {
+                get {
+                    return this.Columns["BENYNAME"];
+                }
+            }
+            
+            public global::System.Data.DataColumn COMPY_PAYSColumn {
+                get {
+                    return this.Columns["COMPY_PAYS"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class CHOLIDAYDataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn WHENColumn {
+                get {
+                    return this.Columns["WHEN"];
+                }
+            }
+            
+            public global::System.Data.DataColumn TITLEColumn {
+                get {
+                    return this.Columns["TITLE"];
+                }
+            }
+            
+            public global::System.Data.DataColumn IS_DAYSColumn {
+                get {
+                    return this.Columns["IS_DAYS"];
+                }
+            }
+            
+            public global::System.Data.DataColumn DURATIONColumn {
+                get {
+                    return this.Columns["DURATION"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class CREASON4DataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn REASON_IDColumn {
+                get {
+                    return this.Columns["REASON_ID"];
+                }
+            }
+            
+            public global::System.Data.DataColumn REASONColumn {
+                get {
+                    return this.Columns["REASON"];
+                }
+            }
+            
+            public global::System.Data.DataColumn POINTSColumn {
+                get {
+                    return this.Columns["POINTS"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class DEPARTDataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn DEPT_IDColumn {
+                get {
+                    return this.Columns["DEPT_ID"];
+                }
+            }
+            
+            public global::System.Data.DataColumn DEPARTMENTColumn {
+                get {
+                    return this.Columns["DEPARTMENT"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class EEORACEDataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn EEORACE_IDColumn {
+                get {
+                    return this.Columns["EEORACE_ID"];
+                }
+            }
+            
+            public global::System.Data.DataColumn EEORACEColumn {
+                get {
+                    return this.Columns["EEORACE"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class FREQUENCDataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn NUM_PER_YRColumn {
+                get {
+                    return this.Columns["NUM_PER_YR"];
+                }
+            }
+            
+            public global::System.Data.DataColumn FREQ_NAMEColumn {
+                get {
+                    return this.Columns["FREQ_NAME"];
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class; its columns come from the data it holds.
+        ///</summary>
+        public partial class INFODataTable : global::System.Data.DataTable {
+            
+            public global::System.Data.DataColumn DB_VERColumn {
+                get {
+                    return this.Columns["DB_VER"];
+                }
+            }
+            
+            public global::System.Data.DataColumn INTERNALColumn {
+                get {
+                    return this.Columns["INTERNAL"];
+                }
+            }
+            
+            public global::System.Data.DataColumn CO_DEF_HRSColumn {
+                get {
+                    return this.Columns["CO_DEF_HRS"];
+                }
+            }
+            
+            public global::System.Data.DataColumn CO_NAMEColumn {
+                get {
+                    return this.Columns["CO_NAME"];
+                }
+            }
+            
+            public global::System.Data.DataColumn FISCALColumn {
+                get {
+                    return this.Columns["FISCAL"];
+                }
+            }
+            
+            public global::System.Data.DataColumn N1_LABELColumn {
+                get {
+                    return this.Columns["N1_LABEL"];
+                }
+            }
+            
+            public global::System.Data.DataColumn N2_LABELColumn {
+                get {
+                    return this.Columns["N2_LABEL"];
                 }
             }
         }

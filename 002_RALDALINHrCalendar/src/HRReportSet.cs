@@ -902,6 +902,15 @@ namespace RALDALIN.HrCalendar
 				this.columnNOTES2 = base.Columns["NOTES2"];
 				this.columnNOTES3 = base.Columns["NOTES3"];
 			}
+
+			[DebuggerNonUserCode]
+			private void InitClass()
+			{
+				// The columns come from the data the table is filled with; InitVars binds them.
+				this.InitVars();
+			}
 		}
+
+		public delegate void PERSON4RowChangeEventHandler(object sender, DataRowChangeEventArgs e);
 	}
 }
