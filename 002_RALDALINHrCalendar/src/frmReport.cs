@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;

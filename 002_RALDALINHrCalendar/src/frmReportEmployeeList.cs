@@ -3,11 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using HRBLL;
-using OZDataGridProvider;
-using GeneralValue;
-using LorvirelGlobal;
-using RALDALIN.HRCalendar.App_Code.CustomControls;
 using RALDALIN.HrCalendar.DAO;
 using System.Data;
 

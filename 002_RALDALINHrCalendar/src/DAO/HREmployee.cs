@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.Reflection;
+using MySqlConnector;
+using RALDALIN.HrCalendar.Entity;
+
+namespace RALDALIN.HrCalendar.DAO
+{
+    /// <summary>
+    /// One employee and the employee's calendar entries.
+    /// </summary>
+    public class HREmployee : HRDao
+    {
+        /// <summary>
+        /// The employee's row: NULL text reads as "", a NULL date as DBNull (empty ToString). An
+        /// unknown SSN gives an empty record.
+        /// </summary>
+        public Person4 getPersons(string ssn)
+        {
+            Person4 person = new Person4();
+            DataTable table = getTable("SELECT * FROM PERSON4 WHERE SSN = @p0", ssn);
+            foreach (PropertyInfo property in typeof(Person4).GetProperties())
+            {
+                object value = table.Rows.Count > 0 ? table.Rows[0][property.Name] : DBNull.Value;
+                if (property.PropertyType == typeof(string))
+                    value = value.ToString();
+                if (value != DBNull.Value || property.PropertyType == typeof(object))
+                    property.SetValue(person, value, null);
+            }
+            return person;
+        }
+
+        /// <summary>
+        /// Employees whose last name starts with the text, in list order.
+        /// </summary>
+        public DataSet searchLastName(string lastName, bool omitFlag)
+        {
+            return getDataSet("SELECT * FROM PERSON4 WHERE LAST_NAME LIKE CONCAT(@p0, '%')" + (omitFlag ? HRCompany.activeOnly : "")
+                + " ORDER BY LAST_NAME, FIRST_NAME, SSN", lastName);
+        }
+
+        /// <summary>
+        /// The calendar entries of one day, in the order they were made.
+        /// </summary>
+        public DataSet getDayAbsences(string ssn, DateTime day)
+        {
+            return getDataSet("SELECT * FROM ABSENT5 WHERE SSN = @p0 AND `WHEN` = @p1 ORDER BY ENTRY_NO", ssn, day.Date);
+        }
+
+        public DataSet getAbsences()
+        {
+            return getDataSet("SELECT * FROM ABSENT5 ORDER BY SSN, `WHEN`, ENTRY_NO");
+        }
+
+        /// <summary>
+        /// Adds the entry and writes the number the database gave it back into Entry_No.
+        /// </summary>
+        public void insertAbsences(AbSences a)
+        {
+            using (MySqlConnection connection = open())
+            {
+                MySqlCommand cmd = command(connection, "INSERT INTO ABSENT5 (SSN, `WHEN`, END_DATE, CODE, SUB_CODE, REASON_ID, POINTS, UNEXCUSED, W_NOTICE, V_WARN, UNITS, DURATION, NOTES)"
+                    + " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)", absenceValues(a));
+                cmd.ExecuteNonQuery();
+                a.Entry_No = cmd.LastInsertedId;
+            }
+        }
+
+        public void updateAbsences(AbSences a)
+        {
+            execute("UPDATE ABSENT5 SET SSN = @p0, `WHEN` = @p1, END_DATE = @p2, CODE = @p3, SUB_CODE = @p4, REASON_ID = @p5, POINTS = @p6, UNEXCUSED = @p7,"
+                + " W_NOTICE = @p8, V_WARN = @p9, UNITS = @p10, DURATION = @p11, NOTES = @p12 WHERE ENTRY_NO = @p13", absenceValues(a));
+        }
+
+        /// <summary>
+        /// Throws when the entry is not there any more.
+        /// </summary>
+        public void DeleteAbsences(AbSences a)
+        {
+            if (execute("DELETE FROM ABSENT5 WHERE ENTRY_NO = @p0", a.Entry_No) == 0)
+                throw new InvalidOperationException("Calendar entry " + a.Entry_No + " does not exist.");
+        }
+
+        private static object[] absenceValues(AbSences a)
+        {
+            return new object[] { a.SSN, a.When, a.End_Date, a.Code ?? "", a.Sub_Code ?? "", a.Reason_ID, a.Points, a.Unexcused,
+                a.W_Notice, a.V_Warn, a.Units ?? "", a.DURATION, a.Notes, a.Entry_No };
+        }
+
+        /// <summary>
+        /// True when an active employee has no EEO race or EEO service category: the EEO summary
+        /// then cannot be made.
+        /// </summary>
+        public bool eeoValid()
+        {
+            return exists("SELECT SSN FROM PERSON4 WHERE (EEORACE_ID = 0 OR EEOSERV_ID = 0)" + HRCompany.activeOnly);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace RALDALIN.HrCalendar.ShareLib
+{
+    /// <summary>
+    /// Window titles, status texts and message box texts shown by the program.
+    /// </summary>
+    public class HRConsts
+    {
+        public const string applicationTitle = "HRcalendar";
+        public const string HRCalender = "HRcalendar";
+        public const string HRDiectTitle = "HRcalendar - Entry";
+        public const string help = "For Help, press F1";
+        public const string newEmployee = "HRcalendar - New Employee";
+        public const string notSelectMsg = "HRcalendar - No employee selected";
+        public const string stateCalendarMsg = "Open the calendar of the current employee";
+        public const string stateEmployeeMsg = "Open the employee list";
+        public const string stateInfoMsg = "Open the personal information of the current employee";
+        public const string calenderMessage = "Please select an employee before opening the calendar.";
+
+        public const string absenceChangeMsg = "This entry has changed. Do you want to save the changes?";
+        public const string absenceChangeTitle = "Save Entry";
+        public const string absenceNumberMsg = "Please enter a valid date.";
+        public const string pointCheckMsg = "Please enter digits only.";
+        public const string pointrangeMsg = "Points must be a number from -99.99 to 99.99.";
+        public const string deleteAbsenceMsg = "Do you want to delete the selected entry?";
+        public const string deleteAbsenceTitle = "Delete Entry";
+        public const string deleteAbsenceSucessMsg = "The entry was deleted.";
+        public const string deleteAbsenceSucessTitle = "Entry Deleted";
+        public const string deleteAbsenceFailureMsg = "The entry could not be deleted.";
+        public const string deleteAbsenceFailureTitle = "Delete Failed";
+
+        public const string deleteEmployeeMsg = "Do you want to delete this employee and all of the employee's calendar entries?";
+        public const string deleteEmpoyeeTitle = "Delete Employee";
+        public const string SearchLastMsg = "No employee has that last name.";
+
+        public const string holidayNumberMsg = "Please enter a valid holiday date.";
+        public const string duplicateHolidayMsg = "That date is already a holiday.";
+        public const string duplicateHolidayTitle = "Duplicate Holiday";
+        public const string deleteHolidayMsg = "Do you want to delete this holiday? It is also removed from every employee's calendar.";
+        public const string deleteHolidayTitle = "Delete Holiday";
+
+        public const string benetryNumberMsg = "Please enter valid start and end dates.";
+        public const string deleteBenefitMessage = "Do you want to delete the selected benefit?";
+        public const string deleteBenefitTitle = "Delete Benefit";
+
+        public const string salaryEntryDataMsg = "Please enter a valid date.";
+        public const string salaryEntryAoumntMsg = "Please enter a valid amount.";
+        public const string deleteSalaryHistoryMsg = "Do you want to delete the selected salary entry?";
+        public const string deleteSalaryTitle = "Delete Salary Entry";
+
+        public const string errorStartDay = "Please enter a valid start date.";
+        public const string errorEndDay = "Please enter a valid end date.";
+
+        public const string backupMsg = "The backup could not be written. Please check the file name and the database.";
+
+        public const string eeoValidation = "Some active employees have no EEO race or EEO service category, or hire and termination dates that do not fit. The EEO validation report lists the employees to correct before the EEO summary can be printed.";
+        public const string titleOfeeoValidation = "EEO Validation";
+        public const string textOfeeoValidation = "EEO Validation";
+
+        public const string wndBenefitTitle = "Company Benefits List";
+        public const string wndDepartTitle = "Department List";
+        public const string wndEEOTitle = "EEO Summary";
+        public const string wndHolidayTitle = "Company Holiday List";
+        public const string wndI9Title = "I-9 Expiration Dates";
+        public const string wndReportPositionTitle = "Position List";
+        public const string wndReportReasonTitle = "Reason Code List";
+    }
+}
