@@ -20,7 +20,7 @@ namespace HRcalendar.Tests
             test.Database = "";
             MySqlConnection connection = new MySqlConnection(test.ConnectionString);
             connection.Open();
-            Execute(connection, "SELECT GET_LOCK('hrcalendar_tests', 3600)");
+            new MySqlCommand("SELECT GET_LOCK('hrcalendar_tests', 3600)", connection) { CommandTimeout = 3600 }.ExecuteNonQuery();
             Execute(connection, "DROP DATABASE IF EXISTS " + database + "; CREATE DATABASE " + database + "; USE " + database + ";"
                 + File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "hrcalendar.sql")));
             return connection;

@@ -20,24 +20,41 @@ namespace HRcalendar.Tests
             Queue<Action<Form>> left = new Queue<Action<Form>>(answers);
             List<Form> seen = new List<Form>();
             Exception failure = null;
+            int waited = 0;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                Form[] open = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray();
+                Form dialog = open.LastOrDefault(f => !seen.Contains(f));
                 if (dialog == null)
+                {
+                    // An answer that leaves its dialog open fails after a while, and closes it.
+                    if (open.Length > 0 && ++waited > 100)
+                    {
+                        failure = failure ?? new InvalidOperationException("Dialog left open: " + open.Last().Text);
+                        open.Last().Close();
+                    }
                     return;
+                }
+                waited = 0;
                 seen.Add(dialog);
-                try
+                Action<Form> answer = left.Count > 0 ? left.Dequeue() : null;
+                // Answered from the dialog's own message loop, so that the timer goes on ticking
+                // while the answer opens another dialog.
+                dialog.BeginInvoke((MethodInvoker)delegate
                 {
-                    if (left.Count == 0)
-                        throw new InvalidOperationException("Unexpected dialog: " + dialog.Text + " " + string.Join(" ", dialog.Controls.Cast<Control>().Select(c => c.Text)));
-                    left.Dequeue()(dialog);
-                }
-                catch (Exception e)
-                {
-                    failure = failure ?? e;
-                    dialog.Close();
-                }
+                    try
+                    {
+                        if (answer == null)
+                            throw new InvalidOperationException("Unexpected dialog: " + dialog.Text + " " + string.Join(" ", AllControls(dialog).Select(c => c.Text)));
+                        answer(dialog);
+                    }
+                    catch (Exception e)
+                    {
+                        failure = failure ?? e;
+                        dialog.Close();
+                    }
+                });
             };
             timer.Start();
             DialogResult result;
@@ -70,6 +87,27 @@ namespace HRcalendar.Tests
                 foreach (Control child in AllControls(c))
                     yield return child;
             }
+        }
+
+        /// <summary>
+        /// Sends a key press to a control, as typing it would.
+        /// </summary>
+        public static void Key(Control control, char key)
+        {
+            Raise(control, "OnKeyPress", new KeyPressEventArgs(key));
+        }
+
+        /// <summary>
+        /// Clicks a control, as the mouse would.
+        /// </summary>
+        public static void Click(Control control)
+        {
+            Raise(control, "OnClick", EventArgs.Empty);
+        }
+
+        static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         public static T Find<T>(Control parent, string name) where T : Control

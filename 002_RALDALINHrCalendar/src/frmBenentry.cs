@@ -318,7 +318,7 @@ namespace RALDALIN.HrCalendar
         }
 
         /// <summary>
-        /// Writing the pickers' Text raises ValueChanged, which switches them to MM/dd/yyyy so the
+        /// Setting the pickers' values raises ValueChanged, which switches them to MM/dd/yyyy so the
         /// loaded dates show. If a date is not accepted, that picker stays blank.
         /// </summary>
         private void loadBenyGive(BenyGive benyGive)
@@ -327,7 +327,9 @@ namespace RALDALIN.HrCalendar
             comboBoxEntryFre.SelectedValue = benyGive.Num_Per_Yr;
             try
             {
-                dateTimePickerEntryStart.Text = benyGive.Start_Date.ToString("MM/dd/yyyy");
+                // Set as a value, then shown: Mono parses Text with the picker's current format.
+                dateTimePickerEntryStart.Value = benyGive.Start_Date;
+                dateTimePickerEntryStart.CustomFormat = "MM/dd/yyyy";
             }
             catch (Exception ex)
             {
@@ -335,7 +337,9 @@ namespace RALDALIN.HrCalendar
 
             try
             {
-                dateTimePickerEntryEnd.Text = benyGive.End_Date.ToString("MM/dd/yyyy");
+                // Set as a value, then shown: Mono parses Text with the picker's current format.
+                dateTimePickerEntryEnd.Value = benyGive.End_Date;
+                dateTimePickerEntryEnd.CustomFormat = "MM/dd/yyyy";
             }
             catch (Exception ex)
             {
@@ -553,7 +557,7 @@ namespace RALDALIN.HrCalendar
         }
 
         /// <summary>
-        /// This also runs for the Text set in loadBenyGive, which is how loaded dates become
+        /// This also runs for the values set in loadBenyGive, which is how loaded dates become
         /// visible.
         /// </summary>
         private void txtStartDay_ValueChanged(object sender, EventArgs e)

@@ -304,7 +304,9 @@ namespace RALDALIN.HrCalendar
 					cbDayHours.SelectedIndex = 1;
 				}
 
-				timePickHolidays.Text = Convert.ToDateTime(dr["When"]).ToString("MM/dd/yyyy");
+				// Set as a value, then shown: Mono parses Text with the picker's current format.
+				timePickHolidays.Value = Convert.ToDateTime(dr["When"]);
+				timePickHolidays.CustomFormat = "MM/dd/yyyy";
 				txtBoxName.Text = name;
 				// Setting txtBoxName.Text on the line above raises TextChanged, which turns Add
 				// back on. This line must come after it so that Add stays off while an existing

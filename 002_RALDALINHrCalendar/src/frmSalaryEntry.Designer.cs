@@ -184,6 +184,8 @@ namespace RALDALIN.HrCalendar
             this.dateTimePickerSalEnStartDate.Size = new System.Drawing.Size(100, 20);
             this.dateTimePickerSalEnStartDate.TabIndex = 15;
             this.dateTimePickerSalEnStartDate.ValueChanged += new System.EventHandler(this.txtStartDay_ValueChanged);
+            this.dateTimePickerSalEnStartDate.Enter += new System.EventHandler(this.dateTimePickerSalEnStartDate_Enter);
+            this.dateTimePickerSalEnStartDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dateTimePickerSalEnStartDate_KeyPress);
             this.dateTimePickerSalEnStartDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtStartDay_KeyPress);
             this.dateTimePickerSalEnStartDate.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtStartDay_KeyDown);
             // 

@@ -83,7 +83,9 @@ namespace RALDALIN.HrCalendar
             try
             {
                 // This is the same format the picker shows once it holds a value.
-                dateTimePickerSalEnStartDate.Text = salhist.Date.ToString("MM/dd/yyyy");
+                // Set as a value, then shown: Mono parses Text with the picker's current format.
+                dateTimePickerSalEnStartDate.Value = salhist.Date;
+                dateTimePickerSalEnStartDate.CustomFormat = "MM/dd/yyyy";
                 textBoxSalEntryAmount.Text = Convert.ToString(salhist.Amount);
                 comboBoxSalEntryFre.SelectedValue = salhist.Num_Per_Yr;
                 comboBoxSalEntryBranch.SelectedValue = salhist.Branch_ID;
