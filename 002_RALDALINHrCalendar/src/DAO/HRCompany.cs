@@ -142,6 +142,21 @@ namespace RALDALIN.HrCalendar.DAO
             return getDataSet("SELECT * FROM JOBSTAT ORDER BY JOBSTAT");
         }
 
+        public void insertJobState(decimal jobStatId, string jobStat)
+        {
+            execute("INSERT INTO JOBSTAT (JOBSTAT_ID, JOBSTAT) VALUES (@p0, @p1)", jobStatId, jobStat);
+        }
+
+        public void updateJobState(decimal oldId, decimal jobStatId, string jobStat)
+        {
+            execute("UPDATE JOBSTAT SET JOBSTAT_ID = @p1, JOBSTAT = @p2 WHERE JOBSTAT_ID = @p0", oldId, jobStatId, jobStat);
+        }
+
+        public void deleteJobState(decimal jobStatId)
+        {
+            execute("DELETE FROM JOBSTAT WHERE JOBSTAT_ID = @p0", jobStatId);
+        }
+
         public DataSet getBenefitsList()
         {
             return getDataSet("SELECT * FROM BENYNAME ORDER BY BENYNAME");
@@ -162,14 +177,59 @@ namespace RALDALIN.HrCalendar.DAO
             return getDataSet("SELECT * FROM EEORACE ORDER BY EEORACE_ID");
         }
 
+        public void insertEEORace(decimal raceId, string race)
+        {
+            execute("INSERT INTO EEORACE (EEORACE_ID, EEORACE) VALUES (@p0, @p1)", raceId, race);
+        }
+
+        public void updateEEORace(decimal oldId, decimal raceId, string race)
+        {
+            execute("UPDATE EEORACE SET EEORACE_ID = @p1, EEORACE = @p2 WHERE EEORACE_ID = @p0", oldId, raceId, race);
+        }
+
+        public void deleteEEORace(decimal raceId)
+        {
+            execute("DELETE FROM EEORACE WHERE EEORACE_ID = @p0", raceId);
+        }
+
         public DataSet getEEOServiceList()
         {
             return getDataSet("SELECT * FROM EEOSERV ORDER BY EEOSERV_ID");
         }
 
+        public void insertEEOService(decimal servId, string service)
+        {
+            execute("INSERT INTO EEOSERV (EEOSERV_ID, EEOSERV) VALUES (@p0, @p1)", servId, service);
+        }
+
+        public void updateEEOService(decimal oldId, decimal servId, string service)
+        {
+            execute("UPDATE EEOSERV SET EEOSERV_ID = @p1, EEOSERV = @p2 WHERE EEOSERV_ID = @p0", oldId, servId, service);
+        }
+
+        public void deleteEEOService(decimal servId)
+        {
+            execute("DELETE FROM EEOSERV WHERE EEOSERV_ID = @p0", servId);
+        }
+
         public DataSet getReasonList()
         {
             return getDataSet("SELECT * FROM CREASON4 ORDER BY REASON_ID");
+        }
+
+        public void insertReason(decimal reasonId, string reason, decimal points)
+        {
+            execute("INSERT INTO CREASON4 (REASON_ID, REASON, POINTS) VALUES (@p0, @p1, @p2)", reasonId, reason, points);
+        }
+
+        public void updateReason(decimal oldId, decimal reasonId, string reason, decimal points)
+        {
+            execute("UPDATE CREASON4 SET REASON_ID = @p1, REASON = @p2, POINTS = @p3 WHERE REASON_ID = @p0", oldId, reasonId, reason, points);
+        }
+
+        public void deleteReason(decimal reasonId)
+        {
+            execute("DELETE FROM CREASON4 WHERE REASON_ID = @p0", reasonId);
         }
 
         /// <summary>
