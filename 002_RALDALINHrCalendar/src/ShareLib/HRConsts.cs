@@ -47,6 +47,12 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string deleteSalaryHistoryMsg = "Do you want to delete the selected salary entry?";
         public const string deleteSalaryTitle = "Delete Salary Entry";
 
+        public const string listIdMsg = "Please enter a whole number from 1 to {0} as the id.";
+        public const string listDuplicateMsg = "That id is already in the list.";
+        public const string listNameMsg = "Please enter a name.";
+        public const string deleteListMsg = "Do you want to delete \"{0}\" from the list?";
+        public const string branchHoursMsg = "Please enter the default hours as a number from 0 to 24.";
+
         public const string errorStartDay = "Please enter a valid start date.";
         public const string errorEndDay = "Please enter a valid end date.";
 
