@@ -63,5 +63,27 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string wndI9Title = "I-9 Expiration Dates";
         public const string wndReportPositionTitle = "Position List";
         public const string wndReportReasonTitle = "Reason Code List";
+
+        public const string preferenceTitle = "Company Preferences";
+        public const string preferenceHoursMsg = "Please enter the default hours as a number, for example 8 or 7.5.";
+
+        public const string eeoMessageTitle = "EEO Information";
+        public const string eeoMessage = "The EEO race and EEO service lists hold the categories of the Equal Employment Opportunity (EEO) summary, "
+            + "which counts the employees by race or ethnicity and by job category for the government report.\r\n\r\n"
+            + "Employees answer the race or ethnicity question of their own free will; an employee who does not answer is not penalized. "
+            + "Keep these answers apart from the personnel records, and never use them in decisions on hiring, pay, promotion or discharge.";
+        public const string eeoNotAgain = "Do not show this message again";
+        public const string eeoActiveMsg = "Do you want the EEO message shown again before the EEO race and EEO service lists?";
+
+        public const string productKeyTitle = "Enter Product Key";
+        public const string productKeyPrompt = "Please enter the product key:";
+        public const string productKeyRefusedMsg = "This product key is not valid. Please check it and enter it again.";
+
+        public const string loginTitle = "HRcalendar - Login";
+        public const string loginPrompt = "Please enter the password:";
+        public const string loginRefusedMsg = "The password is not correct.";
+
+        public const string aboutTitle = "About HRcalendar";
+        public const string aboutVersion = "Version {0}";
     }
 }
