@@ -63,6 +63,22 @@ namespace HRcalendar.Tests
         }
 
         [Fact]
+        public void PurgeDeletesTheEntriesBeforeTheDateOnceConfirmed()
+        {
+            Sql("INSERT INTO ABSENT5 (SSN, `WHEN`, END_DATE) VALUES ('1', '2020-02-29', '2020-02-29'), ('1', '2020-03-01', '2020-03-01'), ('2', '2020-03-02', '2020-03-02')");
+            using (frmPurge form = new frmPurge())
+            {
+                form.Show();
+                Dialogs.Find<DateTimePicker>(form, "dtpPurge").Value = new DateTime(2020, 3, 1, 15, 0, 0);
+                Dialogs.Answer(() => Dialogs.Find<Button>(form, "btnOK").PerformClick(), Dialogs.Press("No"));
+                Assert.Equal(3L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ABSENT5")));
+                Dialogs.Answer(() => Dialogs.Find<Button>(form, "btnOK").PerformClick(), Dialogs.Press("Yes"));
+            }
+            Assert.Equal(new DateTime(2020, 3, 1), Sql("SELECT MIN(`WHEN`) FROM ABSENT5"));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM ABSENT5")));
+        }
+
+        [Fact]
         public void ProductKeyIsRefusedAndTheDialogStays()
         {
             using (frmProductKey form = new frmProductKey())

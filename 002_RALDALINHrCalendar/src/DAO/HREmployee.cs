@@ -81,6 +81,14 @@ namespace RALDALIN.HrCalendar.DAO
                 throw new InvalidOperationException("Calendar entry " + a.Entry_No + " does not exist.");
         }
 
+        /// <summary>
+        /// Deletes every calendar entry dated before that day; entries on the day itself stay.
+        /// </summary>
+        public void purgeAbsences(DateTime before)
+        {
+            execute("DELETE FROM ABSENT5 WHERE `WHEN` < @p0", before.Date);
+        }
+
         private static object[] absenceValues(AbSences a)
         {
             return new object[] { a.SSN, a.When, a.End_Date, a.Code ?? "", a.Sub_Code ?? "", a.Reason_ID, a.Points, a.Unexcused,

@@ -75,6 +75,10 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string eeoNotAgain = "Do not show this message again";
         public const string eeoActiveMsg = "Do you want the EEO message shown again before the EEO race and EEO service lists?";
 
+        public const string purgeTitle = "Purge";
+        public const string purgeBefore = "Delete the calendar entries dated before:";
+        public const string purgeMsg = "Do you want to delete every calendar entry dated before {0}? This cannot be undone.";
+
         public const string productKeyTitle = "Enter Product Key";
         public const string productKeyPrompt = "Please enter the product key:";
         public const string productKeyRefusedMsg = "This product key is not valid. Please check it and enter it again.";
