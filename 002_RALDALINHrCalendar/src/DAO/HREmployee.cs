@@ -31,6 +31,61 @@ namespace RALDALIN.HrCalendar.DAO
         }
 
         /// <summary>
+        /// True when an employee has this SSN.
+        /// </summary>
+        public bool checkSSN(string ssn)
+        {
+            return exists("SELECT SSN FROM PERSON4 WHERE SSN = @p0", ssn);
+        }
+
+        /// <summary>
+        /// Adds the employee: every Person4 property is a PERSON4 column.
+        /// </summary>
+        public void insertPerson(Person4 person)
+        {
+            string[] names = new string[personColumns.Length];
+            string[] values = new string[personColumns.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                names[i] = personColumns[i].Name;
+                values[i] = "@p" + i;
+            }
+            execute("INSERT INTO PERSON4 (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", values) + ")", personValues(person, null));
+        }
+
+        /// <summary>
+        /// Rewrites the employee stored under oldSsn. A changed SSN takes the calendar entries,
+        /// benefits and salary history along.
+        /// </summary>
+        public void updatePerson(Person4 person, string oldSsn)
+        {
+            string[] sets = new string[personColumns.Length];
+            for (int i = 0; i < sets.Length; i++)
+                sets[i] = personColumns[i].Name + " = @p" + i;
+            execute("UPDATE PERSON4 SET " + string.Join(", ", sets) + " WHERE SSN = @p" + sets.Length, personValues(person, oldSsn));
+            foreach (string table in new[] { "ABSENT5", "BENYGIVE", "SALHIST" })
+                execute("UPDATE " + table + " SET SSN = @p0 WHERE SSN = @p1", person.SSN, oldSsn);
+        }
+
+        private static readonly PropertyInfo[] personColumns = typeof(Person4).GetProperties();
+
+        /// <summary>
+        /// The values in personColumns order, then last; an empty date is NULL.
+        /// </summary>
+        private static object[] personValues(Person4 person, object last)
+        {
+            object[] values = new object[personColumns.Length + 1];
+            for (int i = 0; i < personColumns.Length; i++)
+            {
+                values[i] = personColumns[i].GetValue(person, null);
+                if (personColumns[i].PropertyType == typeof(object) && (values[i] ?? "").ToString().Length == 0)
+                    values[i] = DBNull.Value;
+            }
+            values[personColumns.Length] = last;
+            return values;
+        }
+
+        /// <summary>
         /// Employees whose last name starts with the text, in list order.
         /// </summary>
         public DataSet searchLastName(string lastName, bool omitFlag)

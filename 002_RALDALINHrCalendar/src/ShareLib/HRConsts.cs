@@ -32,6 +32,12 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string deleteEmpoyeeTitle = "Delete Employee";
         public const string SearchLastMsg = "No employee has that last name.";
 
+        public const string personTitle = "Personal Information";
+        public const string personSSNMsg = "Please enter the employee's SSN.";
+        public const string duplicateSSNMsg = "Another employee already has this SSN.";
+        public const string personDateMsg = "Please enter a valid date, or leave the date empty.";
+        public const string personChangeMsg = "This employee's information has changed. Do you want to save the changes?";
+
         public const string holidayNumberMsg = "Please enter a valid holiday date.";
         public const string duplicateHolidayMsg = "That date is already a holiday.";
         public const string duplicateHolidayTitle = "Duplicate Holiday";
