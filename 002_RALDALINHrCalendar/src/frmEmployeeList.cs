@@ -336,9 +336,9 @@ namespace RALDALIN.HrCalendar
                 HRcalendar.ShowDialog();
                
                SSN = HRcalendar.SSN;
-               ((MainForm)HRcalendar.parentForm).RefreshBinding(SSN, EmployeeSourceTable);
+               ((dynamic)HRcalendar.parentForm).RefreshBinding(SSN, EmployeeSourceTable);
 
-                ((MainForm)HRcalendar.parentForm).setTitle(SSN);
+                ((dynamic)HRcalendar.parentForm).setTitle(SSN);
             }
             finally
             {
