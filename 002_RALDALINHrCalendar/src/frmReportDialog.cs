@@ -53,6 +53,7 @@ namespace RALDALIN.HrCalendar
 
         private void buttonOk_Click(object sender, EventArgs e)
         {
+            // A dialog that hides the dates has none to read.
             if (textBoxStart.Visible && !(readDate(textBoxStart, HRConsts.errorStartDay, out start) && readDate(textBoxEnd, HRConsts.errorEndDay, out end)))
                 return;
             selection = "";

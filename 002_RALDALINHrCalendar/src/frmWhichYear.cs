@@ -52,7 +52,6 @@ namespace RALDALIN.HrCalendar
             this.numericUpDownYear.Name = "numericUpDownYear";
             this.numericUpDownYear.Size = new System.Drawing.Size(64, 20);
             this.numericUpDownYear.TabIndex = 6;
-            this.numericUpDownYear.Value = new decimal(1900);
             this.checkBoxReason.AutoSize = true;
             this.checkBoxReason.Checked = true;
             this.checkBoxReason.Location = new System.Drawing.Point(12, 42);
