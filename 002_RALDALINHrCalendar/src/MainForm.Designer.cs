@@ -54,6 +54,8 @@ namespace RALDALIN.HrCalendar
             this.paymentToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.holidaysToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorEEo = new System.Windows.Forms.ToolStripSeparator();
+            this.MenuItemRace = new System.Windows.Forms.ToolStripMenuItem();
+            this.eEOToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemCompany = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuItemEmployee = new System.Windows.Forms.ToolStripMenuItem();
             this.EmployeeList = new System.Windows.Forms.ToolStripMenuItem();
@@ -102,6 +104,7 @@ namespace RALDALIN.HrCalendar
             this.indexToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.checkForUpdatesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorShowRace = new System.Windows.Forms.ToolStripSeparator();
+            this.showToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuProductKey = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorAbout = new System.Windows.Forms.ToolStripSeparator();
             this.MenuaboutHRcalender = new System.Windows.Forms.ToolStripMenuItem();
@@ -255,6 +258,8 @@ namespace RALDALIN.HrCalendar
             this.paymentToolStripMenuItem,
             this.holidaysToolStripMenuItem,
             this.toolStripSeparatorEEo,
+            this.MenuItemRace,
+            this.eEOToolStripMenuItem,
             this.toolStripMenuItemCompany});
             this.MenuItemCompany.Name = "MenuItemCompany";
             this.MenuItemCompany.Size = new System.Drawing.Size(63, 20);
@@ -325,6 +330,20 @@ namespace RALDALIN.HrCalendar
             // 
             this.toolStripSeparatorEEo.Name = "toolStripSeparatorEEo";
             this.toolStripSeparatorEEo.Size = new System.Drawing.Size(192, 6);
+            // 
+            // MenuItemRace
+            // 
+            this.MenuItemRace.Name = "MenuItemRace";
+            this.MenuItemRace.Size = new System.Drawing.Size(195, 22);
+            this.MenuItemRace.Text = "EEO Race List...";
+            this.MenuItemRace.Click += new System.EventHandler(this.MenuItemRace_Click);
+            // 
+            // eEOToolStripMenuItem
+            // 
+            this.eEOToolStripMenuItem.Name = "eEOToolStripMenuItem";
+            this.eEOToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
+            this.eEOToolStripMenuItem.Text = "EEO Service List...";
+            this.eEOToolStripMenuItem.Click += new System.EventHandler(this.eEOToolStripMenuItem_Click);
             // 
             // toolStripMenuItemCompany
             // 
@@ -699,6 +718,7 @@ namespace RALDALIN.HrCalendar
             this.indexToolStripMenuItem,
             this.checkForUpdatesToolStripMenuItem,
             this.toolStripSeparatorShowRace,
+            this.showToolStripMenuItem,
             this.MenuProductKey,
             this.toolStripSeparatorAbout,
             this.MenuaboutHRcalender});
@@ -724,6 +744,13 @@ namespace RALDALIN.HrCalendar
             // 
             this.toolStripSeparatorShowRace.Name = "toolStripSeparatorShowRace";
             this.toolStripSeparatorShowRace.Size = new System.Drawing.Size(171, 6);
+            // 
+            // showToolStripMenuItem
+            // 
+            this.showToolStripMenuItem.Name = "showToolStripMenuItem";
+            this.showToolStripMenuItem.Size = new System.Drawing.Size(174, 22);
+            this.showToolStripMenuItem.Text = "Show EEO Message";
+            this.showToolStripMenuItem.Click += new System.EventHandler(this.showToolStripMenuItem_Click);
             // 
             // MenuProductKey
             // 
@@ -956,6 +983,8 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.ToolStripMenuItem paymentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem holidaysToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorEEo;
+        private System.Windows.Forms.ToolStripMenuItem MenuItemRace;
+        private System.Windows.Forms.ToolStripMenuItem eEOToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemCompany;
         private System.Windows.Forms.ToolStripMenuItem newEmployeeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem personInformationToolStripMenuItem;
@@ -994,6 +1023,7 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.ToolStripMenuItem toolBarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem indexToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorShowRace;
+        private System.Windows.Forms.ToolStripMenuItem showToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem MenuaboutHRcalender;
         private System.Windows.Forms.ToolStripButton btnEmployee;
         private System.Windows.Forms.ToolStripButton btnPerson;

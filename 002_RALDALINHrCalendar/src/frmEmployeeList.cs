@@ -336,9 +336,9 @@ namespace RALDALIN.HrCalendar
                 HRcalendar.ShowDialog();
                
                SSN = HRcalendar.SSN;
-               ((dynamic)HRcalendar.parentForm).RefreshBinding(SSN, EmployeeSourceTable);
+               ((MainForm)HRcalendar.parentForm).RefreshBinding(SSN, EmployeeSourceTable);
 
-                ((dynamic)HRcalendar.parentForm).setTitle(SSN);
+                ((MainForm)HRcalendar.parentForm).setTitle(SSN);
             }
             finally
             {
