@@ -1,0 +1,105 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RALDALIN.HrCalendar;
+using RALDALIN.HrCalendar.DAO;
+using Xunit;
+
+namespace HRcalendar.Tests
+{
+    /// <summary>
+    /// The main window's own jobs, behind the key dialog: the window is shown without its Shown
+    /// step, which asks for the key, and gets the employee list the way that step gives it.
+    /// </summary>
+    public class MainFormTests : DbTest, IDisposable
+    {
+        readonly MainForm main = new MainForm();
+
+        public MainFormTests()
+        {
+            License.maximumYear = DateTime.Today.Year;
+            Sql("INSERT INTO PERSON4 (SSN, LAST_NAME, FIRST_NAME) VALUES ('1', 'Ames', 'Ann'), ('2', 'Baker', 'Bob'), ('3', 'Cole', 'Cy')");
+            main.Shown -= main.MainForm_Shown;
+            main.Show();
+            main.SSN = "1";
+            main.RefreshBinding("1", new HRCompany().getEmployees(true).Tables[0]);
+        }
+
+        public void Dispose()
+        {
+            main.Dispose();
+        }
+
+        T Field<T>(string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        void Choose(string item)
+        {
+            Field<ToolStripItem>(item).PerformClick();
+        }
+
+        [Fact]
+        public void NavigationWrapsAndTheTitleFollowsTheEmployee()
+        {
+            Choose("PreviousEmployee");
+            Assert.Equal("3", main.SSN);
+            Assert.Equal("HRcalendar - Cy Cole", main.Text);
+            Choose("NextEmployee");
+            Assert.Equal("1", main.SSN);
+            Choose("LastEmployee");
+            Assert.Equal("HRcalendar - Cy Cole", main.Text);
+            Choose("FirstEmployee");
+            Assert.Equal("HRcalendar - Ann Ames", main.Text);
+        }
+    
+        [Fact]
+        public void AbsenteeCalendarOpensForTheChosenYearAndPrintsThroughDrawAll()
+        {
+            Sql("INSERT INTO ABSENT5 (SSN, `WHEN`, END_DATE, CODE, REASON_ID) VALUES ('1', '2025-03-10', '2025-03-10', 'V', 4)");
+            Dialogs.Answer(() => Choose("abentToolStripMenuItem"), which =>
+            {
+                Dialogs.Find<NumericUpDown>(which, "numericUpDownYear").Value = 2025;
+                Dialogs.Find<Button>(which, "buttonOk").PerformClick();
+            });
+            frmReportAbSence calendar = main.MdiChildren.OfType<frmReportAbSence>().Single();
+            Assert.Equal("Absentee Calendar 2025 , Ann Ames", calendar.Text);
+            Assert.True(Field<ToolStripItem>("menuPrintPreview").Available);
+
+            PrintDocument document = Field<PrintDocument>("printDocument");
+            PreviewPrintController preview = new PreviewPrintController();
+            document.PrintController = preview;
+            document.Print();
+            Bitmap page = (Bitmap)preview.GetPreviewPageInfo().Single().Image;
+            Assert.Contains(Enumerable.Range(0, page.Width / 4).SelectMany(x => Enumerable.Range(0, page.Height / 4).Select(y => page.GetPixel(x * 4, y * 4))), c => c.R < 128);
+        }
+
+        [Fact]
+        public void FixedReportOpensTheReportWindowWithItsFileAndTitle()
+        {
+            Choose("corportToolStripMenuItem");
+            frmReport report = main.MdiChildren.OfType<frmReport>().Single();
+            Assert.Equal("Company Holiday List", report.Text);
+            Assert.Contains("HOLLIST.rpt", report.Controls.Find("ReportViewer", true).Single().Controls.OfType<Control>().Single().Controls[0].Controls[0].Controls[0].Text);
+        }
+
+        [Fact]
+        public void WindowCommandsArrangeTheOpenWindows()
+        {
+            Choose("corportToolStripMenuItem");
+            Choose("corportToolStripMenuItem");
+            Choose("titleToolStripMenuItem");
+            Form[] windows = main.MdiChildren;
+            Assert.Equal(windows[0].Width, windows[1].Width);
+            Assert.NotEqual(windows[0].Top, windows[1].Top);
+            Choose("caToolStripMenuItem");
+            Assert.NotEqual(windows[0].Left, windows[1].Left);
+            Choose("toolBarToolStripMenuItem");
+            Assert.False(Field<ToolStrip>("toolbarMain").Visible);
+        }
+    }
+}
