@@ -69,13 +69,22 @@ namespace HRcalendar.Tests
             frmReportAbSence calendar = main.MdiChildren.OfType<frmReportAbSence>().Single();
             Assert.Equal("Absentee Calendar 2025 , Ann Ames", calendar.Text);
             Assert.True(Field<ToolStripItem>("menuPrintPreview").Available);
+            using (Bitmap window = new Bitmap(calendar.Width, calendar.Height))
+            {
+                calendar.DrawToBitmap(window, new Rectangle(Point.Empty, window.Size));
+                Assert.True(Drawn(window));
+            }
 
             PrintDocument document = Field<PrintDocument>("printDocument");
             PreviewPrintController preview = new PreviewPrintController();
             document.PrintController = preview;
             document.Print();
-            Bitmap page = (Bitmap)preview.GetPreviewPageInfo().Single().Image;
-            Assert.Contains(Enumerable.Range(0, page.Width / 4).SelectMany(x => Enumerable.Range(0, page.Height / 4).Select(y => page.GetPixel(x * 4, y * 4))), c => c.R < 128);
+            Assert.True(Drawn((Bitmap)preview.GetPreviewPageInfo().Single().Image));
+        }
+
+        static bool Drawn(Bitmap page)
+        {
+            return Enumerable.Range(0, page.Width / 4).SelectMany(x => Enumerable.Range(0, page.Height / 4).Select(y => page.GetPixel(x * 4, y * 4))).Any(c => c.R < 128);
         }
 
         [Fact]

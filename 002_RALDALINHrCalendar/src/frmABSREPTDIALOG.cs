@@ -94,8 +94,11 @@ namespace RALDALIN.HrCalendar
 			}
 			this.set_Code();
 			this.load_ListBox();
-			maskedTextBoxStart.Text = "01/01/" + (DateTime.Today.Year);
-			maskedTextBoxEnd.Text = DateTime.Today.ToString("MM/dd/yyyy");
+			// Set as values, then shown: Mono parses Text with the picker's current format.
+			maskedTextBoxStart.Value = new DateTime(DateTime.Today.Year, 1, 1);
+			maskedTextBoxEnd.Value = DateTime.Today;
+			maskedTextBoxStart.CustomFormat = "MM/dd/yyyy";
+			maskedTextBoxEnd.CustomFormat = "MM/dd/yyyy";
 			int i = 0;
 			// All reasons start selected, which adds no reason clause on OK.
 			for (i = 0; i < hrListBoxComponentReason.Items.Count; i++)

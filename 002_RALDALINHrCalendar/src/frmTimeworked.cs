@@ -396,8 +396,11 @@ namespace RALDALIN.HrCalendar
             this.load_ListBox();
             // Assigning Text changes Value, which raises ValueChanged and switches each picker
             // from the blank format to MM/dd/yyyy.
-            this.maskedTextBoxStart.Text = "01/01/" + DateTime.Today.Year.ToString();
-            this.maskedTextBoxEnd.Text = DateTime.Today.ToString("MM/dd/yyyy");
+            // Set as values, then shown: Mono parses Text with the picker's current format.
+            this.maskedTextBoxStart.Value = new DateTime(DateTime.Today.Year, 1, 1);
+            this.maskedTextBoxEnd.Value = DateTime.Today;
+            this.maskedTextBoxStart.CustomFormat = "MM/dd/yyyy";
+            this.maskedTextBoxEnd.CustomFormat = "MM/dd/yyyy";
             for (int i = 0; i < this.hrListBoxComponentReason.Items.Count; i++)
             {
                 this.hrListBoxComponentReason.SetSelected(i, true);
