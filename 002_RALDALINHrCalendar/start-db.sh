@@ -14,7 +14,7 @@ if ! mariadb-admin --socket="$data/mysqld.sock" -u"$user" ping >/dev/null 2>&1; 
         mariadb-install-db --datadir="$data" --user="$user" >/dev/null
     fi
     mariadbd --datadir="$data" --user="$user" --bind-address=127.0.0.1 --port=$port \
-        --socket="$data/mysqld.sock" --pid-file="$data/mysqld.pid" --log-error="$data/error.log" &
+        --socket="$data/mysqld.sock" --pid-file="$data/mysqld.pid" --log-error="$data/error.log" >/dev/null 2>&1 &
     for i in $(seq 60); do
         mariadb-admin --socket="$data/mysqld.sock" -u"$user" ping >/dev/null 2>&1 && break
         sleep 1

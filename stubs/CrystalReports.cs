@@ -73,7 +73,8 @@ namespace CrystalDecisions.CrystalReports.Engine
             text.AppendLine("Report: " + FileName);
             text.AppendLine("Selection: " + RecordSelectionFormula);
             foreach (KeyValuePair<string, FormulaFieldDefinition> formula in DataDefinition.FormulaFields.fields)
-                text.AppendLine("Formula " + formula.Key + ": " + formula.Value.Text);
+                if (formula.Value.Text != null)
+                    text.AppendLine("Formula " + formula.Key + ": " + formula.Value.Text);
             SortField sort = DataDefinition.SortFields[0];
             if (sort.Field != null)
                 text.AppendLine("Sort: " + sort.Field.Name + " " + sort.SortDirection);

@@ -64,7 +64,7 @@ namespace RALDALIN.HrCalendar.ShareLib
 
         public const string backupMsg = "The backup could not be written. Please check the file name and the database.";
 
-        public const string eeoValidation = "Some active employees have no EEO race or EEO service category, or hire and termination dates that do not fit. The EEO validation report lists the employees to correct before the EEO summary can be printed.";
+        public const string eeoValidation = "Some active employees have no EEO race or EEO service category. Please complete them before the EEO summary is printed; the EEO validation report lists the employees.";
         public const string titleOfeeoValidation = "EEO Validation";
         public const string textOfeeoValidation = "EEO Validation";
 
