@@ -69,6 +69,18 @@ namespace HRcalendar.Tests
             }
         }
 
+        [Fact]
+        public void TurningTheWheelOnTheYearStepsTheYearBack()
+        {
+            using (frmHRcalendar calendar = TypeInDay(1, ""))
+            {
+                HRCombox year = Dialogs.Find<HRCombox>(calendar, "comboBoxYear");
+                typeof(Control).GetMethod("OnMouseWheel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(year, new object[] { new HandledMouseEventArgs(MouseButtons.None, 0, 0, 0, -120) });
+                Assert.Equal((DateTime.Today.Year - 1).ToString(), year.Text);
+            }
+        }
+
         [Theory]
         [InlineData("A12U:2.5H", "A 12 1 0 H 2.500")]   // known reason, unexcused, hours
         [InlineData("S99!N", "S 0 0 1 D 1.000")]        // unknown reason dropped, warning and notice, a day by default

@@ -44,6 +44,15 @@ namespace HRcalendar.Tests
         }
 
         [Fact]
+        public void EeoSummaryWaitsForActiveEmployeesWithoutEeoCategories()
+        {
+            Sql("INSERT INTO PERSON4 (SSN, EEORACE_ID, EEOSERV_ID, HIRE, TERMINATE) VALUES ('1', 2, 3, '2020-01-01', NULL), ('2', 0, 0, '2020-01-01', '2021-01-01')");
+            Assert.False(new HREmployee().eeoValid());
+            Sql("UPDATE PERSON4 SET EEOSERV_ID = 0 WHERE SSN = '1'");
+            Assert.True(new HREmployee().eeoValid());
+        }
+
+        [Fact]
         public void TheDatabaseOnThisMachineIsStandalone()
         {
             Assert.True(new HRCompany().IsStandaloneApp());
