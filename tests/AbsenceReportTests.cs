@@ -18,32 +18,14 @@ namespace HRcalendar.Tests
             Sql("INSERT INTO BRANCH (BRANCH_ID, BRANCH) VALUES (2, 'North')");
         }
 
-        static void Choose(Form dialog, params string[] boxes)
-        {
-            foreach (string box in boxes)
-            {
-                Control control = dialog.Controls.Find(box, true)[0];
-                if (control is RadioButton)
-                    ((RadioButton)control).Checked = true;
-                else
-                    ((CheckBox)control).Checked = true;
-            }
-        }
-
-        static void Dates(Form dialog, DateTime start, DateTime end)
-        {
-            Dialogs.Find<DateTimePicker>(dialog, "maskedTextBoxStart").Value = start;
-            Dialogs.Find<DateTimePicker>(dialog, "maskedTextBoxEnd").Value = end;
-        }
-
         [Fact]
         public void AbsenceDialogSelectsTheEmployeeDatesAndCodes()
         {
             using (frmABSREPTDIALOG dialog = new frmABSREPTDIALOG { ssn = "111-11-1111" })
             {
                 dialog.Show();
-                Dates(dialog, new DateTime(2026, 1, 1), new DateTime(2026, 6, 30));
-                Choose(dialog, "radioButtonCurEmpOnly", "checkBoxAbsent", "checkBoxSick", "checkBoxNotes");
+                Dialogs.Set(dialog, "maskedTextBoxStart", new DateTime(2026, 1, 1), "maskedTextBoxEnd", new DateTime(2026, 6, 30),
+                    "radioButtonCurEmpOnly", true, "checkBoxAbsent", true, "checkBoxSick", true, "checkBoxNotes", true);
                 Dialogs.Find<Button>(dialog, "buttonOk").PerformClick();
                 Assert.Equal("empabs2n.rpt", dialog.filename);
                 Assert.Equal("{View_Absent.WHEN} in Date(2026,01,01) to Date(2026,06,30 ) and ( {View_Absent.SSN} = \"111-11-1111\") and ({View_Absent.CODE} in [\"A\",\"L\",\"S\",\"T\",\"V\",\"P\",\"Q\",\" \",\"Z\"])"
@@ -58,8 +40,8 @@ namespace HRcalendar.Tests
             using (frmTimeworked dialog = new frmTimeworked { ssn = "111-11-1111" })
             {
                 dialog.Show();
-                Dates(dialog, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
-                Choose(dialog, "radioButtonMulEmp", "checkBoxBranch", "checkBoxRegularTimeWorked", "checkBoxOverTime");
+                Dialogs.Set(dialog, "maskedTextBoxStart", new DateTime(2026, 3, 1), "maskedTextBoxEnd", new DateTime(2026, 3, 31),
+                    "radioButtonMulEmp", true, "checkBoxBranch", true, "checkBoxRegularTimeWorked", true, "checkBoxOverTime", true);
                 Dialogs.Find<Button>(dialog, "buttonOk").PerformClick();
                 Assert.Equal("emptim3.rpt", dialog.filename);
                 Assert.Equal("{View_time.WHEN} in Date(2026,03,01) to Date(2026,03,31 ) and ( {View_time.BRANCH_ID} = 2 ) and ({View_time.CODE} in [\"R\",\"O\",\"D\"])", dialog.selection);
@@ -73,8 +55,7 @@ namespace HRcalendar.Tests
             using (frmReportEmployeeList dialog = new frmReportEmployeeList { SSN = "111-11-1111" })
             {
                 dialog.Show();
-                Dialogs.Find<ComboBox>(dialog, "comboStyle").SelectedIndex = 1;
-                Choose(dialog, "rbAllEmployee", "cbBranch");
+                Dialogs.Set(dialog, "comboStyle", 1, "rbAllEmployee", true, "cbBranch", true);
                 Dialogs.Find<Button>(dialog, "btnOK").PerformClick();
                 Assert.Equal("empdall.rpt", dialog.fileName);
                 Assert.Equal(" ( {View_EmpDLL.BRANCH_ID} = 2 ) and ( isnull({View_EmpDLL.TERMINATE}) or {View_EmpDLL.TERMINATE} > Today or {View_EmpDLL.TERMINATE} < {View_EmpDLL.HIRE}  or isnull({View_EmpDLL.HIRE}))", dialog.selection);

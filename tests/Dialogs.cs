@@ -79,7 +79,7 @@ namespace HRcalendar.Tests
             return box => AllControls(box).OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick();
         }
 
-        static IEnumerable<Control> AllControls(Control parent)
+        public static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
@@ -108,6 +108,32 @@ namespace HRcalendar.Tests
         static void Raise(Control control, string method, EventArgs e)
         {
             typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// Sets each named control to the value after its name: a check box to the bool, a radio
+        /// button on, a combo box to the index, a number box or date picker to the value, any
+        /// other control to the text.
+        /// </summary>
+        public static void Set(Form form, params object[] choices)
+        {
+            for (int i = 0; i < choices.Length; i += 2)
+            {
+                Control c = Find<Control>(form, (string)choices[i]);
+                object value = choices[i + 1];
+                if (c is CheckBox)
+                    ((CheckBox)c).Checked = (bool)value;
+                else if (c is RadioButton)
+                    ((RadioButton)c).Checked = true;
+                else if (c is ComboBox)
+                    ((ComboBox)c).SelectedIndex = (int)value;
+                else if (c is NumericUpDown)
+                    ((NumericUpDown)c).Value = (int)value;
+                else if (c is DateTimePicker)
+                    ((DateTimePicker)c).Value = (DateTime)value;
+                else
+                    c.Text = (string)value;
+            }
         }
 
         public static T Find<T>(Control parent, string name) where T : Control

@@ -93,7 +93,7 @@ namespace HRcalendar.Tests
             Choose("corportToolStripMenuItem");
             frmReport report = main.MdiChildren.OfType<frmReport>().Single();
             Assert.Equal("Company Holiday List", report.Text);
-            Assert.Contains("HOLLIST.rpt", report.Controls.Find("ReportViewer", true).Single().Controls.OfType<Control>().Single().Controls[0].Controls[0].Controls[0].Text);
+            Assert.Contains("HOLLIST.rpt", Dialogs.AllControls(Dialogs.Find<Control>(report, "ReportViewer")).OfType<TextBox>().Single().Text);
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RALDALIN.HrCalendar;
@@ -24,21 +23,7 @@ namespace HRcalendar.Tests
         static T Ok<T>(T dialog, params object[] choices) where T : Form
         {
             dialog.Show();
-            for (int i = 0; i < choices.Length; i += 2)
-            {
-                Control c = Dialogs.Find<Control>(dialog, (string)choices[i]);
-                object value = choices[i + 1];
-                if (c is CheckBox)
-                    ((CheckBox)c).Checked = (bool)value;
-                else if (c is RadioButton)
-                    ((RadioButton)c).Checked = true;
-                else if (c is ComboBox)
-                    ((ComboBox)c).SelectedIndex = (int)value;
-                else if (c is NumericUpDown)
-                    ((NumericUpDown)c).Value = (int)value;
-                else
-                    c.Text = (string)value;
-            }
+            Dialogs.Set(dialog, choices);
             Dialogs.Find<Button>(dialog, "buttonOk").PerformClick();
             return dialog;
         }
@@ -178,14 +163,9 @@ namespace HRcalendar.Tests
                 report.setFormula("Title", d.reportname);
                 report.setReportSelectionFormula(d.selection);
                 report.Show();
-                string page = All(Dialogs.Find<Control>(report, "ReportViewer")).OfType<TextBox>().Single().Text;
+                string page = Dialogs.AllControls(Dialogs.Find<Control>(report, "ReportViewer")).OfType<TextBox>().Single().Text;
                 Assert.Contains("vacsched.rpt\r\nSelection: " + d.selection + "\r\nFormula Title: " + d.reportname + "\r\n", page);
             }
-        }
-
-        static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
     }
 }

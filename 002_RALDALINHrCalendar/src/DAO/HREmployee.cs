@@ -19,7 +19,7 @@ namespace RALDALIN.HrCalendar.DAO
         {
             Person4 person = new Person4();
             DataTable table = getTable("SELECT * FROM PERSON4 WHERE SSN = @p0", ssn);
-            foreach (PropertyInfo property in typeof(Person4).GetProperties())
+            foreach (PropertyInfo property in personColumns)
             {
                 object value = table.Rows.Count > 0 ? table.Rows[0][property.Name] : DBNull.Value;
                 if (property.PropertyType == typeof(string))
