@@ -17,7 +17,7 @@ namespace HRcalendar.Tests
             {
                 form.Show();
                 Dialogs.Find<TextBox>(form, "txtCompanyName").Text = "Acme";
-                Dialogs.Find<TextBox>(form, "txtDefaultHours").Text = "eight";
+                Dialogs.Find<TextBox>(form, "txtDefaultHours").Text = "25";
                 Dialogs.Answer(() => Dialogs.Find<Button>(form, "btnOK").PerformClick(), Dialogs.Press("OK"));
                 Assert.Null(new HRCompany().getCompanyInfo());
                 Dialogs.Find<TextBox>(form, "txtDefaultHours").Text = "7.5";

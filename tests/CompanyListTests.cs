@@ -10,24 +10,26 @@ namespace HRcalendar.Tests
     public class CompanyListTests : DbTest
     {
         [Theory]
-        [InlineData(typeof(frmDepartmentList), "DEPART", "DEPT_ID", "DEPARTMENT")]
-        [InlineData(typeof(frmPosition), "`POSITION`", "POSN_ID", "`POSITION`")]
-        [InlineData(typeof(frmEmployeeStatusList), "JOBSTAT", "JOBSTAT_ID", "JOBSTAT")]
-        [InlineData(typeof(frmEEORaceList), "EEORACE", "EEORACE_ID", "EEORACE")]
-        [InlineData(typeof(frmEEOService), "EEOSERV", "EEOSERV_ID", "EEOSERV")]
-        [InlineData(typeof(frmPaymentFrequencies), "FREQUENC", "NUM_PER_YR", "FREQ_NAME")]
-        [InlineData(typeof(frmReason), "CREASON4", "REASON_ID", "REASON")]
-        [InlineData(typeof(frmBenefit), "BENYNAME", "BENYNAM_ID", "BENYNAME")]
-        public void ListFormAddsChangesAndRemovesARow(Type type, string table, string id, string name)
+        [InlineData(typeof(frmDepartmentList), "DEPART", "DEPT_ID", "DEPARTMENT", "SALHIST SET `DATE` = NOW(),")]
+        [InlineData(typeof(frmPosition), "`POSITION`", "POSN_ID", "`POSITION`", "PERSON4 SET")]
+        [InlineData(typeof(frmEmployeeStatusList), "JOBSTAT", "JOBSTAT_ID", "JOBSTAT", "PERSON4 SET")]
+        [InlineData(typeof(frmEEORaceList), "EEORACE", "EEORACE_ID", "EEORACE", "PERSON4 SET")]
+        [InlineData(typeof(frmEEOService), "EEOSERV", "EEOSERV_ID", "EEOSERV", "PERSON4 SET")]
+        [InlineData(typeof(frmPaymentFrequencies), "FREQUENC", "NUM_PER_YR", "FREQ_NAME", "BENYGIVE SET BENYNAM_ID = 1, START_DATE = NOW(),")]
+        [InlineData(typeof(frmReason), "CREASON4", "REASON_ID", "REASON", "ABSENT5 SET `WHEN` = NOW(), END_DATE = NOW(),")]
+        [InlineData(typeof(frmBenefit), "BENYNAME", "BENYNAM_ID", "BENYNAME", "BENYGIVE SET START_DATE = NOW(),")]
+        public void ListFormAddsChangesAndRemovesARowAndWhatUsesTheIdFollowsIt(Type type, string table, string id, string name, string user)
         {
             using (Form form = (Form)Activator.CreateInstance(type))
             {
                 form.Show();
                 Enter(form, "7", "First", "btnCreate");
                 Assert.Equal("First", Sql("SELECT " + name + " FROM " + table + " WHERE " + id + " = 7"));
+                Sql("INSERT INTO " + user + " SSN = '1', " + id + " = 7");
                 Dialogs.Find<ListBox>(form, "listBoxItems").SelectedIndex = 0;
                 Enter(form, "8", "Second", "btnEdit");
                 Assert.Equal("8 Second", Sql("SELECT GROUP_CONCAT(" + id + ", ' ', " + name + ") FROM " + table));
+                Assert.Equal(8m, Sql("SELECT " + id + " FROM " + user.Split(' ')[0]));
                 Dialogs.Find<ListBox>(form, "listBoxItems").SelectedIndex = 0;
                 Dialogs.Answer(() => Dialogs.Find<Button>(form, "btnDelete").PerformClick(), Dialogs.Press("Yes"));
                 Assert.Equal(0L, Sql("SELECT COUNT(*) FROM " + table));
@@ -75,10 +77,11 @@ namespace HRcalendar.Tests
                 Dialogs.Find<TextBox>(form, "txtBoxCITY").Text = "Springfield";
                 Dialogs.Find<TextBox>(form, "txtBoxFAX").Text = "555-0100";
                 Enter(form, "3", "Main", "btnCreate");
+                Sql("INSERT INTO PERSON4 (SSN, BRANCH_ID) VALUES ('1', 3)");
                 Dialogs.Find<ListBox>(form, "listBoxItems").SelectedIndex = 0;
                 Enter(form, "4", "North", "btnEdit");
                 OfficeBranch branch = new HRCompany().getBranch(4);
-                Assert.Equal(new object[] { "North", 7.5m, "Springfield", "555-0100" }, new object[] { branch.BranchName, branch.DEF_HRS, branch.City, branch.Fax });
+                Assert.Equal(new object[] { "North", 7.5m, "Springfield", "555-0100", 4m }, new object[] { branch.BranchName, branch.DEF_HRS, branch.City, branch.Fax, Sql("SELECT BRANCH_ID FROM PERSON4") });
 
                 Dialogs.Find<ListBox>(form, "listBoxItems").SelectedIndex = 0;
                 Dialogs.Answer(() => Dialogs.Find<Button>(form, "btnDelete").PerformClick(), Dialogs.Press("Yes"));

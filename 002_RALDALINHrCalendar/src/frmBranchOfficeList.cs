@@ -43,7 +43,7 @@ namespace RALDALIN.HrCalendar
 			decimal hours;
 			if (!decimal.TryParse(fields[0].Text, out hours) || hours < 0 || hours > 24)
 			{
-				MessageBox.Show(HRConsts.branchHoursMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(HRConsts.defaultHoursMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return false;
 			}
 			branch = new OfficeBranch();

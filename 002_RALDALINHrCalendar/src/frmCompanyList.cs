@@ -165,7 +165,7 @@ namespace RALDALIN.HrCalendar
 				save(() => insert(id, txtBoxName.Text.Trim()));
 		}
 
-		// The selected row takes the id, name and fields entered.
+		// The selected row takes the id, name and fields entered; the rows that use its id follow it.
 		private void btnEdit_Click(object sender, System.EventArgs e)
 		{
 			decimal oldId = Convert.ToDecimal(((DataRow)listBoxItems.SelectedItem)[idColumn]);

@@ -64,9 +64,9 @@ namespace RALDALIN.HrCalendar
 		private void btnOK_Click(object sender, EventArgs e)
 		{
 			decimal hours;
-			if (!decimal.TryParse(txtDefaultHours.Text, out hours))
+			if (!decimal.TryParse(txtDefaultHours.Text, out hours) || hours < 0 || hours > 24)
 			{
-				MessageBox.Show(HRConsts.preferenceHoursMsg, HRConsts.preferenceTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(HRConsts.defaultHoursMsg, HRConsts.preferenceTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			CompanyPreference cp = cpEntity ?? new CompanyPreference();

@@ -149,7 +149,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updateJobState(decimal oldId, decimal jobStatId, string jobStat)
         {
-            execute("UPDATE JOBSTAT SET JOBSTAT_ID = @p1, JOBSTAT = @p2 WHERE JOBSTAT_ID = @p0", oldId, jobStatId, jobStat);
+            execute("UPDATE JOBSTAT SET JOBSTAT_ID = @p1, JOBSTAT = @p2 WHERE JOBSTAT_ID = @p0;"
+                + " UPDATE PERSON4 SET JOBSTAT_ID = @p1 WHERE JOBSTAT_ID = @p0", oldId, jobStatId, jobStat);
         }
 
         public void deleteJobState(decimal jobStatId)
@@ -184,7 +185,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updateEEORace(decimal oldId, decimal raceId, string race)
         {
-            execute("UPDATE EEORACE SET EEORACE_ID = @p1, EEORACE = @p2 WHERE EEORACE_ID = @p0", oldId, raceId, race);
+            execute("UPDATE EEORACE SET EEORACE_ID = @p1, EEORACE = @p2 WHERE EEORACE_ID = @p0;"
+                + " UPDATE PERSON4 SET EEORACE_ID = @p1 WHERE EEORACE_ID = @p0", oldId, raceId, race);
         }
 
         public void deleteEEORace(decimal raceId)
@@ -204,7 +206,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updateEEOService(decimal oldId, decimal servId, string service)
         {
-            execute("UPDATE EEOSERV SET EEOSERV_ID = @p1, EEOSERV = @p2 WHERE EEOSERV_ID = @p0", oldId, servId, service);
+            execute("UPDATE EEOSERV SET EEOSERV_ID = @p1, EEOSERV = @p2 WHERE EEOSERV_ID = @p0;"
+                + " UPDATE PERSON4 SET EEOSERV_ID = @p1 WHERE EEOSERV_ID = @p0", oldId, servId, service);
         }
 
         public void deleteEEOService(decimal servId)
@@ -224,7 +227,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updateReason(decimal oldId, decimal reasonId, string reason, decimal points)
         {
-            execute("UPDATE CREASON4 SET REASON_ID = @p1, REASON = @p2, POINTS = @p3 WHERE REASON_ID = @p0", oldId, reasonId, reason, points);
+            execute("UPDATE CREASON4 SET REASON_ID = @p1, REASON = @p2, POINTS = @p3 WHERE REASON_ID = @p0;"
+                + " UPDATE ABSENT5 SET REASON_ID = @p1 WHERE REASON_ID = @p0", oldId, reasonId, reason, points);
         }
 
         public void deleteReason(decimal reasonId)

@@ -21,7 +21,8 @@ namespace RALDALIN.HrCalendar.DAO
         }
 
         /// <summary>
-        /// Writes the branch over the one with the old id (the id itself may change).
+        /// Writes the branch over the one with the old id (the id itself may change; the employees and
+        /// salary entries of the branch follow it).
         /// </summary>
         public void updateBranch(decimal oldId, OfficeBranch branch)
         {
@@ -29,7 +30,8 @@ namespace RALDALIN.HrCalendar.DAO
             Array.Resize(ref values, 12);
             values[11] = oldId;
             execute("UPDATE BRANCH SET BRANCH_ID = @p0, BRANCH = @p1, DEF_HRS = @p2, ADDR1 = @p3, ADDR2 = @p4, CITY = @p5, STATE = @p6,"
-                + " ZIP = @p7, CONTACT = @p8, PHONE = @p9, FAX = @p10 WHERE BRANCH_ID = @p11", values);
+                + " ZIP = @p7, CONTACT = @p8, PHONE = @p9, FAX = @p10 WHERE BRANCH_ID = @p11;"
+                + " UPDATE PERSON4 SET BRANCH_ID = @p0 WHERE BRANCH_ID = @p11; UPDATE SALHIST SET BRANCH_ID = @p0 WHERE BRANCH_ID = @p11", values);
         }
 
         public void deleteBranch(decimal branchId)
@@ -60,7 +62,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updateDept(decimal oldId, decimal deptId, string department)
         {
-            execute("UPDATE DEPART SET DEPT_ID = @p1, DEPARTMENT = @p2 WHERE DEPT_ID = @p0", oldId, deptId, department);
+            execute("UPDATE DEPART SET DEPT_ID = @p1, DEPARTMENT = @p2 WHERE DEPT_ID = @p0;"
+                + " UPDATE PERSON4 SET DEPT_ID = @p1 WHERE DEPT_ID = @p0; UPDATE SALHIST SET DEPT_ID = @p1 WHERE DEPT_ID = @p0", oldId, deptId, department);
         }
 
         public void deleteDept(decimal deptId)
@@ -86,7 +89,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updatePosition(decimal oldId, decimal posnId, string position)
         {
-            execute("UPDATE `POSITION` SET POSN_ID = @p1, `POSITION` = @p2 WHERE POSN_ID = @p0", oldId, posnId, position);
+            execute("UPDATE `POSITION` SET POSN_ID = @p1, `POSITION` = @p2 WHERE POSN_ID = @p0;"
+                + " UPDATE PERSON4 SET POSN_ID = @p1 WHERE POSN_ID = @p0; UPDATE SALHIST SET POSN_ID = @p1 WHERE POSN_ID = @p0", oldId, posnId, position);
         }
 
         public void deletePosition(decimal posnId)
@@ -112,7 +116,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updateFrequency(decimal oldNumPerYr, decimal numPerYr, string freqName)
         {
-            execute("UPDATE FREQUENC SET NUM_PER_YR = @p1, FREQ_NAME = @p2 WHERE NUM_PER_YR = @p0", oldNumPerYr, numPerYr, freqName);
+            execute("UPDATE FREQUENC SET NUM_PER_YR = @p1, FREQ_NAME = @p2 WHERE NUM_PER_YR = @p0;"
+                + " UPDATE BENYGIVE SET NUM_PER_YR = @p1 WHERE NUM_PER_YR = @p0; UPDATE SALHIST SET NUM_PER_YR = @p1 WHERE NUM_PER_YR = @p0", oldNumPerYr, numPerYr, freqName);
         }
 
         public void deleteFrequency(decimal numPerYr)
@@ -138,7 +143,8 @@ namespace RALDALIN.HrCalendar.DAO
 
         public void updateBenefit(decimal oldId, decimal benyId, string benyName, bool companyPays)
         {
-            execute("UPDATE BENYNAME SET BENYNAM_ID = @p1, BENYNAME = @p2, COMPY_PAYS = @p3 WHERE BENYNAM_ID = @p0", oldId, benyId, benyName, companyPays);
+            execute("UPDATE BENYNAME SET BENYNAM_ID = @p1, BENYNAME = @p2, COMPY_PAYS = @p3 WHERE BENYNAM_ID = @p0;"
+                + " UPDATE BENYGIVE SET BENYNAM_ID = @p1 WHERE BENYNAM_ID = @p0", oldId, benyId, benyName, companyPays);
         }
 
         public void deleteBenefit(decimal benyId)

@@ -57,7 +57,7 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string listDuplicateMsg = "That id is already in the list.";
         public const string listNameMsg = "Please enter a name.";
         public const string deleteListMsg = "Do you want to delete \"{0}\" from the list?";
-        public const string branchHoursMsg = "Please enter the default hours as a number from 0 to 24.";
+        public const string defaultHoursMsg = "Please enter the default hours as a number from 0 to 24.";
 
         public const string errorStartDay = "Please enter a valid start date.";
         public const string errorEndDay = "Please enter a valid end date.";
@@ -77,7 +77,6 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string wndReportReasonTitle = "Reason Code List";
 
         public const string preferenceTitle = "Company Preferences";
-        public const string preferenceHoursMsg = "Please enter the default hours as a number, for example 8 or 7.5.";
 
         public const string eeoMessageTitle = "EEO Information";
         public const string eeoMessage = "The EEO race and EEO service lists hold the categories of the Equal Employment Opportunity (EEO) summary, "
