@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RALDALIN.HrCalendar;
 using RALDALIN.HrCalendar.DAO;
@@ -70,12 +71,40 @@ namespace HRcalendar.Tests
         }
 
         [Fact]
+        public void NewEntryAbandonedWithoutSavingClosesTheEntryDialog()
+        {
+            using (frmHRcalendar calendar = TypeInDay(7, ""))
+            {
+                calendar.selectCell = calendar.Controls.OfType<DayCell>().Single(c => c.Visible && c.day == 7);
+                Dialogs.Answer(Dialogs.Find<Button>(calendar, "btnEdit").PerformClick, Dialogs.Press("Cancel"), Dialogs.Press("No"));
+                Assert.True(calendar.Enabled);
+                Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ABSENT5"));
+            }
+        }
+
+        [Fact]
+        public void EntryDeletedAfterAnEditInTheSameCellStaysDeleted()
+        {
+            using (frmHRcalendar calendar = TypeInDay(10, "V:1D"))
+            {
+                DayCell cell = calendar.Controls.OfType<DayCell>().Single(c => c.Visible && c.day == 10);
+                ListBox entries = Dialogs.Find<ListBox>(cell, "listBoxCell");
+                MethodInfo doubleClick = typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                Action open = () => { entries.SelectedIndex = 0; doubleClick.Invoke(entries, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) }); };
+                Dialogs.Answer(open, entry => Dialogs.Find<Button>(entry, "btnOk").PerformClick());
+                Dialogs.Answer(open, entry => Dialogs.Find<Button>(entry, "btnDelete").PerformClick(), Dialogs.Press("Yes"), Dialogs.Press("OK"));
+                Dialogs.Key(Dialogs.Find<TextBox>(cell, "txtCell"), '\r');
+                Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ABSENT5"));
+            }
+        }
+
+        [Fact]
         public void TurningTheWheelOnTheYearStepsTheYearBack()
         {
             using (frmHRcalendar calendar = TypeInDay(1, ""))
             {
                 HRCombox year = Dialogs.Find<HRCombox>(calendar, "comboBoxYear");
-                typeof(Control).GetMethod("OnMouseWheel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                typeof(Control).GetMethod("OnMouseWheel", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(year, new object[] { new HandledMouseEventArgs(MouseButtons.None, 0, 0, 0, -120) });
                 Assert.Equal((DateTime.Today.Year - 1).ToString(), year.Text);
             }

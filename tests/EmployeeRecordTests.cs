@@ -57,6 +57,18 @@ namespace HRcalendar.Tests
         }
 
         [Fact]
+        public void BenefitEntryCancelledLeavesTheListWorking()
+        {
+            using (frmBenefitList list = new frmBenefitList { ssn = ssn, EmployeeTable = new HRCompany().getEmployees(true).Tables[0] })
+            {
+                list.Show();
+                Dialogs.Answer(Dialogs.Find<Button>(list, "buttonAdd").PerformClick, Dialogs.Press("Cancel"));
+                Assert.True(list.Enabled);
+                Assert.Equal(0L, Sql("SELECT COUNT(*) FROM BENYGIVE"));
+            }
+        }
+
+        [Fact]
         public void SalaryAddedChangedAndDeleted()
         {
             using (frmSalaryHistory history = new frmSalaryHistory { ssn = ssn, EmployeeTable = new HRCompany().getEmployees(true).Tables[0] })

@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using RALDALIN.HrCalendar;
 using RALDALIN.HrCalendar.DAO;
@@ -69,11 +71,8 @@ namespace HRcalendar.Tests
             frmReportAbSence calendar = main.MdiChildren.OfType<frmReportAbSence>().Single();
             Assert.Equal("Absentee Calendar 2025 , Ann Ames", calendar.Text);
             Assert.True(Field<ToolStripItem>("menuPrintPreview").Available);
-            using (Bitmap window = new Bitmap(calendar.Width, calendar.Height))
-            {
-                calendar.DrawToBitmap(window, new Rectangle(Point.Empty, window.Size));
+            using (Bitmap window = Picture(calendar))
                 Assert.True(Drawn(window));
-            }
 
             PrintDocument document = Field<PrintDocument>("printDocument");
             PreviewPrintController preview = new PreviewPrintController();
@@ -82,9 +81,53 @@ namespace HRcalendar.Tests
             Assert.True(Drawn((Bitmap)preview.GetPreviewPageInfo().Single().Image));
         }
 
+        static Bitmap Picture(Control window)
+        {
+            Bitmap picture = new Bitmap(window.Width, window.Height);
+            window.DrawToBitmap(picture, new Rectangle(Point.Empty, picture.Size));
+            return picture;
+        }
+
         static bool Drawn(Bitmap page)
         {
             return Enumerable.Range(0, page.Width / 4).SelectMany(x => Enumerable.Range(0, page.Height / 4).Select(y => page.GetPixel(x * 4, y * 4))).Any(c => c.R < 128);
+        }
+
+        [Fact]
+        public void DialogsOfTheMenusAreDisposedOnceClosed()
+        {
+            foreach (string item in new[] { "braToolStripMenuItem", "departmentsToolStripMenuItem", "positionsToolStripMenuItem", "employmentToolStripMenuItem",
+                "resoncodesToolStripMenuItem", "benifToolStripMenuItem", "paymentToolStripMenuItem", "holidaysToolStripMenuItem", "toolStripMenuItemCompany",
+                "personInformationToolStripMenuItem", "benifitsToolStripMenuItem", "salaryHistoryToolStripMenuItem", "abentToolStripMenuItem",
+                "absenceeToolStripMenuItem", "timeWorkToolStripMenuItem", "vacationToolStripMenuItem", "vcationSchedulingToolStripMenuItem",
+                "salaryHistoryToolStripMenuItem1", "employeeBinToolStripMenuItem", "employeeListToolStripMenuItem", "eventRemainToolStripMenuItem",
+                "prefectAttenceToolStripMenuItem", "oneDaysBirthdayToolStripMenuItem", "lastToolStripMenuItem", "showToolStripMenuItem" })
+            {
+                Form dialog = null;
+                Dialogs.Answer(() => Choose(item), shown => (dialog = shown).Close());
+                Assert.True(dialog.IsDisposed, item);
+            }
+        }
+
+        [Fact]
+        public void PrintAndPrintPreviewEachWorkAfterTheOther()
+        {
+            Dialogs.Answer(() => Choose("abentToolStripMenuItem"), Dialogs.Press("OK"));
+            Assert.True(Previewed());
+            string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            int printed = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs).Length : 0;
+            Dialogs.Answer(() => Choose("menuPrintReport"), Dialogs.Press("OK"));
+            for (int wait = 0; wait < 100 && (!Directory.Exists(pdfs) || Directory.GetFiles(pdfs).Length == printed); wait++)
+                Thread.Sleep(200);
+            Assert.Equal(printed + 1, Directory.GetFiles(pdfs).Length);
+            Assert.True(Previewed());
+        }
+
+        bool Previewed()
+        {
+            Choose("menuPrintPreview");
+            using (Bitmap page = Picture(Dialogs.AllControls(main.MdiChildren.OfType<PrintPreviewDialog>().Last()).OfType<PrintPreviewControl>().Single()))
+                return Drawn(page);
         }
 
         [Fact]

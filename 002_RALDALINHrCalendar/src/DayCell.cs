@@ -444,6 +444,8 @@ namespace RALDALIN.HrCalendar
                 frmEntry.dayCell = this;
                 // Listeners are told which cell is active before the dialog opens.
                 sendEvent(this);
+                // Reset before shown again: Mono's ShowDialog keeps the result of the last showing.
+                frmEntry.DialogResult = DialogResult.None;
                 if (frmEntry.ShowDialog() == DialogResult.OK)
                 {
                     listBoxCell.SelectedItem = frmEntry.abSence;

@@ -84,6 +84,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmBenefit frmBenefit2 = new frmBenefit();
             frmBenefit2.ShowDialog();
+            frmBenefit2.Dispose();
         }
 
         private void vacationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -125,6 +126,7 @@ namespace RALDALIN.HrCalendar
                         frm.Dispose();
                     }
                 }
+                FrmReportVacSick2.Dispose();
 
             }
             catch (Exception ex)
@@ -222,6 +224,7 @@ namespace RALDALIN.HrCalendar
 
                 }
             }
+            frmPersonalInformation2.Dispose();
         }
 
         private void braToolStripMenuItem_Click(object sender, EventArgs e)
@@ -229,6 +232,9 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmBranchOfficeList frmBranchOfficeList2 = new frmBranchOfficeList();
             frmBranchOfficeList2.ShowDialog();
+            // Disposed once closed: Mono lays out the message boxes an undisposed dialog owned when
+            // it finalizes them, and the program ends.
+            frmBranchOfficeList2.Dispose();
         }
 
         private void departmentsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -236,6 +242,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmDepartmentList frmDepartmentList2 = new frmDepartmentList();
             frmDepartmentList2.ShowDialog();
+            frmDepartmentList2.Dispose();
         }
 
         private void positionsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -243,6 +250,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmPosition frmPosition2 = new frmPosition();
             frmPosition2.ShowDialog();
+            frmPosition2.Dispose();
         }
 
         private void employmentToolStripMenuItem_Click(object sender, EventArgs e)
@@ -250,6 +258,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmEmployeeStatusList frmEmployeeStatusList2 = new frmEmployeeStatusList();
             frmEmployeeStatusList2.ShowDialog();
+            frmEmployeeStatusList2.Dispose();
         }
 
         private void resoncodesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -257,6 +266,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmReason frmReason2 = new frmReason();
             frmReason2.ShowDialog();
+            frmReason2.Dispose();
         }
 
         private void paymentToolStripMenuItem_Click(object sender, EventArgs e)
@@ -264,6 +274,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmPaymentFrequencies frm = new frmPaymentFrequencies();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void holidaysToolStripMenuItem_Click(object sender, EventArgs e)
@@ -271,6 +282,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmHolidays frmHolidays2 = new frmHolidays();
             frmHolidays2.ShowDialog();
+            frmHolidays2.Dispose();
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
@@ -408,6 +420,7 @@ namespace RALDALIN.HrCalendar
                     this.Dispose();
                     return;
                 }
+                frmProductKey2.Dispose();
             }
 
             // A demo licence is judged by its expiry date. A full licence is judged by its maximum
@@ -426,6 +439,7 @@ namespace RALDALIN.HrCalendar
                             this.Dispose();
                             return;
                         }
+                        frmProductKey2.Dispose();
                     } 
                 }
                 else
@@ -513,6 +527,7 @@ namespace RALDALIN.HrCalendar
                     this.Dispose();
                     return;
                 }
+                frmProductKey2.Dispose();
 
                 if (License.IsStandalone)
                 {
@@ -538,6 +553,7 @@ namespace RALDALIN.HrCalendar
                     this.Dispose();
                     return;
                 }
+                frmLogin2.Dispose();
             }
 
             // The form starts at opacity 0, so the window stays invisible until every licence and
@@ -736,6 +752,7 @@ namespace RALDALIN.HrCalendar
             RefreshBinding(frmBenefitList2.ssn, this.EmployeeTable);
             setTitle(frmBenefitList2.ssn);
             this.SSN = frmBenefitList2.ssn;
+            frmBenefitList2.Dispose();
         }
 
         private void salaryHistoryToolStripMenuItem_Click(object sender, EventArgs e)
@@ -751,6 +768,7 @@ namespace RALDALIN.HrCalendar
             RefreshBinding(frmSalaryHistory2.ssn, EmployeeTable);
             setTitle(frmSalaryHistory2.ssn);
             this.SSN = frmSalaryHistory2.ssn;
+            frmSalaryHistory2.Dispose();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
@@ -1037,6 +1055,7 @@ namespace RALDALIN.HrCalendar
                 
                 
             }
+            wich.Dispose();
 
         }
 
@@ -1070,6 +1089,7 @@ namespace RALDALIN.HrCalendar
                 frm.Show();
                 frm.disposeDoc();
             }
+            wich.Dispose();
         }
 
         private void resonCodeListToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1114,6 +1134,7 @@ namespace RALDALIN.HrCalendar
                         frm.Show();
                         frm.disposeDoc();
                     }
+                    FrmSalaryCondition2.Dispose();
             }
             catch (Exception ex)
             {
@@ -1140,6 +1161,7 @@ namespace RALDALIN.HrCalendar
                         frm.Show();
                         frm.disposeDoc();
                     }
+                    frmReportBenfit.Dispose();
             }
             catch (Exception ex)
             {
@@ -1284,6 +1306,7 @@ namespace RALDALIN.HrCalendar
                         HRCompanyDao.insertCompanyInfo(cpEntity);
                     }
                 }
+                frming.Dispose();
             }
             catch
             {
@@ -1333,6 +1356,7 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             frmCompanyPreference frmCompanyPreference = new frmCompanyPreference();
             frmCompanyPreference.ShowDialog();
+            frmCompanyPreference.Dispose();
         }
 
         private void employeeListToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1360,6 +1384,7 @@ namespace RALDALIN.HrCalendar
                     frm.Show();
                     frm.disposeDoc();
                 }
+                frmReportEmployeeList.Dispose();
             }
             catch (Exception ex)
             {
@@ -1398,6 +1423,7 @@ namespace RALDALIN.HrCalendar
                         frm.Dispose();
                     }
                 }
+                FrmReportReview2.Dispose();
             }
             catch (Exception ex)
             {
@@ -1434,6 +1460,7 @@ namespace RALDALIN.HrCalendar
                         frm.Dispose();
                     }
                 }
+                FrmReportBirthday2.Dispose();
 
             }
             catch (Exception ex)
@@ -1459,6 +1486,7 @@ namespace RALDALIN.HrCalendar
                 frm.Show();
                 frm.disposeDoc();
             }
+            wich.Dispose();
         }
 
         private void vcationSchedulingToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1479,6 +1507,7 @@ namespace RALDALIN.HrCalendar
                 frm.Show();
                 frm.disposeDoc();
             }
+            wich.Dispose();
         }
 
         private void eventRemainToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1500,6 +1529,7 @@ namespace RALDALIN.HrCalendar
                 frm.Show();
                 frm.disposeDoc();
             }
+            wich.Dispose();
         }
 
         private void prefectAttenceToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1530,6 +1560,7 @@ namespace RALDALIN.HrCalendar
                 frm.Show();
                 frm.disposeDoc();
             }
+            wich.Dispose();
         }
 
         private void customCrystalReportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1657,6 +1688,10 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             // Linking the document first makes the dialog edit that document's printer settings.
             printDialog.Document = printDocument;
+            // Print and Print Preview each start from the plain printer controller: Mono's print
+            // dialog wraps whatever controller the document holds, and a preview draws through one
+            // already wrapped, so each would go on with the other's.
+            printDocument.PrintController = new StandardPrintController();
             if (printDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 printDocument.PrinterSettings = printDialog.PrinterSettings;
@@ -1673,6 +1708,7 @@ namespace RALDALIN.HrCalendar
             PrintPreviewDialog p1 = new PrintPreviewDialog();
             // Uses whatever was last chosen in Print Setup or Print, since both share printDialog.
             printDocument.PrinterSettings = printDialog.PrinterSettings;
+            printDocument.PrintController = new StandardPrintController();
             landscape = Convert.ToBoolean(printDialog.PrinterSettings.DefaultPageSettings.Landscape);
             // Each click opens a new preview window as an MDI child, at 20,20 with the main
             // window's size.
@@ -2390,6 +2426,7 @@ namespace RALDALIN.HrCalendar
                     {
                         ret = false;
                     }
+                    frmProductKey2.Dispose();
                 }
             }
             return ret;

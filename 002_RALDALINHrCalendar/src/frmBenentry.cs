@@ -314,7 +314,9 @@ namespace RALDALIN.HrCalendar
 
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            Dispose();
+            // Closed, not disposed: Mono leaves the opener disabled after a modal dialog disposes
+            // itself.
+            Close();
         }
 
         /// <summary>

@@ -906,8 +906,9 @@ namespace RALDALIN.HrCalendar
                 }
                 else if (result == DialogResult.No)
                 {
-                    // No hides the form and leaves without saving.
-                    this.Visible = false;
+                    // No closes the form without saving. Hidden instead, the form leaves Mono's
+                    // modal loop running, and the calendar disabled.
+                    this.DialogResult = DialogResult.Cancel;
                 }
 
             }
