@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -128,6 +129,51 @@ namespace HRcalendar.Tests
             Choose("menuPrintPreview");
             using (Bitmap page = Picture(Dialogs.AllControls(main.MdiChildren.OfType<PrintPreviewDialog>().Last()).OfType<PrintPreviewControl>().Single()))
                 return Drawn(page);
+        }
+
+        [Fact]
+        public void AbsenteeCalendarWindowShowsNoReasonForReasonZero()
+        {
+            Sql("INSERT INTO ABSENT5 (SSN, `WHEN`, END_DATE, CODE, SUB_CODE, REASON_ID) VALUES ('1', @p0, @p0, 'V', 'T', 0)", new DateTime(DateTime.Today.Year, 1, 5));
+            Dialogs.Answer(() => Choose("abentToolStripMenuItem"), Dialogs.Press("OK"));
+            frmReportAbSence calendar = main.MdiChildren.OfType<frmReportAbSence>().Single();
+            byte[] withReasons = Png(calendar);
+            calendar.includeReason = false;
+            Assert.Equal(withReasons, Png(calendar));
+        }
+
+        static byte[] Png(Control window)
+        {
+            using (Bitmap picture = Picture(window))
+            using (MemoryStream png = new MemoryStream())
+            {
+                picture.Save(png, ImageFormat.Png);
+                return png.ToArray();
+            }
+        }
+
+        [Fact]
+        public void EmployeeListOfTheCurrentEmployeeHasTheNameInTheTitle()
+        {
+            Dialogs.Answer(() => Choose("employeeListToolStripMenuItem"), list =>
+            {
+                Dialogs.Set(list, "rbEmployee", true);
+                Dialogs.Press("OK")(list);
+            });
+            Assert.Contains(", Sorted by Name, Ann Ames,", main.MdiChildren.OfType<frmReport>().Single().Text);
+        }
+
+        [Fact]
+        public void TimeWorkedOfAllEmployeesOmitsTheTerminated()
+        {
+            Dialogs.Answer(() => Choose("timeWorkToolStripMenuItem"), times =>
+            {
+                Dialogs.Click(Dialogs.Find<RadioButton>(times, "radioButtonAllEmp"));
+                Dialogs.Press("OK")(times);
+            });
+            frmReport report = main.MdiChildren.OfType<frmReport>().Single();
+            Assert.EndsWith(", Entire Company, Active Only \"", report.Text);
+            Assert.Contains("isnull({View_time.TERMINATE})", Dialogs.AllControls(Dialogs.Find<Control>(report, "ReportViewer")).OfType<TextBox>().Single().Text);
         }
 
         [Fact]

@@ -1366,6 +1366,9 @@ namespace RALDALIN.HrCalendar
             try
             {
                 frmReportEmployeeList.SSN = this.SSN;
+                Entity.Person4 employee = HREmployee.getPersons(this.SSN);
+                frmReportEmployeeList.first = employee.FIRST_NAME;
+                frmReportEmployeeList.last = employee.LAST_NAME;
                 if (frmReportEmployeeList.ShowDialog() == DialogResult.OK)
                 {
                     frmReport frm = new frmReport();

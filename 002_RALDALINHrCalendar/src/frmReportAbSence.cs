@@ -371,7 +371,7 @@ namespace RALDALIN.HrCalendar {
 									absences2.Code = dr["Code"].ToString();
 
 									// When includeReason is set, only the day's last row adds to
-									// the cell. It adds its code and then its Reason_ID, so code S
+									// the cell. It adds its code and then any Reason_ID but 0, so code S
 									// with reason 3 shows as "S3". When it is not set, every row's
 									// code is appended and no reasons are shown.
 									if(includeReason) {
@@ -392,7 +392,7 @@ namespace RALDALIN.HrCalendar {
 											}
 										}
 										if(n2 == ds.Tables[0].Rows.Count) {
-											if(absences2.Reason_ID >= 0)
+											if(absences2.Reason_ID != 0)
 												effect += absences2.Reason_ID;
 										}
 									} else {

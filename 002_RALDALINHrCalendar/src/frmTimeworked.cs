@@ -284,6 +284,11 @@ namespace RALDALIN.HrCalendar
                 }
                 this.selection = this.selection + "] )";
             }
+            if (this.checkBoxOmitTerEmp.Checked)
+            {
+                this.selection = this.selection + " and ( isnull({View_time.TERMINATE}) or {View_time.TERMINATE} > Today or {View_time.TERMINATE} < {View_time.HIRE}  or isnull({View_time.HIRE}))";
+                this.reportname = this.reportname + ", Active Only ";
+            }
             this.reportname = this.reportname + "\"";
             // Setting DialogResult on a modal form closes it. The caller then reads filename,
             // selection and reportname.
