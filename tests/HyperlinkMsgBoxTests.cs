@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -23,6 +25,36 @@ namespace HRcalendar.Tests
             Assert.Equal(DialogResult.Cancel, result);
             Assert.Equal(new LinkArea(18, 14), link);
             Assert.Equal(new[] { "OK", "Cancel" }, buttons);
+        }
+
+        [Fact]
+        public void ClickOnTheLinkOpensItsUrlInTheBrowser()
+        {
+            // The browser is a script that writes the url it is given, found by xdg-open in BROWSER.
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(dir);
+            string opened = Path.Combine(dir, "opened");
+            File.WriteAllText(Path.Combine(dir, "browser.sh"), "echo \"$1\" > " + opened + "\n");
+            Environment.SetEnvironmentVariable("BROWSER", "sh " + Path.Combine(dir, "browser.sh"));
+            try
+            {
+                Dialogs.Answer(
+                    () => HyperlinkMsgBox.Show("Read the Mono documentation at mono-project.com.", "Example", "mono-project.com", "https://www.mono-project.com", MessageBoxButtons.OK, MessageBoxIcon.Information),
+                    box =>
+                    {
+                        LinkLabel link = Dialogs.Find<LinkLabel>(box, "linkCaption");
+                        typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                        Dialogs.Press("OK")(box);
+                    });
+                for (int i = 0; i < 100 && !File.Exists(opened); i++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.Equal("https://www.mono-project.com\n", File.ReadAllText(opened));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", null);
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]

@@ -188,7 +188,9 @@ namespace ZenmeBex
             if (url.Length > 0)
             {
                 linkCaption.LinkVisited = true;
-                System.Diagnostics.Process.Start(url);
+                // Mono opens no url given alone to Process.Start; the desktop's opener does.
+                try { System.Diagnostics.Process.Start(url); }
+                catch (System.ComponentModel.Win32Exception) { System.Diagnostics.Process.Start("xdg-open", url); }
             }
         }
     }
