@@ -105,9 +105,12 @@ namespace HRcalendar.Tests
             Raise(control, "OnClick", EventArgs.Empty);
         }
 
-        static void Raise(Control control, string method, EventArgs e)
+        /// <summary>
+        /// Raises an event of a control through its protected On method, declared on T.
+        /// </summary>
+        public static void Raise<T>(T control, string method, EventArgs e) where T : Control
         {
-            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { e });
+            typeof(T).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         /// <summary>

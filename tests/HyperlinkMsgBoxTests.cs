@@ -43,7 +43,7 @@ namespace HRcalendar.Tests
                     box =>
                     {
                         LinkLabel link = Dialogs.Find<LinkLabel>(box, "linkCaption");
-                        typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                        Dialogs.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                         Dialogs.Press("OK")(box);
                     });
                 for (int i = 0; i < 100 && !File.Exists(opened); i++)
