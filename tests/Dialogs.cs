@@ -143,5 +143,16 @@ namespace HRcalendar.Tests
         {
             return (T)parent.Controls.Find(name, true).Single();
         }
+
+        /// <summary>
+        /// Runs code in a day-first culture, as on a British machine.
+        /// </summary>
+        public static void DayFirst(Action run)
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            try { run(); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
     }
 }

@@ -89,15 +89,15 @@ namespace RALDALIN.HrCalendar
                     case Keys.Right:
                         break;
                     case Keys.Down:
-                        UpDown_Event(this, keyData);
+                        UpDown_Event?.Invoke(this, keyData);
                         return true;
 
                     case Keys.Up:
-                        UpDown_Event(this, keyData);
+                        UpDown_Event?.Invoke(this, keyData);
                         return true;
 
                     case Keys.Delete:
-                        Delete_Event(this, keyData);
+                        Delete_Event?.Invoke(this, keyData);
                         return true;
 
                 }

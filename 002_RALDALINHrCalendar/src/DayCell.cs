@@ -7,6 +7,7 @@ using RALDALIN.HrCalendar.DAO;
 using RALDALIN.HrCalendar.Entity;
 using System.Data;
 using RALDALIN.HrCalendar.ShareLib;
+using System.Globalization;
 
 namespace RALDALIN.HrCalendar
 {
@@ -374,7 +375,7 @@ namespace RALDALIN.HrCalendar
         {
             // The list is cleared first so repeated calls do not duplicate entries.
             listBoxCell.Items.Clear();
-            DateTime day1 = Convert.ToDateTime(this.month + "/" + this.day + "/" + this.year);
+            DateTime day1 = Convert.ToDateTime(this.month + "/" + this.day + "/" + this.year, CultureInfo.InvariantCulture);
             DataSet ds = HREmployee.getDayAbsences(this.SSN, day1);
             if (ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
             {
@@ -469,6 +470,7 @@ namespace RALDALIN.HrCalendar
 		  {
 			 personAbsences.DURATION = 0;
 			 personAbsences.Reason_ID = 0;
+			 personAbsences.Points = 0;
 			 if(i==0)
 			 {
 				personAbsences.Code=null;
@@ -545,7 +547,7 @@ namespace RALDALIN.HrCalendar
 			 }
 			 else if(timeString.ToUpper().IndexOf("M")!= -1)
 			 {
-				 i = timeString.IndexOf("M");
+				 i = timeString.ToUpper().IndexOf("M");
 				personAbsences.Units = "M";
 			 }
 
@@ -626,8 +628,8 @@ namespace RALDALIN.HrCalendar
 					if(j>6)j=6;
 				 for(int i=0;i<j;i++)
 				 {
-					// Each call resets DURATION and Reason_ID and rescans the whole prefix for
-					// flags and digits, so the last call decides those values.
+					// Each call resets DURATION, Reason_ID and Points and rescans the whole prefix
+					// for flags and digits, so the last call decides those values.
 					checkOccurenceType(i,txtCell.Text.Substring(i,1),txtCell.Text.Substring(0,j));
 				 }
 				 string TimeString1="";
@@ -688,7 +690,7 @@ namespace RALDALIN.HrCalendar
 				personAbsences.Code="";
 			 }
 			 
-			 personAbsences.When=Convert.ToDateTime(month+"/"+day+"/"+year);
+			 personAbsences.When=Convert.ToDateTime(month+"/"+day+"/"+year, CultureInfo.InvariantCulture);
 			 personAbsences.SSN=this.SSN;
 		  }
 		  /// <summary>
@@ -785,9 +787,9 @@ namespace RALDALIN.HrCalendar
 
 		  private void txtCell_Delete(object sender, System.Windows.Forms.Keys keyData)
 		  {
-			 // Delete removes the absence only when the whole text is selected, as it is right
-			 // after picking an item.
-			 if(this.txtCell.SelectionLength == this.txtCell.Text.Length && keyData == Keys.Delete)
+			 // Delete removes the absence only when an item is picked and the whole text is
+			 // selected, as it is right after picking it.
+			 if(listBoxCell.SelectedItem != null && this.txtCell.SelectionLength == this.txtCell.Text.Length && keyData == Keys.Delete)
 			 {
 					DeleteAbsences();
 			 }

@@ -6,6 +6,7 @@ using RALDALIN.HrCalendar.Entity;
 using System.Data;
 using RALDALIN.HrCalendar.DAO;
 using RALDALIN.HrCalendar.ShareLib;
+using System.Globalization;
 
 
 namespace RALDALIN.HrCalendar
@@ -511,9 +512,9 @@ namespace RALDALIN.HrCalendar
                     }
                     else
                     {
-                        // The text is built as month/day/year and parsed with the current culture,
-                        // so it assumes a month-first date order.
-                        txtDate.Text = Convert.ToDateTime(dayCell.month + "/" + dayCell.day + "/" + dayCell.year).ToString("MM/dd/yyyy");
+                        // The text is built as month/day/year and parsed month first, whatever the
+                        // user's locale.
+                        txtDate.Text = Convert.ToDateTime(dayCell.month + "/" + dayCell.day + "/" + dayCell.year, CultureInfo.InvariantCulture).ToString("MM/dd/yyyy");
                     }
                 }
                 cbDays.SelectedIndex = 0;
@@ -554,7 +555,7 @@ namespace RALDALIN.HrCalendar
                     }
                     if (abSence.Sub_Code != null && abSence.Sub_Code.Length > 0)
                     {
-                        cbPQ.Visible = false;
+                        cbPQ.Visible = true;
                     }
                     else
                     {
@@ -606,18 +607,20 @@ namespace RALDALIN.HrCalendar
         /// <param name="absence"></param>
         /// <param name="type">"Add" or "Edit"</param>
 
-        private void setAbSenceValue(AbSences absence, string type)
+        private bool setAbSenceValue(AbSences absence, string type)
         {
             try
             {
-                // If the date cannot be parsed, the method returns before copying anything from
-                // the controls.
-                DateTime dt = Convert.ToDateTime(txtDate.Text);
-
+                // If the date, points or length cannot be parsed, the method says so and returns
+                // false before copying anything from the controls.
+                DateTime dt = Convert.ToDateTime(txtDate.Text, CultureInfo.InvariantCulture);
+                if (txtBoxPoints.Text.Length > 0) Convert.ToDecimal(txtBoxPoints.Text);
+                if (txtLength.Text.Length > 0) Convert.ToDecimal(txtLength.Text);
             }
             catch (Exception ex)
             {
-                return;
+                MessageBox.Show(HRConsts.absenceValueMsg, HRConsts.HRCalender, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
             }
             // " Other" has a blank initial and is stored as an empty code. Every other item stores
             // its first letter, for example "Tardy" stores "T".
@@ -661,7 +664,7 @@ namespace RALDALIN.HrCalendar
             // original day.
             if (type.Equals("Add"))
             {
-                abSence.When = Convert.ToDateTime(dayCell.month + "/" + dayCell.day + "/" + dayCell.year);
+                abSence.When = Convert.ToDateTime(dayCell.month + "/" + dayCell.day + "/" + dayCell.year, CultureInfo.InvariantCulture);
             }
             if (txtBoxPoints.Text.Length > 0)
             {
@@ -698,9 +701,9 @@ namespace RALDALIN.HrCalendar
             }
             if (txtDate.Text.Length > 0)
             {
-                abSence.End_Date = Convert.ToDateTime(txtDate.Text);
+                abSence.End_Date = Convert.ToDateTime(txtDate.Text, CultureInfo.InvariantCulture);
             }
-
+            return true;
 
         }
 
@@ -782,12 +785,12 @@ namespace RALDALIN.HrCalendar
             if (add)
             {
                 this.abSence = new AbSences();
-                setAbSenceValue(this.abSence, "Add");
+                if (!setAbSenceValue(this.abSence, "Add")) return;
                 HREmployee.insertAbsences(this.abSence);
             }
             else
             {
-                setAbSenceValue(this.abSence, "Edit");
+                if (!setAbSenceValue(this.abSence, "Edit")) return;
                 HREmployee.updateAbsences(this.abSence);
             }
             // Setting DialogResult closes the modal dialog and reports the save to the caller.
@@ -873,14 +876,15 @@ namespace RALDALIN.HrCalendar
 
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
+            bool valid;
             if (add)
             {
                 this.abSence = new AbSences();
-                setAbSenceValue(this.abSence, "Add");
+                valid = setAbSenceValue(this.abSence, "Add");
             }
             else
             {
-                setAbSenceValue(this.abSence, "Edit");
+                valid = setAbSenceValue(this.abSence, "Edit");
             }
             // The control values are always copied into the entity first, so the comparison sees
             // the user's edits.
@@ -889,6 +893,8 @@ namespace RALDALIN.HrCalendar
                 DialogResult result = MessageBox.Show(HRConsts.absenceChangeMsg, HRConsts.absenceChangeTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
                 if (result == DialogResult.Yes)
                 {
+                    // What could not be read is not saved, and the dialog stays open.
+                    if (!valid) return;
                     if (add)
                     {
                         HREmployee.insertAbsences(this.abSence);
@@ -992,7 +998,7 @@ namespace RALDALIN.HrCalendar
             {
                 // Unfilled mask positions keep the '#' prompt character, which makes the parse
                 // fail.
-                DateTime dt = Convert.ToDateTime(txtDate.Text);
+                DateTime dt = Convert.ToDateTime(txtDate.Text, CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using RALDALIN.HrCalendar.DAO;
 using RALDALIN.HrCalendar.Entity;
@@ -247,7 +248,7 @@ namespace RALDALIN.HrCalendar
             int dayInMonth = DateTime.DaysInMonth(year, month);
 
             String strFirstday = month + "/01/" + year;
-            DateTime date1 = Convert.ToDateTime(strFirstday.ToString());
+            DateTime date1 = Convert.ToDateTime(strFirstday.ToString(), CultureInfo.InvariantCulture);
 
             int firstCol = getcol(date1);
 
@@ -284,7 +285,7 @@ namespace RALDALIN.HrCalendar
                         #region selectCell
 
 
-                        System.DateTime curDay = Convert.ToDateTime(month.ToString() + "/" + day + "/" + year.ToString());
+                        System.DateTime curDay = Convert.ToDateTime(month.ToString() + "/" + day + "/" + year.ToString(), CultureInfo.InvariantCulture);
                         newdayCell.week = curDay.DayOfWeek.ToString();
 
 
@@ -660,7 +661,7 @@ namespace RALDALIN.HrCalendar
             System.DateTime today = System.DateTime.Now;
             month = today.Month;
 
-            year = License.MaximumYear();
+            year = getLimitYear();
 
 
             // Every branch sets the index to month - 1. Setting SelectedIndex raises
@@ -724,13 +725,6 @@ namespace RALDALIN.HrCalendar
 
 
 
-            System.DateTime today = System.DateTime.Now;
-            int localMonth;
-            int localYear;
-
-            localMonth = today.Month;
-            localYear = today.Year;
-
             // Binding here and not in Load means EmployeeTable only has to be assigned before the
             // form is shown.
             bindingSourceCanlendar.DataSource = EmployeeTable;
@@ -741,8 +735,9 @@ namespace RALDALIN.HrCalendar
                 if (bindingSourceCanlendar.Find("SSN", SSN) > 0)
                     bindingSourceCanlendar.Position = bindingSourceCanlendar.Find("SSN", SSN);
 
-            // The view is reset to the current month and year, whatever Load chose.
-            updateCandar(localMonth, localYear);
+            // The view shows the month and year that Load chose, the same as the month and year
+            // boxes.
+            updateCandar(month, year);
 
             // Safe to call because updateCandar always selects at least day 1.
             selectCell.setfoucs();
@@ -792,6 +787,7 @@ namespace RALDALIN.HrCalendar
                 e.Graphics.DrawLine(LinePen, i * lineWidth, paneltop.Height + titleHeight,
                                     i * lineWidth, 6 * lineHeight + paneltop.Height + titleHeight);
 
+            LinePen.Dispose();
 
         }
         private void btnPreviousMonth_Click(object sender, System.EventArgs e)

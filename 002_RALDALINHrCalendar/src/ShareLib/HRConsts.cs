@@ -19,6 +19,7 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string absenceChangeMsg = "This entry has changed. Do you want to save the changes?";
         public const string absenceChangeTitle = "Save Entry";
         public const string absenceNumberMsg = "Please enter a valid date.";
+        public const string absenceValueMsg = "Please enter a valid date, and numbers as the length and points.";
         public const string pointCheckMsg = "Please enter digits only.";
         public const string pointrangeMsg = "Points must be a number from -99.99 to 99.99.";
         public const string deleteAbsenceMsg = "Do you want to delete the selected entry?";
@@ -61,6 +62,8 @@ namespace RALDALIN.HrCalendar.ShareLib
 
         public const string errorStartDay = "Please enter a valid start date.";
         public const string errorEndDay = "Please enter a valid end date.";
+
+        public const string saveFailedMsg = "The changes could not be saved:\r\n{0}";
 
         public const string backupMsg = "The backup could not be written. Please check the file name and the database.";
 
