@@ -102,6 +102,78 @@ namespace HRcalendar.Tests
             }
         }
 
+        [Theory]
+        [InlineData(1, "100")]      // the same benefit from the same day is there already
+        [InlineData(2, "1.2.3")]    // the amount is no number
+        public void BenefitThatCannotBeSavedSaysSoAndKeepsTheEntryOpen(int startDay, string amount)
+        {
+            Sql("INSERT INTO BENYGIVE (SSN, BENYNAM_ID, START_DATE, NUM_PER_YR, AMOUNT) VALUES (@p0, 3, '2026-01-01', 12, 50)", ssn);
+            using (frmBenefitList list = new frmBenefitList { ssn = ssn })
+            {
+                list.Show();
+                Dialogs.Answer(Dialogs.Find<Button>(list, "buttonAdd").PerformClick, entry =>
+                {
+                    Dialogs.Find<ComboBox>(entry, "comboBoxEntryBen").SelectedValue = 3m;
+                    Dialogs.Find<DateTimePicker>(entry, "dateTimePickerEntryStart").Value = new DateTime(2026, 1, startDay);
+                    Dialogs.Find<TextBox>(entry, "textBoxEntryAmount").Text = amount;
+                    Dialogs.Find<Button>(entry, "buttonOK").PerformClick();
+                    Dialogs.Press("Cancel")(entry);
+                }, Dialogs.Press("OK"));
+                Assert.Equal("50.00", Sql("SELECT GROUP_CONCAT(AMOUNT) FROM BENYGIVE"));
+            }
+        }
+
+        [Theory]
+        [InlineData(1, "100")]      // the employee has a salary from that day already
+        [InlineData(2, "1.2.3")]    // the amount is no number
+        public void SalaryThatCannotBeSavedSaysSoAndKeepsTheEntryOpen(int day, string amount)
+        {
+            Sql("INSERT INTO SALHIST (SSN, `DATE`, AMOUNT) VALUES (@p0, '2026-02-01', 2500)", ssn);
+            using (frmSalaryHistory history = new frmSalaryHistory { ssn = ssn })
+            {
+                history.Show();
+                Dialogs.Answer(Dialogs.Find<Button>(history, "buttonSalAdd").PerformClick, entry =>
+                {
+                    Dialogs.Find<DateTimePicker>(entry, "dateTimePickerSalEnStartDate").Value = new DateTime(2026, 2, day);
+                    Dialogs.Find<TextBox>(entry, "textBoxSalEntryAmount").Text = amount;
+                    Dialogs.Key(Dialogs.Find<TextBox>(entry, "textBoxSalEntryAmount"), '0');
+                    Dialogs.Find<Button>(entry, "buttonSalEntryOk").PerformClick();
+                    Dialogs.Find<Button>(entry, "buttonSalEntryCancel").PerformClick();
+                }, Dialogs.Press("OK"));
+                Assert.Equal("2500.00", Sql("SELECT GROUP_CONCAT(AMOUNT) FROM SALHIST"));
+            }
+        }
+
+        [Fact]
+        public void BenefitAndSalaryEnteredInADayFirstCultureKeepTheirDates()
+        {
+            Dialogs.DayFirst(() =>
+            {
+                using (frmBenefitList list = new frmBenefitList { ssn = ssn })
+                {
+                    list.Show();
+                    Dialogs.Answer(Dialogs.Find<Button>(list, "buttonAdd").PerformClick, entry =>
+                    {
+                        Dialogs.Find<ComboBox>(entry, "comboBoxEntryBen").SelectedValue = 3m;
+                        Dialogs.Find<DateTimePicker>(entry, "dateTimePickerEntryStart").Value = new DateTime(2026, 1, 20);
+                        Dialogs.Find<Button>(entry, "buttonOK").PerformClick();
+                    });
+                }
+                using (frmSalaryHistory history = new frmSalaryHistory { ssn = ssn })
+                {
+                    history.Show();
+                    Dialogs.Answer(Dialogs.Find<Button>(history, "buttonSalAdd").PerformClick, entry =>
+                    {
+                        Dialogs.Find<DateTimePicker>(entry, "dateTimePickerSalEnStartDate").Value = new DateTime(2026, 2, 20);
+                        Dialogs.Key(Dialogs.Find<TextBox>(entry, "textBoxSalEntryAmount"), '0');
+                        Dialogs.Find<Button>(entry, "buttonSalEntryOk").PerformClick();
+                    });
+                }
+            });
+            Assert.Equal(new DateTime(2026, 1, 20), Sql("SELECT START_DATE FROM BENYGIVE"));
+            Assert.Equal(new DateTime(2026, 2, 20), Sql("SELECT `DATE` FROM SALHIST"));
+        }
+
         [Fact]
         public void SearchForLastNameFindsTheEmployeeOrSaysThereIsNone()
         {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
+using System.Globalization;
 using RALDALIN.HrCalendar.ShareLib;
 using RALDALIN.HrCalendar.Entity;
 using RALDALIN.HrCalendar.DAO;
@@ -409,7 +410,7 @@ namespace RALDALIN.HrCalendar
             {
                 // A blank picker has text " ", which trims to empty, and Convert.ToDateTime throws
                 // on it. So a start date is required.
-                isStartDay = Convert.ToDateTime(dateTimePickerEntryStart.Text.Trim());
+                isStartDay = Convert.ToDateTime(dateTimePickerEntryStart.Text.Trim(), CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
@@ -423,7 +424,7 @@ namespace RALDALIN.HrCalendar
                 // End_Date keeps its default.
                 if (dateTimePickerEntryEnd.Text.Trim().Length > 0)
                 {
-                    isEndday = Convert.ToDateTime(dateTimePickerEntryEnd.Text.Trim());
+                    isEndday = Convert.ToDateTime(dateTimePickerEntryEnd.Text.Trim(), CultureInfo.InvariantCulture);
                 }
             }
             catch (Exception ex)
@@ -436,6 +437,12 @@ namespace RALDALIN.HrCalendar
             DAO.HRBenefit hrben = new DAO.HRBenefit();
             Entity.BenyGive beny = new BenyGive();
             beny = setValueNewBeny();
+            if (beny == null)
+            {
+                return;
+            }
+
+            // A failed save says why and leaves the dialog open.
             if (!isSave)
             {
                 try
@@ -443,7 +450,10 @@ namespace RALDALIN.HrCalendar
                     hrben.insertBeny(beny);
                 }
                 catch (Exception e1)
-                { }
+                {
+                    MessageBox.Show(string.Format(HRConsts.saveFailedMsg, e1.Message), HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             else
             {
@@ -452,12 +462,10 @@ namespace RALDALIN.HrCalendar
                     hrben.updateBeny(beny,benGive);
                 }
                 catch (Exception e1)
-                { }
-            }
-
-            if (beny == null)
-            {
-                return;
+                {
+                    MessageBox.Show(string.Format(HRConsts.saveFailedMsg, e1.Message), HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
 
             // Setting DialogResult closes the modal dialog and tells the caller the entry was
@@ -468,7 +476,7 @@ namespace RALDALIN.HrCalendar
         /// <summary>
         /// Builds a new record from the controls. Empty numeric boxes leave Amount, Percentage and
         /// Ceiling at 0. A combo with no selection leaves its id at 0. Returns null after a message
-        /// when a date cannot be parsed.
+        /// when a date or a number cannot be parsed.
         /// </summary>
         private BenyGive setValueNewBeny()
         {
@@ -491,10 +499,10 @@ namespace RALDALIN.HrCalendar
 
             try
             {
-                beny.Start_Date = Convert.ToDateTime(dateTimePickerEntryStart.Text.ToString());
+                beny.Start_Date = Convert.ToDateTime(dateTimePickerEntryStart.Text.ToString(), CultureInfo.InvariantCulture);
                 if (dateTimePickerEntryEnd.Text.ToString().Trim().Length > 0)
                 {
-                    beny.End_Date = Convert.ToDateTime(dateTimePickerEntryEnd.Text.ToString());
+                    beny.End_Date = Convert.ToDateTime(dateTimePickerEntryEnd.Text.ToString(), CultureInfo.InvariantCulture);
                 }
             }
             catch (Exception e)
@@ -503,19 +511,28 @@ namespace RALDALIN.HrCalendar
                 return null;
             }
 
-            if (textBoxEntryAmount.Text.Length > 0)
+            try
             {
-                beny.Amount = Convert.ToDecimal(textBoxEntryAmount.Text.ToString());
-            }
+                if (textBoxEntryAmount.Text.Length > 0)
+                {
+                    beny.Amount = Convert.ToDecimal(textBoxEntryAmount.Text.ToString());
+                }
 
-            if (textBoxEntryPer.Text.Length > 0)
-            {
-                beny.Percentage = Convert.ToDecimal(textBoxEntryPer.Text.ToString());
-            }
+                if (textBoxEntryPer.Text.Length > 0)
+                {
+                    beny.Percentage = Convert.ToDecimal(textBoxEntryPer.Text.ToString());
+                }
 
-            if (textBoxEntryCeiling.Text.Length > 0)
+                if (textBoxEntryCeiling.Text.Length > 0)
+                {
+                    beny.Ceiling = Convert.ToDecimal(textBoxEntryCeiling.Text.ToString());
+                }
+            }
+            catch (Exception e)
             {
-                beny.Ceiling = Convert.ToDecimal(textBoxEntryCeiling.Text.ToString());
+                // The key filters let through text such as "1.2.3" or pasted words.
+                MessageBox.Show(HRConsts.salaryEntryAoumntMsg, HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return null;
             }
 
             return beny;

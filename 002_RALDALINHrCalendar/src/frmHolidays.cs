@@ -4,6 +4,7 @@ namespace RALDALIN.HrCalendar
 	using System.ComponentModel;
 	using System.Data;
 	using System.Drawing;
+	using System.Globalization;
 	using System.Windows.Forms;
 
 	using RALDALIN.HrCalendar.ShareLib;
@@ -89,7 +90,7 @@ namespace RALDALIN.HrCalendar
 			{
 				// The picker's text is parsed, not its Value. A picker blanked with the " " custom
 				// format is turned away here.
-				DateTime.Parse(timePickHolidays.Text);
+				DateTime.Parse(timePickHolidays.Text, CultureInfo.InvariantCulture);
 			}
 			catch (Exception)
 			{
@@ -108,7 +109,7 @@ namespace RALDALIN.HrCalendar
 				}
 
 				//Check Holiday
-				if (HRCompanyDao.checkHoliday(Convert.ToDateTime(timePickHolidays.Text)) == true)
+				if (HRCompanyDao.checkHoliday(Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture)) == true)
 				{
 					// An OK-only box can only return OK, so a date already in the list always
 					// stops the add here.
@@ -127,17 +128,17 @@ namespace RALDALIN.HrCalendar
 				{
 					//Business Rules.
 					HRCompanyDao.insertHoliday(
-						Convert.ToDateTime(timePickHolidays.Text),
+						Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture),
 						txtBoxName.Text.ToString().Trim(),
 						bisDays,
 						Convert.ToDecimal(txtlength.Text));
 					result = true;
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
-					// A failed insert is swallowed. With result false no absences are written, but
-					// the list still refreshes and the inputs are cleared.
-					result = false;
+					// A failed insert says why and keeps the inputs, and no absences are written.
+					MessageBox.Show(string.Format(HRConsts.saveFailedMsg, ex.Message), HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 
 				//Everybody Day off
@@ -150,8 +151,8 @@ namespace RALDALIN.HrCalendar
 						{
 							AbSences ab = new AbSences();
 							ab.SSN = dssn["SSN"].ToString();
-							ab.When = Convert.ToDateTime(timePickHolidays.Text);
-							ab.End_Date = Convert.ToDateTime(timePickHolidays.Text);
+							ab.When = Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture);
+							ab.End_Date = Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture);
 							ab.Code = "H";
 							ab.Notes = txtBoxName.Text;
 							ab.DURATION = Convert.ToDecimal(txtlength.Text);
@@ -162,7 +163,7 @@ namespace RALDALIN.HrCalendar
 							else
 								ab.Units = "H";
 
-							DataSet ds1 = HREmployee.getDayAbsences(dssn["SSN"].ToString(), Convert.ToDateTime(timePickHolidays.Text));
+							DataSet ds1 = HREmployee.getDayAbsences(dssn["SSN"].ToString(), Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture));
 							// An employee with any absence on this date, of any code, gets no
 							// holiday entry. Their existing absence is left as it is.
 							if (ds1 != null && ds1.Tables[0] != null && ds1.Tables[0].Rows.Count == 0) //Avoid Employee holiday duplication.
@@ -266,12 +267,13 @@ namespace RALDALIN.HrCalendar
 
 		private void txtBoxName_TextChanged(object sender, System.EventArgs e)
 		{
-			// Any name text enables all three buttons. Clearing the name disables them again.
+			// Any name text enables Add, and Delete and Edit when a holiday is selected. Clearing
+			// the name disables them again.
 			if (txtBoxName.Text.Length > 0)
 			{
 				btnCreate.Enabled = true;
-				btnDelete.Enabled = true;
-				btnEdit.Enabled = true;
+				btnDelete.Enabled = listBoxHolidays.SelectedItem != null;
+				btnEdit.Enabled = listBoxHolidays.SelectedItem != null;
 			}
 			else
 			{
@@ -336,7 +338,7 @@ namespace RALDALIN.HrCalendar
 			//Date format check
 			try
 			{
-				DateTime.Parse(timePickHolidays.Text);
+				DateTime.Parse(timePickHolidays.Text, CultureInfo.InvariantCulture);
 			}
 			catch (Exception)
 			{
@@ -355,7 +357,7 @@ namespace RALDALIN.HrCalendar
 				//Previous Holiday!!
 				DataRow dr = (DataRow)listBoxHolidays.SelectedItem;
 				DateTime selectedWhen = Convert.ToDateTime(dr["When"].ToString());
-				HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text), txtBoxName.Text.ToString().Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
+				HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture), txtBoxName.Text.ToString().Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
 				fillHolidayList();
 				txtBoxName.Text = "";
 				txtlength.Text = "1.00";
@@ -397,7 +399,7 @@ namespace RALDALIN.HrCalendar
 			//Date format check
 			try
 			{
-				DateTime.Parse(timePickHolidays.Text);
+				DateTime.Parse(timePickHolidays.Text, CultureInfo.InvariantCulture);
 			}
 			catch (Exception)
 			{
@@ -421,14 +423,14 @@ namespace RALDALIN.HrCalendar
 				bool result = false;
 				try
 				{
-					HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text), txtBoxName.Text.ToString().Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
+					HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture), txtBoxName.Text.ToString().Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
 					result = true;
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
-					// A failed update writes no absences, and the form is reset below all the
-					// same.
-					result = false;
+					// A failed update says why and keeps the inputs, and no absences are written.
+					MessageBox.Show(string.Format(HRConsts.saveFailedMsg, ex.Message), HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
 				}
 
 				//Everybody Day off
@@ -474,7 +476,7 @@ namespace RALDALIN.HrCalendar
 							//Delete previous date, Insert the changes.
 							bool isHoliday = false;
 
-							dsAb = HREmployee.getDayAbsences(drssn["SSN"].ToString(), Convert.ToDateTime(timePickHolidays.Text));
+							dsAb = HREmployee.getDayAbsences(drssn["SSN"].ToString(), Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture));
 							if (dsAb != null && dsAb.Tables[0] != null && dsAb.Tables[0].Rows.Count > 0)
 							{
 								foreach (DataRow drAb in dsAb.Tables[0].Rows)
@@ -490,8 +492,8 @@ namespace RALDALIN.HrCalendar
 							{
 								AbSences ab = new AbSences();
 								ab.SSN = drssn["SSN"].ToString();
-								ab.When = Convert.ToDateTime(timePickHolidays.Text);
-								ab.End_Date = Convert.ToDateTime(timePickHolidays.Text);
+								ab.When = Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture);
+								ab.End_Date = Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture);
 								ab.Code = "H";
 								ab.Notes = txtBoxName.Text;
 								ab.DURATION = Convert.ToDecimal(txtlength.Text);

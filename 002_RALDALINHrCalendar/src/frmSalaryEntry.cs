@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using RALDALIN.HrCalendar.ShareLib;
 using RALDALIN.HrCalendar.Entity;
@@ -106,7 +107,7 @@ namespace RALDALIN.HrCalendar
             {
                 // While the picker shows the blank format, its text is not a date, so null is
                 // returned.
-                newSalhist.Date = Convert.ToDateTime(dateTimePickerSalEnStartDate.Text.ToString());
+                newSalhist.Date = Convert.ToDateTime(dateTimePickerSalEnStartDate.Text.ToString(), CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
@@ -117,7 +118,7 @@ namespace RALDALIN.HrCalendar
                 return null;
             }
             // An empty amount leaves Amount at its default; an unparsable one shows a message and
-            // the entry is still returned.
+            // null is returned.
             if (textBoxSalEntryAmount.Text.Length > 0)
             {
                 try
@@ -127,6 +128,7 @@ namespace RALDALIN.HrCalendar
                 catch (Exception ex)
                 {
                     MessageBox.Show(HRConsts.salaryEntryAoumntMsg, HRConsts.HRDiectTitle);
+                    return null;
                 }
             }
             // A list with no selection leaves its field at the default.
@@ -156,7 +158,7 @@ namespace RALDALIN.HrCalendar
             {
                 // The date is checked here so that the start-date warning shows and nothing is
                 // saved when the date is blank.
-                Convert.ToDateTime(dateTimePickerSalEnStartDate.Text.Trim());
+                Convert.ToDateTime(dateTimePickerSalEnStartDate.Text.Trim(), CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
@@ -169,21 +171,35 @@ namespace RALDALIN.HrCalendar
             HRSalhist salHistdb = new HRSalhist();
             SalHist newSalHist = new SalHist();
             newSalHist = setValueNewSal();
-            // A new entry is inserted; an update passes salhist as the stored entry to replace.
+            if (newSalHist == null)
+            {
+                return;
+            }
+            // A new entry is inserted; an update passes salhist as the stored entry to replace. A
+            // failed save says why and leaves the dialog open.
             if (isSave == false)
             {
                 try
                 {
                     salHistdb.insertSalhist(newSalHist);
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(string.Format(HRConsts.saveFailedMsg, ex.Message), HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
             }
             else
             {
-                salHistdb.updateSalhist(newSalHist,salhist);
+                try
+                {
+                    salHistdb.updateSalhist(newSalHist,salhist);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(string.Format(HRConsts.saveFailedMsg, ex.Message), HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             if (newSalHist != null)
             {
