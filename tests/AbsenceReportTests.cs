@@ -26,7 +26,8 @@ namespace HRcalendar.Tests
                 dialog.Show();
                 Dialogs.Set(dialog, "maskedTextBoxStart", new DateTime(2026, 1, 1), "maskedTextBoxEnd", new DateTime(2026, 6, 30),
                     "radioButtonCurEmpOnly", true, "checkBoxAbsent", true, "checkBoxSick", true, "checkBoxNotes", true);
-                Dialogs.Find<Button>(dialog, "buttonOk").PerformClick();
+                // In a day-first culture, as the dates are read month first whatever the culture.
+                Dialogs.Answer(() => Dialogs.DayFirst(Dialogs.Find<Button>(dialog, "buttonOk").PerformClick));
                 Assert.Equal("empabs2n.rpt", dialog.filename);
                 Assert.Equal("{View_Absent.WHEN} in Date(2026,01,01) to Date(2026,06,30 ) and ( {View_Absent.SSN} = \"111-11-1111\") and ({View_Absent.CODE} in [\"A\",\"L\",\"S\",\"T\",\"V\",\"P\",\"Q\",\" \",\"Z\"])"
                     + " and (( {View_Absent.SUB_CODE} = \" \" ) or ( {View_Absent.SUB_CODE} = \"T\" ) or({View_Absent.SUB_CODE}=\"NULL\") or( isnull({View_Absent.SUB_CODE})))", dialog.selection);
@@ -42,7 +43,7 @@ namespace HRcalendar.Tests
                 dialog.Show();
                 Dialogs.Set(dialog, "maskedTextBoxStart", new DateTime(2026, 3, 1), "maskedTextBoxEnd", new DateTime(2026, 3, 31),
                     "radioButtonMulEmp", true, "checkBoxBranch", true, "checkBoxRegularTimeWorked", true, "checkBoxOverTime", true);
-                Dialogs.Find<Button>(dialog, "buttonOk").PerformClick();
+                Dialogs.Answer(() => Dialogs.DayFirst(Dialogs.Find<Button>(dialog, "buttonOk").PerformClick));
                 Assert.Equal("emptim3.rpt", dialog.filename);
                 Assert.Equal("{View_time.WHEN} in Date(2026,03,01) to Date(2026,03,31 ) and ( {View_time.BRANCH_ID} = 2 ) and ({View_time.CODE} in [\"R\",\"O\",\"D\"])", dialog.selection);
                 Assert.Equal("\"Time Worked, 03/01/2026 - 03/31/2026, North\"", dialog.reportname);

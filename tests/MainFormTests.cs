@@ -78,7 +78,8 @@ namespace HRcalendar.Tests
             PrintDocument document = Field<PrintDocument>("printDocument");
             PreviewPrintController preview = new PreviewPrintController();
             document.PrintController = preview;
-            document.Print();
+            // Printed in a day-first culture, as the days are read month first whatever the culture.
+            Dialogs.DayFirst(document.Print);
             Assert.True(Drawn((Bitmap)preview.GetPreviewPageInfo().Single().Image));
         }
 

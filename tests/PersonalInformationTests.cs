@@ -106,5 +106,23 @@ namespace HRcalendar.Tests
                 Assert.Equal("2", list.SSN);
             }
         }
+
+        [Fact]
+        public void EmployeeListDeletesTheHighlightedEmployeeAfterPersonalInformationMovedOn()
+        {
+            Sql("INSERT INTO PERSON4 (SSN, LAST_NAME) VALUES ('1', 'Adams'), ('2', 'Brown')");
+            using (frmEmployeeList list = new frmEmployeeList())
+            {
+                list.Show();
+                Dialogs.Find<HRListBoxComponent>(list, "ListBoxEmployee").SelectedIndex = 0;
+                Dialogs.Answer(Dialogs.Find<Button>(list, "btnPersonInfo").PerformClick, info =>
+                {
+                    Dialogs.Find<Button>(info, "buttonNext").PerformClick();
+                    Dialogs.Find<Button>(info, "buttonClose").PerformClick();
+                });
+                Dialogs.Answer(Dialogs.Find<Button>(list, "btnDelete").PerformClick, Dialogs.Press("Yes"));
+            }
+            Assert.Equal("2", Sql("SELECT GROUP_CONCAT(SSN) FROM PERSON4"));
+        }
     }
 }

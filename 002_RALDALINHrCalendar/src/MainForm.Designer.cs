@@ -914,7 +914,7 @@ namespace RALDALIN.HrCalendar
             // 
             // openFileDialog
             // 
-            this.openFileDialog.Filter = "Crystal Reports(*.rpt)|All files(*.*)|*.*|";
+            this.openFileDialog.Filter = "Crystal Reports(*.rpt)|*.rpt|All files(*.*)|*.*";
             this.openFileDialog.SupportMultiDottedExtensions = true;
             // 
             // helpProvider

@@ -7,6 +7,7 @@ using System.Diagnostics;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.IO;
+using System.Globalization;
 using System.Drawing.Printing;
 using Microsoft.Win32;
 using ZenmeBex;
@@ -121,9 +122,10 @@ namespace RALDALIN.HrCalendar
                     }
                     catch (Exception ex)
                     {
-                        // A failed setup disposes the report window, so no empty child stays open.
-                        // Errors end here without a message.
+                        // A failed setup disposes the report window, so no empty child stays open,
+                        // and says why.
                         frm.Dispose();
+                        MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 FrmReportVacSick2.Dispose();
@@ -131,6 +133,7 @@ namespace RALDALIN.HrCalendar
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1308,8 +1311,9 @@ namespace RALDALIN.HrCalendar
                 }
                 frming.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1424,12 +1428,14 @@ namespace RALDALIN.HrCalendar
                     catch (Exception ex)
                     {
                         frm.Dispose();
+                        MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 FrmReportReview2.Dispose();
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1575,8 +1581,7 @@ namespace RALDALIN.HrCalendar
                 openFileDialog.InitialDirectory = Application.StartupPath;
                 // The filter is reset on every use, replacing the one set in the designer.
                 openFileDialog.Filter = @"Crystal Reports(*.rpt)|*.rpt|All files(*.*)|*.*";
-                openFileDialog.ShowDialog();
-                if (openFileDialog.FileName.Length > 0)
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     frm.Text = openFileDialog.FileName;
                     frm.MdiParent = this;
@@ -2068,7 +2073,7 @@ namespace RALDALIN.HrCalendar
                 int lastday = DateTime.DaysInMonth(year, month);
 
                 string yearday = month + "/01/" + year;
-                DateTime firstday = Convert.ToDateTime(yearday.ToString());
+                DateTime firstday = Convert.ToDateTime(yearday.ToString(), CultureInfo.InvariantCulture);
                 // Column of the first day of the month, Sunday = 0, matching the S M T W T F S
                 // header.
                 int loc = getcol(firstday);
@@ -2090,7 +2095,7 @@ namespace RALDALIN.HrCalendar
                         if (monthday > 0 && monthday <= lastday)
                         {
                             string str = month.ToString() + "/" + monthday + "/" + year.ToString();
-                            DateTime today = Convert.ToDateTime(str);
+                            DateTime today = Convert.ToDateTime(str, CultureInfo.InvariantCulture);
                             // One database query per day cell, so up to 366 queries per printed
                             // page.
                             DataSet dsAbsences = HREmployee.getDayAbsences(SSN, today);
@@ -2160,6 +2165,7 @@ namespace RALDALIN.HrCalendar
                                     gfx.FillRectangle(System.Drawing.Brushes.DarkGray, new System.Drawing.Rectangle(allmonthwidth + col * dayWidth + 1, tempheight1 + 1, dayWidth - 1, dayheight - 1));
                                 }
 
+                                font2.Dispose();
                                 font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
                                 // The height is measured before trimming and is used only to
@@ -2199,6 +2205,7 @@ namespace RALDALIN.HrCalendar
                                 }
                             }
 
+                            font2.Dispose();
                             font2 = new Font("Microsoft Sans Serif", 6, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
                             // Two-digit day numbers start 23 units into the cell and single digits
@@ -2348,13 +2355,10 @@ namespace RALDALIN.HrCalendar
             }
 
             // Separators in the Windows menu are hidden while no child is open.
-            if (MdiChildren.Length == 0)
+            for (int i = 0; i < MenuItemWindows.DropDownItems.Count; i++)
             {
-                for (int i = 0; i < MenuItemWindows.DropDownItems.Count; i++)
-                {
-                    if (MenuItemWindows.DropDownItems[i] is ToolStripSeparator)
-                        MenuItemWindows.DropDownItems[i].Visible = false;
-                }
+                if (MenuItemWindows.DropDownItems[i] is ToolStripSeparator)
+                    MenuItemWindows.DropDownItems[i].Visible = MdiChildren.Length > 0;
             }
 
 

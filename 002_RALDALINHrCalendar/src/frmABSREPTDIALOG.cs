@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using RALDALIN.HrCalendar.DAO;
 using RALDALIN.HrCalendar.Entity;
@@ -139,7 +140,9 @@ namespace RALDALIN.HrCalendar
 				}
 			}
 			catch (Exception ex)
-			{ }
+			{
+				MessageBox.Show(ex.Message, HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 		private void load_Combobox(ComboBox combox)
 		{
@@ -218,7 +221,7 @@ namespace RALDALIN.HrCalendar
 			{
 				// This only checks that the date parses; the filter is built from the text further
 				// down.
-				Convert.ToDateTime(maskedTextBoxStart.Text.Trim());
+				Convert.ToDateTime(maskedTextBoxStart.Text.Trim(), CultureInfo.InvariantCulture);
 			}
 			catch (Exception ex)
 			{
@@ -227,7 +230,7 @@ namespace RALDALIN.HrCalendar
 			}
 			try
 			{
-				Convert.ToDateTime(maskedTextBoxEnd.Text.Trim());
+				Convert.ToDateTime(maskedTextBoxEnd.Text.Trim(), CultureInfo.InvariantCulture);
 			}
 			catch (Exception ex)
 			{

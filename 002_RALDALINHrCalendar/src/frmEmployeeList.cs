@@ -163,7 +163,7 @@ namespace RALDALIN.HrCalendar
         /// <param name="e"></param>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (ListBoxEmployee.Items.Count == 0) return;
+            if (ListBoxEmployee.Items.Count == 0 || ListBoxEmployee.SelectedItem == null) return;
             try
             {
                 if (MessageBox.Show(HRConsts.deleteEmployeeMsg, HRConsts.deleteEmpoyeeTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -192,9 +192,8 @@ namespace RALDALIN.HrCalendar
                      }
                      if (ListBoxEmployee.SelectedItem != null)
                      {
-                         // The delete uses the SSN field, which SelectedIndexChanged sets from the
-                         // selected row.
-                         HRCompanyDao.deleteEmployee(SSN);
+                         // The delete uses the SSN of the highlighted row that the user confirmed.
+                         HRCompanyDao.deleteEmployee(oldssn);
                      }
                      // Reload from the database so the removed row disappears, then move the
                      // selection to the chosen neighbour.

@@ -6,6 +6,7 @@ namespace RALDALIN.HrCalendar
     using System;
     using System.ComponentModel;
     using System.Data;
+    using System.Globalization;
     using System.Windows.Forms;
 
     /// <summary>
@@ -73,7 +74,7 @@ namespace RALDALIN.HrCalendar
                 // A picker blanked with Delete has CustomFormat " ", so its Text is a space and
                 // this parse fails. The dialog then stays open, and no output field has been
                 // touched yet.
-                Convert.ToDateTime(this.maskedTextBoxStart.Text.Trim());
+                Convert.ToDateTime(this.maskedTextBoxStart.Text.Trim(), CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
@@ -82,7 +83,7 @@ namespace RALDALIN.HrCalendar
             }
             try
             {
-                Convert.ToDateTime(this.maskedTextBoxEnd.Text.Trim());
+                Convert.ToDateTime(this.maskedTextBoxEnd.Text.Trim(), CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
