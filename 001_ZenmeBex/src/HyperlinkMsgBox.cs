@@ -26,7 +26,12 @@ namespace ZenmeBex
             form.SetFormSize();
             form.SetButtons(buttons);
             form.SetLinkArea();
-            return form.ShowDialog();
+            DialogResult result = form.ShowDialog();
+            // The answered box and its icon bitmap are released.
+            if (form.pbIcon.Image != null)
+                form.pbIcon.Image.Dispose();
+            form.Dispose();
+            return result;
         }
 
         private HyperlinkMsgBox()

@@ -156,16 +156,17 @@ namespace RALDALIN.HrCalendar
 
                 e.DrawBackground();
                 e.DrawFocusRectangle();
-                if (e.Index >= 0 && e.Index <= Items.Count)
+                if (e.Index >= 0 && e.Index < Items.Count)
                 {
                     personAbsences = (RALDALIN.HrCalendar.Entity.AbSences)Items[e.Index];
-                    if (personAbsences == null) return;
                 }
+                if (personAbsences == null) return;
                 string displayStr = getDisplayString(personAbsences);
 
-                e.Graphics.DrawString(displayStr, e.Font,
-                    (Brush)new SolidBrush(e.ForeColor),
-                    new PointF(e.Bounds.Left, e.Bounds.Top));
+                using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                    e.Graphics.DrawString(displayStr, e.Font,
+                        brush,
+                        new PointF(e.Bounds.Left, e.Bounds.Top));
                 base.OnDrawItem(e);
             }
             catch (System.Exception)

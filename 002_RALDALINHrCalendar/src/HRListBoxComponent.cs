@@ -148,15 +148,14 @@ namespace RALDALIN.HrCalendar
 				//
 				// Cannot continue if the Index is out of range
 				//
-				if (e.Index<0 || e.Index>this.Items.Count) return;
+				if (e.Index<0 || e.Index>=this.Items.Count) return;
 				
 				DataRow dr = (DataRow)this.Items[e.Index];
 
 				if (this.colname==null||this.colname.Length<=0||dr==null) return;
 				
 				// Columns are drawn left to right. With Bounds.Left 0 and widths {0, 100}, column
-				// 0 is drawn at x=0 and column 1 at x=100. Bounds.Left is added into the offset on
-				// every column as well as at the draw.
+				// 0 is drawn at x=0 and column 1 at x=100. Bounds.Left is added once, at the draw.
 				for (int i = 0; i < this.colname.Length; i++)
 				{
 					string columnname = (string)this.colname[i];
@@ -166,11 +165,12 @@ namespace RALDALIN.HrCalendar
 					//
 					// Move the point to the next drawing location
 					//
-					nexttab = nexttab + e.Bounds.Left + this.colwidth[i];
+					nexttab = nexttab + this.colwidth[i];
 
                     // The column name must exist in the row's table.
                     string colval = dr[columnname].ToString();
-					e.Graphics.DrawString(colval, e.Font, new SolidBrush(e.ForeColor), new PointF(e.Bounds.Left + nexttab, e.Bounds.Top));
+					using (SolidBrush brush = new SolidBrush(e.ForeColor))
+						e.Graphics.DrawString(colval, e.Font, brush, new PointF(e.Bounds.Left + nexttab, e.Bounds.Top));
 
 				}
 				

@@ -129,8 +129,11 @@ namespace RALDALIN.HrCalendar
                     hrListBoxComponentBen.Items.Clear();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                // A list that cannot be read is left empty, and the user is told why.
+                hrListBoxComponentBen.Items.Clear();
+                MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -177,10 +177,10 @@ namespace RALDALIN.HrCalendar
             }
 
 
-            // Splits into key=value parts. For example, "Data Source=SRV;Initial Catalog=HR" gives
-            // serverStr "SRV" and databaseStr "HR". Keys are matched exactly as written here, case
-            // and spacing included.
-            string[] substrings = Regex.Split(connectionStr, ";");
+            // Splits into key=value parts, dropping the spaces around each ';'. For example,
+            // "Data Source=SRV; Initial Catalog=HR" gives serverStr "SRV" and databaseStr "HR".
+            // Keys are matched exactly as written here, case and spacing included.
+            string[] substrings = Regex.Split(connectionStr, @"\s*;\s*");
 
             string DataSourceName = "Data Source=";
             string InitCatalogName = "Initial Catalog=";
@@ -373,6 +373,9 @@ namespace RALDALIN.HrCalendar
 				{
 					components.Dispose();
 				}
+				// The report document goes with its window.
+				if (treportDocument != null)
+					treportDocument.Dispose();
 			}
 
 			base.Dispose( disposing );

@@ -420,6 +420,7 @@ namespace RALDALIN.HrCalendar {
 										gfx.FillRectangle(Brushes.DarkGray, new Rectangle(left + i * xWidth + 1, backtop + 1, xWidth - 1, yHeight - 1));
 									}
 								}
+								ft.Dispose();
 								ft = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 								textSize = gfx.MeasureString(effect, ft);
 
@@ -448,6 +449,7 @@ namespace RALDALIN.HrCalendar {
 								}
 							}
 
+							ft.Dispose();
 							ft = new Font("Microsoft Sans Serif", 6, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 							// Two-digit day numbers start 4 px further left so both digits sit
 							// near the cell's right edge.
@@ -473,6 +475,7 @@ namespace RALDALIN.HrCalendar {
 					m = 1;
 				}
 			}
+			p.Dispose();
 		}
 
 		/// <summary>

@@ -51,7 +51,7 @@ namespace RALDALIN.HrCalendar
 
 		public void fillbox()
 		{
-			// Any error is swallowed, and the list keeps whatever it held at that point.
+			// A list that cannot be read is left empty, and the user is told why.
 			try
 			{
 				RALDALIN.HrCalendar.DAO.HRSalhist salhistDao = new RALDALIN.HrCalendar.DAO.HRSalhist();
@@ -91,8 +91,10 @@ namespace RALDALIN.HrCalendar
 					hrListBoxComponentSaHistory.Items.Clear();
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				hrListBoxComponentSaHistory.Items.Clear();
+				MessageBox.Show(ex.Message, RALDALIN.HrCalendar.ShareLib.HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -108,6 +110,7 @@ namespace RALDALIN.HrCalendar
 				ssn = salaryEntry.ssn;
 				fillbox();
 			}
+			salaryEntry.Dispose();
 		}
 
 		private void buttonSalFirst_Click(object sender, EventArgs e)
@@ -209,6 +212,7 @@ namespace RALDALIN.HrCalendar
 			salaryEntry.salhist.Posn_ID = Convert.ToDecimal(row["POSN_ID"].ToString());
 			// The list is reloaded whatever the dialog returns.
 			salaryEntry.ShowDialog();
+			salaryEntry.Dispose();
 			fillbox();
 			buttonSalDel.Enabled = false;
 			buttonSalEdit.Enabled = false;
@@ -224,6 +228,7 @@ namespace RALDALIN.HrCalendar
 				this.Text = "Salary for " + RALDALIN.HrCalendar.ShareLib.Util.getPersonName(ssn);
 				fillbox();
 			}
+			searchForm.Dispose();
 		}
 	}
 }

@@ -455,10 +455,10 @@ namespace RALDALIN.HrCalendar.Entity
                 && this.BIRTH.ToString().Equals(user.BIRTH.ToString()) && this.HIRE.ToString().Equals(user.HIRE.ToString()) && this.TERMINATE.ToString().Equals(user.TERMINATE.ToString())
                 && this.CUSTOM_FLG == user.CUSTOM_FLG && this.BRANCH_ID == user.BRANCH_ID && this.EEORACE_ID == user.EEORACE_ID && this.EEOSERV_ID == user.EEOSERV_ID
                 && this.JOBSTAT_ID == user.JOBSTAT_ID && this.SECUR_CLR == user.SECUR_CLR && this.SECUR_DAT.ToString().Equals(user.SECUR_DAT.ToString())
-                && this.MARITL_STA.ToString().Equals(user.MARITL_STA.ToString()) && this.DRIVE_LIC == user.DRIVE_LIC && this.DRIVE_ST == user.DRIVE_ST
+                && this.MARITL_STA == user.MARITL_STA && this.DRIVE_LIC == user.DRIVE_LIC && this.DRIVE_ST == user.DRIVE_ST
                 && this.DRIVE_EXP.ToString().Equals(user.DRIVE_EXP.ToString()) && this.DISABLED == user.DISABLED && this.DISABILITY == user.DISABILITY && this.I_9_FLAG == user.I_9_FLAG
                 && this.I_9_EXP.ToString().Equals(user.I_9_EXP.ToString()) && this.BENY_FLAG == user.BENY_FLAG && this.ST_EXEMPS == user.ST_EXEMPS && this.FED_EXEMPS == user.FED_EXEMPS
-                && this.MILITARY == user.MILITARY && this.SPOUSE.Equals(user.SPOUSE) && this.SPOUSE_BD.ToString().Equals(user.SPOUSE_BD.ToString()) && this.SPOUSE_SSN == user.SPOUSE_SSN
+                && this.MILITARY == user.MILITARY && this.SPOUSE == user.SPOUSE && this.SPOUSE_BD.ToString().Equals(user.SPOUSE_BD.ToString()) && this.SPOUSE_SSN == user.SPOUSE_SSN
                 && this.LAST_REVU.ToString().Equals(user.LAST_REVU.ToString()) && this.NEXT_REVU.ToString().Equals(user.NEXT_REVU.ToString())
                 && this.EMERG_CONT == user.EMERG_CONT && this.EMERG_ADDR == user.EMERG_ADDR && this.EMERG_PH1 == user.EMERG_PH1 && this.EMERG_PH2 == user.EMERG_PH2 && this.PAGER == user.PAGER
                 && this.CELLULAR == user.CELLULAR && this.E_MAIL == user.E_MAIL && this.NOTES1 == user.NOTES1 && this.NOTES2 == user.NOTES2 && this.NOTES3 == user.NOTES3;
