@@ -886,8 +886,8 @@ namespace RALDALIN.HrCalendar
             {
                 valid = setAbSenceValue(this.abSence, "Edit");
             }
-            // The control values are always copied into the entity first, so the comparison sees
-            // the user's edits.
+            // The control values are copied into the entity first, so the comparison sees the
+            // user's edits. When one of them cannot be read, none is copied.
             if (this.compareAbSence(oldAbSences, abSence))
             {
                 DialogResult result = MessageBox.Show(HRConsts.absenceChangeMsg, HRConsts.absenceChangeTitle, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
