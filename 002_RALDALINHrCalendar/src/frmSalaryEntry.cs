@@ -201,10 +201,7 @@ namespace RALDALIN.HrCalendar
                     return;
                 }
             }
-            if (newSalHist != null)
-            {
-                this.DialogResult = DialogResult.OK;
-            }
+            this.DialogResult = DialogResult.OK;
         }
         private void dateTimePickerSalEnStartDate_Enter(object sender, EventArgs e)
         {
