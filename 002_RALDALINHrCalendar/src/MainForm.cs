@@ -2044,6 +2044,7 @@ namespace RALDALIN.HrCalendar
                 // first in a row. Portrait months start at x 27, 278 and 529.
                 allmonthwidth = allmonthwidth + sunday * 7 * dayWidth + sunday * monthspace;
 
+                font2.Dispose();
                 font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
                 gfx.DrawString(monthName[month - 1].ToString(), font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth - 3), Convert.ToInt32(markspace - 17)));
@@ -2052,6 +2053,7 @@ namespace RALDALIN.HrCalendar
                 for (row = 0; row <= 6; row++)
                     gfx.DrawRectangle(brush1, allmonthwidth + row * dayWidth, markspace, dayWidth, markheight);
 
+                font2.Dispose();
                 font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
                 for (col = 0; col <= 6; col++)
                 {
@@ -2060,6 +2062,7 @@ namespace RALDALIN.HrCalendar
                     // Each letter is centred horizontally in its 33-wide header cell.
                     gfx.DrawString(Dayname2[col], font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + (col * dayWidth) + (dayWidth - sevenWidth) / 2), Convert.ToInt32(markspace + markheight / 2 - leg.Height / 2 + 1)));
                 }
+                font2.Dispose();
                 font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
                 // Seven horizontal lines bound six week rows.

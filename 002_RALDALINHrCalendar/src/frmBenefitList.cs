@@ -149,6 +149,7 @@ namespace RALDALIN.HrCalendar
                 ssn = frm.ssn;
                 fillListbox();
             }
+            frm.Dispose();
         }
 
         private void buttonEdit_Click(object sender, System.EventArgs e)
@@ -176,6 +177,7 @@ namespace RALDALIN.HrCalendar
             // The list reloads whatever the dialog returns. Edit and Delete are then disabled
             // again because the reload clears the selection.
             frmben.ShowDialog();
+            frmben.Dispose();
 
             fillListbox();
             this.buttonEdit.Enabled = false;
@@ -282,6 +284,7 @@ namespace RALDALIN.HrCalendar
                 this.Text = "Benefits for " + Util.getPersonName(ssn);
                 fillListbox();
             }
+            frm.Dispose();
         }
 
         // <summary>

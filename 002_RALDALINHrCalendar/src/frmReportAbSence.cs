@@ -298,12 +298,14 @@ namespace RALDALIN.HrCalendar {
 				// m is 0 for the first month in a row and 1 after that. Each later month shifts
 				// right by 7 × 33 + 20 = 251 px, giving columns at 20, 271 and 522.
 				left = left + m * 7 * xWidth + m * xMargin;
+				ft.Dispose();
 				ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
 				gfx.DrawString(months[n - 1].ToString(), ft, Brushes.Black, new Point(Convert.ToInt32(left - 3), Convert.ToInt32(top1 - 17)));
 				for (i = 0; i <= 6; i++) {
 					gfx.DrawRectangle(p, left + i * xWidth, top1, xWidth, height);
 				}
 
+				ft.Dispose();
 				ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
 				for (col = 0; col <= 6; col++) {
 					textSize = gfx.MeasureString(weekdays[col], ft);
@@ -311,6 +313,7 @@ namespace RALDALIN.HrCalendar {
 					gfx.DrawString(weekdays[col], ft, Brushes.Black, new Point(Convert.ToInt32(left + col * xWidth + (xWidth - wSize) / 2), Convert.ToInt32(top1 + height / 2 - s.Height / 2 + 1)));
 				}
 
+				ft.Dispose();
 				ft = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 				for (row = 0; row <= 6; row++) {
 					// Seven horizontal lines bound the six week rows under the 15 px header.
