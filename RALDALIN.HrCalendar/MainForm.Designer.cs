@@ -39,7 +39,7 @@ namespace RALDALIN.HrCalendar
             this.menuPrintPreview = new System.Windows.Forms.ToolStripMenuItem();
             this.backupSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.MenuBackUP = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuStore = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuRestore = new System.Windows.Forms.ToolStripMenuItem();
             this.menuPurge = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorExit = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -89,7 +89,7 @@ namespace RALDALIN.HrCalendar
             this.toolStripSeparatorEvent = new System.Windows.Forms.ToolStripSeparator();
             this.eventRemainToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.prefectAttenceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.oneDaysBirthdayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.oneMonthsBirthdayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.i9ExprToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lastToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.eEOSummaryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -98,7 +98,7 @@ namespace RALDALIN.HrCalendar
             this.MenuItemWindows = new System.Windows.Forms.ToolStripMenuItem();
             this.caToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.titleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.arrayIconsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.arrangeIconsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuItemHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.indexToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -107,7 +107,7 @@ namespace RALDALIN.HrCalendar
             this.showToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuProductKey = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorAbout = new System.Windows.Forms.ToolStripSeparator();
-            this.MenuaboutHRcalender = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAboutHRcalendar = new System.Windows.Forms.ToolStripMenuItem();
             this.toolbarMain = new System.Windows.Forms.ToolStrip();
             this.btnCalendar = new System.Windows.Forms.ToolStripButton();
             this.btnEmployee = new System.Windows.Forms.ToolStripButton();
@@ -160,7 +160,7 @@ namespace RALDALIN.HrCalendar
             this.menuPrintPreview,
             this.backupSeparator,
             this.MenuBackUP,
-            this.menuStore,
+            this.menuRestore,
             this.menuPurge,
             this.toolStripSeparatorExit,
             this.exitToolStripMenuItem});
@@ -218,12 +218,12 @@ namespace RALDALIN.HrCalendar
             this.MenuBackUP.Text = "Backup...";
             this.MenuBackUP.Click += new System.EventHandler(this.MenuBackUP_Click);
             // 
-            // menuStore
+            // menuRestore
             // 
-            this.menuStore.Name = "menuStore";
-            this.menuStore.Size = new System.Drawing.Size(152, 22);
-            this.menuStore.Text = "Restore...";
-            this.menuStore.Click += new System.EventHandler(this.menuStore_Click);
+            this.menuRestore.Name = "menuRestore";
+            this.menuRestore.Size = new System.Drawing.Size(152, 22);
+            this.menuRestore.Text = "Restore...";
+            this.menuRestore.Click += new System.EventHandler(this.menuRestore_Click);
             // 
             // menuPurge
             // 
@@ -506,7 +506,7 @@ namespace RALDALIN.HrCalendar
             this.toolStripSeparatorEvent,
             this.eventRemainToolStripMenuItem,
             this.prefectAttenceToolStripMenuItem,
-            this.oneDaysBirthdayToolStripMenuItem,
+            this.oneMonthsBirthdayToolStripMenuItem,
             this.i9ExprToolStripMenuItem,
             this.lastToolStripMenuItem,
             this.eEOSummaryToolStripMenuItem,
@@ -631,12 +631,12 @@ namespace RALDALIN.HrCalendar
             this.prefectAttenceToolStripMenuItem.Text = "Perfect Attendance...";
             this.prefectAttenceToolStripMenuItem.Click += new System.EventHandler(this.prefectAttenceToolStripMenuItem_Click);
             // 
-            // oneDaysBirthdayToolStripMenuItem
+            // oneMonthsBirthdayToolStripMenuItem
             // 
-            this.oneDaysBirthdayToolStripMenuItem.Name = "oneDaysBirthdayToolStripMenuItem";
-            this.oneDaysBirthdayToolStripMenuItem.Size = new System.Drawing.Size(221, 22);
-            this.oneDaysBirthdayToolStripMenuItem.Text = "One Month\'s Birthdays...";
-            this.oneDaysBirthdayToolStripMenuItem.Click += new System.EventHandler(this.oneDaysBirthdayToolStripMenuItem_Click);
+            this.oneMonthsBirthdayToolStripMenuItem.Name = "oneMonthsBirthdayToolStripMenuItem";
+            this.oneMonthsBirthdayToolStripMenuItem.Size = new System.Drawing.Size(221, 22);
+            this.oneMonthsBirthdayToolStripMenuItem.Text = "One Month\'s Birthdays...";
+            this.oneMonthsBirthdayToolStripMenuItem.Click += new System.EventHandler(this.oneMonthsBirthdayToolStripMenuItem_Click);
             // 
             // i9ExprToolStripMenuItem
             // 
@@ -676,7 +676,7 @@ namespace RALDALIN.HrCalendar
             this.MenuItemWindows.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.caToolStripMenuItem,
             this.titleToolStripMenuItem,
-            this.arrayIconsToolStripMenuItem,
+            this.arrangeIconsToolStripMenuItem,
             this.toolBarToolStripMenuItem});
             this.MenuItemWindows.Name = "MenuItemWindows";
             this.MenuItemWindows.Size = new System.Drawing.Size(63, 20);
@@ -697,12 +697,12 @@ namespace RALDALIN.HrCalendar
             this.titleToolStripMenuItem.Text = "Title";
             this.titleToolStripMenuItem.Click += new System.EventHandler(this.titleToolStripMenuItem_Click);
             // 
-            // arrayIconsToolStripMenuItem
+            // arrangeIconsToolStripMenuItem
             // 
-            this.arrayIconsToolStripMenuItem.Name = "arrayIconsToolStripMenuItem";
-            this.arrayIconsToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
-            this.arrayIconsToolStripMenuItem.Text = "Arrange Icons";
-            this.arrayIconsToolStripMenuItem.Click += new System.EventHandler(this.arrayIconsToolStripMenuItem_Click);
+            this.arrangeIconsToolStripMenuItem.Name = "arrangeIconsToolStripMenuItem";
+            this.arrangeIconsToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
+            this.arrangeIconsToolStripMenuItem.Text = "Arrange Icons";
+            this.arrangeIconsToolStripMenuItem.Click += new System.EventHandler(this.arrangeIconsToolStripMenuItem_Click);
             // 
             // toolBarToolStripMenuItem
             // 
@@ -721,7 +721,7 @@ namespace RALDALIN.HrCalendar
             this.showToolStripMenuItem,
             this.MenuProductKey,
             this.toolStripSeparatorAbout,
-            this.MenuaboutHRcalender});
+            this.menuAboutHRcalendar});
             this.MenuItemHelp.Name = "MenuItemHelp";
             this.MenuItemHelp.Size = new System.Drawing.Size(41, 20);
             this.MenuItemHelp.Text = "Help";
@@ -764,12 +764,12 @@ namespace RALDALIN.HrCalendar
             this.toolStripSeparatorAbout.Name = "toolStripSeparatorAbout";
             this.toolStripSeparatorAbout.Size = new System.Drawing.Size(171, 6);
             // 
-            // MenuaboutHRcalender
+            // menuAboutHRcalendar
             // 
-            this.MenuaboutHRcalender.Name = "MenuaboutHRcalender";
-            this.MenuaboutHRcalender.Size = new System.Drawing.Size(174, 22);
-            this.MenuaboutHRcalender.Text = "About HRcalendar...";
-            this.MenuaboutHRcalender.Click += new System.EventHandler(this.aboutHRcanldToolStripMenuItem_Click);
+            this.menuAboutHRcalendar.Name = "menuAboutHRcalendar";
+            this.menuAboutHRcalendar.Size = new System.Drawing.Size(174, 22);
+            this.menuAboutHRcalendar.Text = "About HRcalendar...";
+            this.menuAboutHRcalendar.Click += new System.EventHandler(this.menuAboutHRcalendar_Click);
             // 
             // toolbarMain
             // 
@@ -1011,7 +1011,7 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorEvent;
         private System.Windows.Forms.ToolStripMenuItem eventRemainToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem prefectAttenceToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem oneDaysBirthdayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem oneMonthsBirthdayToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem i9ExprToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem lastToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem eEOSummaryToolStripMenuItem;
@@ -1019,12 +1019,12 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.ToolStripMenuItem customCrystalReportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem caToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem titleToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem arrayIconsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem arrangeIconsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolBarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem indexToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorShowRace;
         private System.Windows.Forms.ToolStripMenuItem showToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem MenuaboutHRcalender;
+        private System.Windows.Forms.ToolStripMenuItem menuAboutHRcalendar;
         private System.Windows.Forms.ToolStripButton btnEmployee;
         private System.Windows.Forms.ToolStripButton btnPerson;
         private System.Windows.Forms.StatusStrip statusStrip;
@@ -1041,7 +1041,7 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.ToolStripSeparator mainSeparator;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog;
         private System.Drawing.Printing.PrintDocument printDocument;
-        private System.Windows.Forms.ToolStripMenuItem menuStore;
+        private System.Windows.Forms.ToolStripMenuItem menuRestore;
         private System.Windows.Forms.ToolStripMenuItem MenuProductKey;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorAbout;
         private System.Windows.Forms.PrintDialog printDialog;

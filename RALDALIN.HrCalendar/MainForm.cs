@@ -36,10 +36,10 @@ namespace RALDALIN.HrCalendar
         /// Last result of bindingSourceEmployee.Find, shared by several handlers. -1 means not
         /// found.
         /// </summary>
-        public int bindSourcePostion;
+        public int bindSourcePosition;
 
         public DataTable EmployeeTable;
-        public frmEmployeeList frmEmployeelist;
+        public frmEmployeeList employeeListForm;
 
         /// <summary>
         /// Year printed by drawAll. It is replaced whenever an absence calendar is opened.
@@ -74,18 +74,18 @@ namespace RALDALIN.HrCalendar
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            frmHRcalendar frmHRcalendar2 = new frmHRcalendar();
-            frmHRcalendar2.OmitFlag = omitFlagStates;
-            frmHRcalendar2.StartPosition = FormStartPosition.CenterParent;
-            frmHRcalendar2.ShowDialog();
+            frmHRcalendar calendarForm = new frmHRcalendar();
+            calendarForm.OmitFlag = omitFlagStates;
+            calendarForm.StartPosition = FormStartPosition.CenterParent;
+            calendarForm.ShowDialog();
         }
 
         private void benifToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmBenefit frmBenefit2 = new frmBenefit();
-            frmBenefit2.ShowDialog();
-            frmBenefit2.Dispose();
+            frmBenefit benefitForm = new frmBenefit();
+            benefitForm.ShowDialog();
+            benefitForm.Dispose();
         }
 
         private void vacationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -94,25 +94,25 @@ namespace RALDALIN.HrCalendar
             try
             {
 
-                frmReportVacSick FrmReportVacSick2 = new frmReportVacSick();
-                FrmReportVacSick2.SSN = this.SSN;
-                if (FrmReportVacSick2.ShowDialog() == DialogResult.OK)
+                frmReportVacSick vacSickDialog = new frmReportVacSick();
+                vacSickDialog.SSN = this.SSN;
+                if (vacSickDialog.ShowDialog() == DialogResult.OK)
                 {
                     frmReport frm = new frmReport();
 
                     try
                     {
-                        string selectStr = FrmReportVacSick2.selection;
-                        string suffix = FrmReportVacSick2.print_range;
+                        string selectStr = vacSickDialog.selection;
+                        string suffix = vacSickDialog.print_range;
                         // Report file, selection and formulas all come from the dialog. The window
                         // opens as an MDI child of this form.
-                        frm.setReportSource(FrmReportVacSick2.rptName);
+                        frm.setReportSource(vacSickDialog.rptName);
                         frm.setReportDataSet(null);
-                        frm.setFormula("detail", FrmReportVacSick2.detail);
+                        frm.setFormula("detail", vacSickDialog.detail);
                         frm.setFormula("print_range", suffix);
-                        frm.setFormula("Title", FrmReportVacSick2.reportName);
+                        frm.setFormula("Title", vacSickDialog.reportName);
 
-                        frm.Text = FrmReportVacSick2.reportName;
+                        frm.Text = vacSickDialog.reportName;
 
                         frm.setReportSelectionFormula(selectStr);
                         frm.MdiParent = this;
@@ -128,7 +128,7 @@ namespace RALDALIN.HrCalendar
                         MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
-                FrmReportVacSick2.Dispose();
+                vacSickDialog.Dispose();
 
             }
             catch (Exception ex)
@@ -173,8 +173,8 @@ namespace RALDALIN.HrCalendar
 
         private void menuEmployees_Click(object sender, EventArgs e)
         {
-            frmEmployeeList frmEmployeelist2 = new frmEmployeeList();
-            frmEmployeelist2.ShowDialog();
+            frmEmployeeList employeeList = new frmEmployeeList();
+            employeeList.ShowDialog();
         }
 
         private void personInformationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -196,21 +196,21 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private void showPersonInfoDialog(bool isSave)
         {
-            frmPersonalInformation frmPersonalInformation2 = new frmPersonalInformation();
+            frmPersonalInformation personalInfo = new frmPersonalInformation();
             if (isSave)
             {
-                frmPersonalInformation2.sent += new frmPersonalInformation.setNewSave(frmPerson_sent);
-                frmPersonalInformation2.isSave = true;
+                personalInfo.sent += new frmPersonalInformation.setNewSave(frmPerson_sent);
+                personalInfo.isSave = true;
             }
             else
             {
-                frmPersonalInformation2.isSave = false;
+                personalInfo.isSave = false;
             }
-            frmPersonalInformation2.StartPosition = FormStartPosition.CenterParent;
-            frmPersonalInformation2.ssn = this.SSN;
-            frmPersonalInformation2.EmployeeTable = this.EmployeeTable;
-            frmPersonalInformation2.ShowDialog();
-            this.SSN = frmPersonalInformation2.ssn;
+            personalInfo.StartPosition = FormStartPosition.CenterParent;
+            personalInfo.ssn = this.SSN;
+            personalInfo.EmployeeTable = this.EmployeeTable;
+            personalInfo.ShowDialog();
+            this.SSN = personalInfo.ssn;
             setTitle(this.SSN);
             if (this.EmployeeTable != null)
             {
@@ -218,58 +218,58 @@ namespace RALDALIN.HrCalendar
 
                 // The binding source is reset to EmployeeTable first, so Find searches the current
                 // table. A result of -1 keeps the old position.
-                bindSourcePostion = bindingSourceEmployee.Find("SSN", frmPersonalInformation2.ssn.ToString());
-                if (bindSourcePostion != -1)
+                bindSourcePosition = bindingSourceEmployee.Find("SSN", personalInfo.ssn.ToString());
+                if (bindSourcePosition != -1)
                 {
-                    bindingSourceEmployee.Position = bindSourcePostion;
-                    SSN = frmPersonalInformation2.ssn.ToString();
+                    bindingSourceEmployee.Position = bindSourcePosition;
+                    SSN = personalInfo.ssn.ToString();
                     setTitle(SSN);
 
                 }
             }
-            frmPersonalInformation2.Dispose();
+            personalInfo.Dispose();
         }
 
         private void braToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmBranchOfficeList frmBranchOfficeList2 = new frmBranchOfficeList();
-            frmBranchOfficeList2.ShowDialog();
+            frmBranchOfficeList branchList = new frmBranchOfficeList();
+            branchList.ShowDialog();
             // Disposed once closed: Mono lays out the message boxes an undisposed dialog owned when
             // it finalizes them, and the program ends.
-            frmBranchOfficeList2.Dispose();
+            branchList.Dispose();
         }
 
         private void departmentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmDepartmentList frmDepartmentList2 = new frmDepartmentList();
-            frmDepartmentList2.ShowDialog();
-            frmDepartmentList2.Dispose();
+            frmDepartmentList departmentList = new frmDepartmentList();
+            departmentList.ShowDialog();
+            departmentList.Dispose();
         }
 
         private void positionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmPosition frmPosition2 = new frmPosition();
-            frmPosition2.ShowDialog();
-            frmPosition2.Dispose();
+            frmPosition positionList = new frmPosition();
+            positionList.ShowDialog();
+            positionList.Dispose();
         }
 
         private void employmentToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmEmployeeStatusList frmEmployeeStatusList2 = new frmEmployeeStatusList();
-            frmEmployeeStatusList2.ShowDialog();
-            frmEmployeeStatusList2.Dispose();
+            frmEmployeeStatusList statusList = new frmEmployeeStatusList();
+            statusList.ShowDialog();
+            statusList.Dispose();
         }
 
         private void resoncodesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmReason frmReason2 = new frmReason();
-            frmReason2.ShowDialog();
-            frmReason2.Dispose();
+            frmReason reasonList = new frmReason();
+            reasonList.ShowDialog();
+            reasonList.Dispose();
         }
 
         private void paymentToolStripMenuItem_Click(object sender, EventArgs e)
@@ -283,9 +283,9 @@ namespace RALDALIN.HrCalendar
         private void holidaysToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmHolidays frmHolidays2 = new frmHolidays();
-            frmHolidays2.ShowDialog();
-            frmHolidays2.Dispose();
+            frmHolidays holidayList = new frmHolidays();
+            holidayList.ShowDialog();
+            holidayList.Dispose();
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
@@ -399,7 +399,7 @@ namespace RALDALIN.HrCalendar
             if (!HRCompany.IsStandaloneApp())
             {
                 MenuBackUP.Enabled = false;
-                menuStore.Enabled = false;
+                menuRestore.Enabled = false;
             }
 
             setTitle(SSN);
@@ -550,13 +550,13 @@ namespace RALDALIN.HrCalendar
             // Cancel there closes the form.
             if (cpEntity != null && cpEntity.Internal != null && cpEntity.Internal.Trim().Length > 0)
             {
-                frmLogin frmLogin2 = new frmLogin();
-                if (frmLogin2.ShowDialog() == DialogResult.Cancel)
+                frmLogin loginForm = new frmLogin();
+                if (loginForm.ShowDialog() == DialogResult.Cancel)
                 {
                     this.Dispose();
                     return;
                 }
-                frmLogin2.Dispose();
+                loginForm.Dispose();
             }
 
             // The form starts at opacity 0, so the window stays invisible until every licence and
@@ -615,14 +615,14 @@ namespace RALDALIN.HrCalendar
                     eeoForm.Dispose();
                 }
             }
-            frmEEORaceList eeoEthincity = new frmEEORaceList();
+            frmEEORaceList raceList = new frmEEORaceList();
             try
             {
-                eeoEthincity.ShowDialog();
+                raceList.ShowDialog();
             }
             finally
             {
-                eeoEthincity.Dispose();
+                raceList.Dispose();
             }
 
         }
@@ -688,12 +688,12 @@ namespace RALDALIN.HrCalendar
                 {
                     // Find returns -1 when no row matches, and the position is then left where it
                     // was.
-                    bindSourcePostion = bindingSourceEmployee.Find("SSN", SSN);
+                    bindSourcePosition = bindingSourceEmployee.Find("SSN", SSN);
                 }
 
-                if (bindSourcePostion > -1)
+                if (bindSourcePosition > -1)
                 {
-                    bindingSourceEmployee.Position = bindSourcePostion;
+                    bindingSourceEmployee.Position = bindSourcePosition;
                 }
             }
         }
@@ -714,30 +714,30 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             try
             {
-                frmEmployeelist = new frmEmployeeList();
+                employeeListForm = new frmEmployeeList();
                 // While the list is open, it changes this window's title through
                 // MainForm_setNewTitle.
-                frmEmployeelist.sent += new frmEmployeeList.setNewTitle(this.MainForm_setNewTitle);
-                frmEmployeelist.SSN = this.SSN;
-                frmEmployeelist.parentForm = this;
-                frmEmployeelist.omitFlag = this.omitFlagStates;
-                frmEmployeelist.ShowDialog();
-                this.SSN = frmEmployeelist.SSN;
+                employeeListForm.sent += new frmEmployeeList.setNewTitle(this.MainForm_setNewTitle);
+                employeeListForm.SSN = this.SSN;
+                employeeListForm.parentForm = this;
+                employeeListForm.omitFlag = this.omitFlagStates;
+                employeeListForm.ShowDialog();
+                this.SSN = employeeListForm.SSN;
                 // A blank SSN from the list leaves the binding and the title as they were.
                 if (this.SSN.Trim().Length > 0)
                 {
-                    RefreshBinding(this.SSN, frmEmployeelist.EmployeeSourceTable);
+                    RefreshBinding(this.SSN, employeeListForm.EmployeeSourceTable);
                     setTitle(this.SSN);
                 }
 
                 // The omit choice made in the list is kept for the next list, search and calendar.
-                this.omitFlagStates = frmEmployeelist.omitFlag;
+                this.omitFlagStates = employeeListForm.omitFlag;
 
             }
             finally
             {
                 // Also runs when the dialog throws, so the list form is always released.
-                frmEmployeelist.Dispose();
+                employeeListForm.Dispose();
             }
 
         }
@@ -745,41 +745,41 @@ namespace RALDALIN.HrCalendar
         public void benifitsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmBenefitList frmBenefitList2 = new frmBenefitList();
-            frmBenefitList2.ssn = this.SSN;
-            frmBenefitList2.EmployeeTable = this.EmployeeTable;
-            frmBenefitList2.StartPosition = FormStartPosition.CenterParent;
-            frmBenefitList2.ShowDialog();
+            frmBenefitList benefitList = new frmBenefitList();
+            benefitList.ssn = this.SSN;
+            benefitList.EmployeeTable = this.EmployeeTable;
+            benefitList.StartPosition = FormStartPosition.CenterParent;
+            benefitList.ShowDialog();
             // The dialog may move to another employee. The binding, the title and SSN follow the
             // SSN it returns.
-            RefreshBinding(frmBenefitList2.ssn, this.EmployeeTable);
-            setTitle(frmBenefitList2.ssn);
-            this.SSN = frmBenefitList2.ssn;
-            frmBenefitList2.Dispose();
+            RefreshBinding(benefitList.ssn, this.EmployeeTable);
+            setTitle(benefitList.ssn);
+            this.SSN = benefitList.ssn;
+            benefitList.Dispose();
         }
 
         private void salaryHistoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmSalaryHistory frmSalaryHistory2 = new frmSalaryHistory();
-            frmSalaryHistory2.ssn = this.SSN;
-            frmSalaryHistory2.EmployeeTable = this.EmployeeTable;
-            frmSalaryHistory2.StartPosition = FormStartPosition.CenterParent;
-            frmSalaryHistory2.ShowDialog();
+            frmSalaryHistory salaryHistory = new frmSalaryHistory();
+            salaryHistory.ssn = this.SSN;
+            salaryHistory.EmployeeTable = this.EmployeeTable;
+            salaryHistory.StartPosition = FormStartPosition.CenterParent;
+            salaryHistory.ShowDialog();
             // Same rule as benefits: the binding, the title and SSN follow the employee the dialog
             // ends on.
-            RefreshBinding(frmSalaryHistory2.ssn, EmployeeTable);
-            setTitle(frmSalaryHistory2.ssn);
-            this.SSN = frmSalaryHistory2.ssn;
-            frmSalaryHistory2.Dispose();
+            RefreshBinding(salaryHistory.ssn, EmployeeTable);
+            setTitle(salaryHistory.ssn);
+            this.SSN = salaryHistory.ssn;
+            salaryHistory.Dispose();
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            frmEmployeeList frmEmployee2 = null;
+            frmEmployeeList employeeList = null;
 
-                frmEmployee2 = new frmEmployeeList();
-                frmEmployee2.ShowDialog();
+                employeeList = new frmEmployeeList();
+                employeeList.ShowDialog();
         }
 
         private void NextEmployee_Click(object sender, EventArgs e)
@@ -880,10 +880,10 @@ namespace RALDALIN.HrCalendar
                 {
                     // An SSN that is not in the loaded table leaves the current employee
                     // unchanged.
-                    bindSourcePostion = bindingSourceEmployee.Find("SSN", searchName.SSN.ToString());
-                    if (bindSourcePostion != -1)
+                    bindSourcePosition = bindingSourceEmployee.Find("SSN", searchName.SSN.ToString());
+                    if (bindSourcePosition != -1)
                     {
-                        bindingSourceEmployee.Position = bindSourcePostion;
+                        bindingSourceEmployee.Position = bindSourcePosition;
                         SSN = searchName.SSN.ToString();
                         setTitle(SSN);
 
@@ -916,10 +916,10 @@ namespace RALDALIN.HrCalendar
                     bindingSourceEmployee.DataSource = EmployeeTable;
 
                     // Realigns the binding with the SSN the calendar ended on.
-                    bindSourcePostion = bindingSourceEmployee.Find("SSN", SSN.ToString());
-                    if (bindSourcePostion != -1)
+                    bindSourcePosition = bindingSourceEmployee.Find("SSN", SSN.ToString());
+                    if (bindSourcePosition != -1)
                     {
-                        bindingSourceEmployee.Position = bindSourcePostion;
+                        bindingSourceEmployee.Position = bindSourcePosition;
                         setTitle(SSN);
 
                     }
@@ -965,11 +965,11 @@ namespace RALDALIN.HrCalendar
         /// Sets the report items of the File menu from the open MDI children. Print and Preview
         /// only apply to the absence calendar, which printDocument draws through drawAll.
         /// </summary>
-        private void getMDIChild()
+        private void updateReportMenuItems()
         {
-            System.Windows.Forms.Form[] lstFrm = this.MdiChildren;
+            System.Windows.Forms.Form[] children = this.MdiChildren;
             // With no children open, all report items are hidden.
-            if (lstFrm.Length == 0)
+            if (children.Length == 0)
             {
                 menuCloseReport.Visible = false;
                 menuPrintPreview.Visible = false;
@@ -977,16 +977,16 @@ namespace RALDALIN.HrCalendar
                 SeparatorReport.Visible = false;
             }
 
-            bool check = false;
-            for (int i = 0; i < lstFrm.Length; i++)
+            bool absenceCalendarOpen = false;
+            for (int i = 0; i < children.Length; i++)
             {
-                if (lstFrm[i] is frmReportAbSence)
+                if (children[i] is frmReportAbSence)
                 {
-                    check = true;
+                    absenceCalendarOpen = true;
                 }
             }
             // When an absence calendar is open, the items are shown and printing is enabled.
-            if (check && lstFrm.Length > 0)
+            if (absenceCalendarOpen && children.Length > 0)
             {
 
                 menuCloseReport.Visible = true;
@@ -1000,7 +1000,7 @@ namespace RALDALIN.HrCalendar
 
             // When only other children are open and the items were already showing, Close Report
             // stays usable and printing is disabled.
-            if (check == false && lstFrm.Length > 0 && menuCloseReport.Visible)
+            if (absenceCalendarOpen == false && children.Length > 0 && menuCloseReport.Visible)
             {
 
                 menuCloseReport.Visible = true;
@@ -1117,27 +1117,27 @@ namespace RALDALIN.HrCalendar
         private void salaryHistoryToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            frmSalaryCondition FrmSalaryCondition2 = new frmSalaryCondition();
+            frmSalaryCondition salaryDialog = new frmSalaryCondition();
 
             try
             {
-                    FrmSalaryCondition2.SSN = this.SSN;
+                    salaryDialog.SSN = this.SSN;
                     // The title starts with a literal double quote character.
-                    FrmSalaryCondition2.reportName = "\"" + "Salary History";
-                    if (FrmSalaryCondition2.ShowDialog() == DialogResult.OK)
+                    salaryDialog.reportName = "\"" + "Salary History";
+                    if (salaryDialog.ShowDialog() == DialogResult.OK)
                     {
                         frmReport frm = new frmReport();
                         frm.setReportSource("empsal.rpt");
                         frm.setReportDataSet(null);
-                        frm.setReportSelectionFormula(FrmSalaryCondition2.selection);
-                        frm.setFormula("Title", FrmSalaryCondition2.reportName);
+                        frm.setReportSelectionFormula(salaryDialog.selection);
+                        frm.setFormula("Title", salaryDialog.reportName);
 
-                        frm.Text = FrmSalaryCondition2.reportName;
+                        frm.Text = salaryDialog.reportName;
                         frm.MdiParent = this;
                         frm.Show();
                         frm.disposeDoc();
                     }
-                    FrmSalaryCondition2.Dispose();
+                    salaryDialog.Dispose();
             }
             catch (Exception ex)
             {
@@ -1233,12 +1233,12 @@ namespace RALDALIN.HrCalendar
         {
             if (ExpiredDemoAskKey()) return;
             frmReport frm = new frmReport();
-            DAO.HREmployee HREmployee1 = new RALDALIN.HrCalendar.DAO.HREmployee();
+            DAO.HREmployee hrEmployee = new RALDALIN.HrCalendar.DAO.HREmployee();
             try
             {
                 // When eeoValid returns false, the EEO summary is shown. When it returns true, a
                 // message and a validation report are shown instead.
-                if (HREmployee1.eeoValid() == false)
+                if (hrEmployee.eeoValid() == false)
                 {
                     frm.setReportSource("EEOSUM2.rpt");
                     frm.setReportDataSet(null);
@@ -1276,7 +1276,7 @@ namespace RALDALIN.HrCalendar
         {
             LayoutMdi(MdiLayout.TileHorizontal);
         }
-        private void arrayIconsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void arrangeIconsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LayoutMdi(MdiLayout.ArrangeIcons);
         }
@@ -1292,8 +1292,8 @@ namespace RALDALIN.HrCalendar
         {
             try
             {
-                frmEEOActive frming = new frmEEOActive();
-                if (frming.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                frmEEOActive eeoActiveDialog = new frmEEOActive();
+                if (eeoActiveDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // Confirming clears EEOMsg, and inserts a preference row when none exists yet.
                     Entity.CompanyPreference cpEntity = HRCompanyDao.getCompanyInfo();
@@ -1309,7 +1309,7 @@ namespace RALDALIN.HrCalendar
                         HRCompanyDao.insertCompanyInfo(cpEntity);
                     }
                 }
-                frming.Dispose();
+                eeoActiveDialog.Dispose();
             }
             catch (Exception ex)
             {
@@ -1322,17 +1322,16 @@ namespace RALDALIN.HrCalendar
 
         }
 
-        private void aboutHRcanldToolStripMenuItem_Click(object sender, EventArgs e)
+        private void menuAboutHRcalendar_Click(object sender, EventArgs e)
         {
-            Form frmMain = this;
-            frmAbout frmAbout1 = new frmAbout();
+            frmAbout aboutForm = new frmAbout();
             try
             {
-                frmAbout1.ShowDialog();
+                aboutForm.ShowDialog();
             }
             finally
             {
-                frmAbout1.Dispose();
+                aboutForm.Dispose();
             }
         }
 
@@ -1404,22 +1403,21 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             try
             {
-                frmReportReview FrmReportReview2 = new frmReportReview();
+                frmReportReview reviewDialog = new frmReportReview();
 
-                if (FrmReportReview2.ShowDialog() == DialogResult.OK)
+                if (reviewDialog.ShowDialog() == DialogResult.OK)
                 {
                     frmReport frm = new frmReport();
 
                     try
                     {
-                        string selectStr = FrmReportReview2.selection;
-                        string suffix = FrmReportReview2.print_range;
-                        frm.setReportSource(FrmReportReview2.rptName);
+                        string selectStr = reviewDialog.selection;
+                        frm.setReportSource(reviewDialog.rptName);
                         frm.setReportDataSet(null);
                         frm.setReportSelectionFormula(selectStr);
-                        frm.setReportSort(FrmReportReview2.sortString, 0);
-                        frm.setFormula("Title", FrmReportReview2.reportName);
-                        frm.Text = FrmReportReview2.reportName;
+                        frm.setReportSort(reviewDialog.sortString, 0);
+                        frm.setFormula("Title", reviewDialog.reportName);
+                        frm.Text = reviewDialog.reportName;
                         frm.MdiParent = this;
                         frm.Show();
                         frm.disposeDoc();
@@ -1431,7 +1429,7 @@ namespace RALDALIN.HrCalendar
                         MessageBox.Show(ex.Message, HRConsts.applicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
-                FrmReportReview2.Dispose();
+                reviewDialog.Dispose();
             }
             catch (Exception ex)
             {
@@ -1439,27 +1437,26 @@ namespace RALDALIN.HrCalendar
             }
         }
 
-        private void oneDaysBirthdayToolStripMenuItem_Click(object sender, EventArgs e)
+        private void oneMonthsBirthdayToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
             try
             {
-                frmReportBirthday FrmReportBirthday2 = new frmReportBirthday();
+                frmReportBirthday birthdayDialog = new frmReportBirthday();
 
-                if (FrmReportBirthday2.ShowDialog() == DialogResult.OK)
+                if (birthdayDialog.ShowDialog() == DialogResult.OK)
                 {
                     frmReport frm = new frmReport();
 
                     try
                     {
-                        string selectStr = FrmReportBirthday2.selection;
-                        string suffix = FrmReportBirthday2.print_range;
-                        frm.setReportSource(FrmReportBirthday2.rptName);
+                        string selectStr = birthdayDialog.selection;
+                        frm.setReportSource(birthdayDialog.rptName);
                         frm.setReportDataSet(null);
-                        frm.setFormula("Title", FrmReportBirthday2.reportName);
+                        frm.setFormula("Title", birthdayDialog.reportName);
 
                         frm.setReportSelectionFormula(selectStr);
-                        frm.Text = FrmReportBirthday2.reportName;
+                        frm.Text = birthdayDialog.reportName;
                         frm.MdiParent = this;
                         frm.Show();
                         frm.disposeDoc();
@@ -1469,7 +1466,7 @@ namespace RALDALIN.HrCalendar
                         frm.Dispose();
                     }
                 }
-                FrmReportBirthday2.Dispose();
+                birthdayDialog.Dispose();
 
             }
             catch (Exception ex)
@@ -1634,11 +1631,11 @@ namespace RALDALIN.HrCalendar
             if (ExpiredDemoAskKey()) return;
             try
             {
-                string dir = AppDomain.CurrentDomain.BaseDirectory.ToString();
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
                 DirectoryInfo di = new DirectoryInfo(dir);
                 // The parent of the base directory, so the backup folder sits beside the
                 // application folder, not inside it.
-                string path = di.Parent.FullName.ToString();
+                string path = di.Parent.FullName;
                 
                 path += @"\Data Backup";
 
@@ -1705,7 +1702,7 @@ namespace RALDALIN.HrCalendar
                 printDocument.PrinterSettings = printDialog.PrinterSettings;
                 // drawAll reads landscape: day rows shrink from 26 to 18 and the layout moves 160
                 // to the right.
-                landscape = Convert.ToBoolean(printDialog.PrinterSettings.DefaultPageSettings.Landscape);
+                landscape = printDialog.PrinterSettings.DefaultPageSettings.Landscape;
                 printDocument.Print();
             }
         }
@@ -1713,27 +1710,25 @@ namespace RALDALIN.HrCalendar
         private void menuPrintPreview_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
-            PrintPreviewDialog p1 = new PrintPreviewDialog();
+            PrintPreviewDialog preview = new PrintPreviewDialog();
             // Uses whatever was last chosen in Print Setup or Print, since both share printDialog.
             printDocument.PrinterSettings = printDialog.PrinterSettings;
             printDocument.PrintController = new StandardPrintController();
-            landscape = Convert.ToBoolean(printDialog.PrinterSettings.DefaultPageSettings.Landscape);
+            landscape = printDialog.PrinterSettings.DefaultPageSettings.Landscape;
             // Each click opens a new preview window as an MDI child, at 20,20 with the main
             // window's size.
-            p1.MdiParent = this;
-            p1.Document = printDocument;
-            p1.FormBorderStyle = FormBorderStyle.Fixed3D;
-            p1.SetBounds(20, 20, this.Width, this.Height);
-            p1.Show();
+            preview.MdiParent = this;
+            preview.Document = printDocument;
+            preview.FormBorderStyle = FormBorderStyle.Fixed3D;
+            preview.SetBounds(20, 20, this.Width, this.Height);
+            preview.Show();
         }
 
         private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             // drawAll draws all twelve months on this one page. HasMorePages is never set, so a
             // single page is printed.
-            int Month = 1;
-
-            drawAll(e.Graphics, e, Month);
+            drawAll(e.Graphics, e, 1);
 
         }
 
@@ -1745,11 +1740,11 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private void drawAll(Graphics gfx, PrintPageEventArgs e, int month)
         {
-            string[] Dayname2 = new string[7] { "S", "M", "T", "W", "T", "F", "S" };
+            string[] dayLetters = new string[7] { "S", "M", "T", "W", "T", "F", "S" };
             // Codes allowed in a day cell. A code not found in this string is never drawn.
-            string str1 = "A V H L S T  P Q ";
+            string drawnCodes = "A V H L S T  P Q ";
             string[] monthName = new string[12] { "JANUARY", "FEBRUARY", "MARCH", "APRIL", "MAY", "JUNE", "JULY", "AUGUST", "SEPTEMBER", "OCTOBER", "NOVEMBER", "DECEMBER" };
-            Entity.Person4 personformation = HREmployee.getPersons(SSN);
+            Entity.Person4 employee = HREmployee.getPersons(SSN);
 
             // Cell size in page units: 33 wide and 26 high, or 18 high in landscape so that four
             // month rows fit the shorter page.
@@ -1758,8 +1753,6 @@ namespace RALDALIN.HrCalendar
             if (landscape)
                 dayheight = 18;
             int monthspace = 20;
-            int width = 5;
-            int height = 5;
 
             // Left offset added to every x position: 7 in portrait, 160 in landscape. It moves the
             // whole layout right on the wider landscape page.
@@ -1777,81 +1770,79 @@ namespace RALDALIN.HrCalendar
             gfx.DrawImage(logoimage, allmonthwidth, 5);
             Font fontTitle = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            Pen brush1 = System.Drawing.Pens.Black;
+            Pen blackPen = System.Drawing.Pens.Black;
 
 
             gfx.DrawString("Absence Codes", fontTitle, System.Drawing.Brushes.Black, allmonthwidth, markspace);
 
             int markwidth = 10;
 
-            Font font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            Font font = new Font("Microsoft Sans Serif", 8, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
             // Legend boxes are 15 by 18, the first at y = 90. Each following row moves down
             // markwidth + 13 = 23.
-            Rectangle recta = new Rectangle(Convert.ToInt32(allmonthwidth), Convert.ToInt32(markspace + 20), 15, 18);
+            Rectangle recta = new Rectangle(allmonthwidth, markspace + 20, 15, 18);
 
-            gfx.DrawRectangle(brush1, recta);
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
-            drawRectText(gfx, "A", font2, Brushes.Blue, recta);
+            gfx.DrawRectangle(blackPen, recta);
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            drawRectText(gfx, "A", font, Brushes.Blue, recta);
 
-            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
             // The first label sits at y = 70 + 10 + 13 = 93, level with the first box.
-            gfx.DrawString("Absent", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + 17, markspace + markwidth + 13));
+            gfx.DrawString("Absent", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + 17, markspace + markwidth + 13));
 
             recta.Y = recta.Y + markwidth + 13;
 
-            gfx.DrawRectangle(brush1, recta);
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
-            drawRectText(gfx, "V", font2, Brushes.Blue, recta);
+            gfx.DrawRectangle(blackPen, recta);
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            drawRectText(gfx, "V", font, Brushes.Blue, recta);
 
-            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Vacation", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
-
-            recta.Y = recta.Y + markwidth + 13;
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
-
-            gfx.DrawRectangle(brush1, recta);
-
-            drawRectText(gfx, "H", font2, Brushes.Blue, recta);
-
-            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
-
-            gfx.DrawString("Holiday", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+            gfx.DrawString("Vacation", font, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
 
             recta.Y = recta.Y + markwidth + 13;
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            gfx.DrawRectangle(blackPen, recta);
+
+            drawRectText(gfx, "H", font, Brushes.Blue, recta);
+
+            font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Holiday", font, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+
+            recta.Y = recta.Y + markwidth + 13;
+
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
             
             // P and Q get a legend row only when the company preference marks them as absences.
             // Their label text also comes from the preference.
             Entity.CompanyPreference cpEntity = HRCompany.getCompanyInfo();
             if (cpEntity != null)
             {
-                bool checkP = cpEntity.PIsABS;
-                if (checkP)
+                if (cpEntity.PIsABS)
                 {
-                    gfx.DrawRectangle(brush1, recta);
-                    drawRectText(gfx, "P", font2, Brushes.Blue, recta);
-                    font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
-                    gfx.DrawString(cpEntity.P_Label.ToString(), font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+                    gfx.DrawRectangle(blackPen, recta);
+                    drawRectText(gfx, "P", font, Brushes.Blue, recta);
+                    font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+                    gfx.DrawString(cpEntity.P_Label.ToString(), font, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
                 }
             }
 
             // The slot moves down even when P was not drawn, so Q always keeps the fifth row.
             recta.Y = recta.Y + markwidth + 13;
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
             if (cpEntity != null)
             {
-                bool checkQ = cpEntity.QIsABS;
-                if (checkQ)
+                if (cpEntity.QIsABS)
                 {
-                    gfx.DrawRectangle(brush1, recta);
+                    gfx.DrawRectangle(blackPen, recta);
                     
-                    drawRectText(gfx, "Q", font2, Brushes.Blue, recta);
+                    drawRectText(gfx, "Q", font, Brushes.Blue, recta);
                     
-                    font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
-                    gfx.DrawString(cpEntity.Q_label.ToString(), font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+                    font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+                    gfx.DrawString(cpEntity.Q_label.ToString(), font, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
                 }
             }
 
@@ -1859,100 +1850,100 @@ namespace RALDALIN.HrCalendar
             // at 330.
             allmonthwidth = 85 + namewidth;
 
-            recta = new Rectangle(Convert.ToInt32(allmonthwidth), Convert.ToInt32(markspace + 20), 15, 18);
+            recta = new Rectangle(allmonthwidth, markspace + 20, 15, 18);
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
-            gfx.DrawRectangle(brush1, recta);
-            drawRectText(gfx, "L", font2, Brushes.Blue, recta);
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            gfx.DrawRectangle(blackPen, recta);
+            drawRectText(gfx, "L", font, Brushes.Blue, recta);
 
-            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Layoff", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
-
-            recta.Y = recta.Y + markwidth + 13;
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
-
-            gfx.DrawRectangle(brush1, recta);
-
-            drawRectText(gfx, "S", font2, Brushes.Blue, recta);
-
-            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
-
-            gfx.DrawString("Sick", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+            gfx.DrawString("Layoff", font, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
 
             recta.Y = recta.Y + markwidth + 13;
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawRectangle(brush1, recta);
+            gfx.DrawRectangle(blackPen, recta);
 
-            drawRectText(gfx, "T", font2, Brushes.Blue, recta);
+            drawRectText(gfx, "S", font, Brushes.Blue, recta);
 
-            font2 = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Tardy", font2, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+            gfx.DrawString("Sick", font, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
+
+            recta.Y = recta.Y + markwidth + 13;
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawRectangle(blackPen, recta);
+
+            drawRectText(gfx, "T", font, Brushes.Blue, recta);
+
+            font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+
+            gfx.DrawString("Tardy", font, System.Drawing.Brushes.Black, new Point(allmonthwidth + 17, recta.Y + 4));
 
             allmonthwidth = 145 + namewidth;
 
             markspace = 70;
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Red letter", font2, System.Drawing.Brushes.Red, new PointF(allmonthwidth, markspace));
+            gfx.DrawString("Red letter", font, System.Drawing.Brushes.Red, new PointF(allmonthwidth, markspace));
 
             // The width of "Red Letter " places " denotes an" right after the red words.
-            SizeF leg = gfx.MeasureString("Red Letter ", font2);
+            SizeF leg = gfx.MeasureString("Red Letter ", font);
 
-            gfx.DrawString(" denotes an", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + leg.Width, markspace));
+            gfx.DrawString(" denotes an", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + leg.Width, markspace));
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("unexcused absence.", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
+            gfx.DrawString("unexcused absence.", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
 
             Pen p = new Pen(System.Drawing.Brushes.Black, 2);
 
-            leg = gfx.MeasureString("unexcused absence.", font2);
+            leg = gfx.MeasureString("unexcused absence.", font);
 
             // The underline sits two text lines below the start of the heading.
             gfx.DrawLine(p, new Point(allmonthwidth, markspace + Convert.ToInt32(2 * leg.Height)), new Point(allmonthwidth + Convert.ToInt32(leg.Width), markspace + Convert.ToInt32(2 * leg.Height)));
 
             markspace = markspace + 40;
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Black letter denotes an", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            gfx.DrawString("Black letter denotes an", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("excused absence.", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
+            gfx.DrawString("excused absence.", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
 
-            leg = gfx.MeasureString("excused absence.", font2);
+            leg = gfx.MeasureString("excused absence.", font);
 
             gfx.DrawLine(p, new Point(allmonthwidth, markspace + 2 * Convert.ToInt32(leg.Height)), new Point(allmonthwidth + Convert.ToInt32(leg.Width), markspace + 2 * Convert.ToInt32(leg.Height)));
 
             markspace = markspace + 25;
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Major holidays are shaded", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
+            gfx.DrawString("Major holidays are shaded", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace + leg.Height));
 
 
             p.Width = 1;
 
             allmonthwidth = 330 + namewidth;
             markspace = 75;
-            font2 = new Font("Microsoft Sans Serif", 21, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 21, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString(year.ToString(), font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            gfx.DrawString(year.ToString(), font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
             // Employee box of 342 by 170 at x = 410 + namewidth, y = 5. The print date goes near
             // its top right corner.
             gfx.DrawRectangle(p, 410 + namewidth, 5, 342, 170);
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
-            gfx.DrawString(DateTime.Now.ToString("MM/dd/yyyy"), font2, System.Drawing.Brushes.Black, new PointF(670 + namewidth, 5));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            gfx.DrawString(DateTime.Now.ToString("MM/dd/yyyy"), font, System.Drawing.Brushes.Black, new PointF(670 + namewidth, 5));
    
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
             markspace = 35;
 
@@ -1962,67 +1953,67 @@ namespace RALDALIN.HrCalendar
             int length_b = 90;
 
             // This one height, measured for "Name:", places the underline for all five rows.
-            SizeF le = gfx.MeasureString("Name:", font2);
-            gfx.DrawString("Name:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            SizeF le = gfx.MeasureString("Name:", font);
+            gfx.DrawString("Name:", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
             gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
-            gfx.DrawString(personformation.FIRST_NAME + " " + personformation.LAST_NAME, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            gfx.DrawString(employee.FIRST_NAME + " " + employee.LAST_NAME, font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
 
             markspace = markspace + 30;
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Employee ID:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            gfx.DrawString("Employee ID:", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
 
             gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString(personformation.EMPLOY_ID, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+            gfx.DrawString(employee.EMPLOY_ID, font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
 
             markspace = markspace + 30;
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Branch:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            gfx.DrawString("Branch:", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
 
             gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
-            Entity.OfficeBranch branchinfo = HRCompany.getBranch(personformation.BRANCH_ID);
+            Entity.OfficeBranch branchinfo = HRCompany.getBranch(employee.BRANCH_ID);
 
-            gfx.DrawString(branchinfo.BranchName, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+            gfx.DrawString(branchinfo.BranchName, font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
 
 
             markspace = markspace + 30;
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Department:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            gfx.DrawString("Department:", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
 
             gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
-            string departmentinfo = HRCompany.getDepartName(personformation.DEPT_ID);
+            string departmentinfo = HRCompany.getDepartName(employee.DEPT_ID);
 
-            gfx.DrawString(departmentinfo, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+            gfx.DrawString(departmentinfo, font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
 
             markspace = markspace + 30;
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-            gfx.DrawString("Position:", font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
+            gfx.DrawString("Position:", font, System.Drawing.Brushes.Black, new PointF(allmonthwidth, markspace));
 
             gfx.DrawLine(p, allmonthwidth + length_b, markspace + le.Height, allmonthwidth + 300, markspace + le.Height);
 
-            font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+            font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
-            string posninfo = HRCompany.getPositionName(personformation.POSN_ID);
+            string posninfo = HRCompany.getPositionName(employee.POSN_ID);
 
-            gfx.DrawString(posninfo, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
+            gfx.DrawString(posninfo, font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + length_b, markspace));
 
             int col = 0;
             int row = 0;
@@ -2034,7 +2025,7 @@ namespace RALDALIN.HrCalendar
                 markspace = 220;
             int markheight = 15;
             // Set to 0 for the first month of a row and 1 for the others.
-            int sunday = 0;
+            int notFirstInRow = 0;
 
             monthLine = 0;
             totalheight = 0;
@@ -2042,53 +2033,52 @@ namespace RALDALIN.HrCalendar
             {
                 // Adds one month width plus the gap, 7 * 33 + 20 = 251, for every month but the
                 // first in a row. Portrait months start at x 27, 278 and 529.
-                allmonthwidth = allmonthwidth + sunday * 7 * dayWidth + sunday * monthspace;
+                allmonthwidth = allmonthwidth + notFirstInRow * 7 * dayWidth + notFirstInRow * monthspace;
 
-                font2.Dispose();
-                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+                font.Dispose();
+                font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
 
-                gfx.DrawString(monthName[month - 1].ToString(), font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth - 3), Convert.ToInt32(markspace - 17)));
+                gfx.DrawString(monthName[month - 1], font, System.Drawing.Brushes.Black, new Point(allmonthwidth - 3, markspace - 17));
 
                 // Header cells of 33 by 15 hold the day letters.
-                for (row = 0; row <= 6; row++)
-                    gfx.DrawRectangle(brush1, allmonthwidth + row * dayWidth, markspace, dayWidth, markheight);
+                for (col = 0; col <= 6; col++)
+                    gfx.DrawRectangle(blackPen, allmonthwidth + col * dayWidth, markspace, dayWidth, markheight);
 
-                font2.Dispose();
-                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
+                font.Dispose();
+                font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((byte)(1)));
                 for (col = 0; col <= 6; col++)
                 {
-                    leg = gfx.MeasureString(Dayname2[col], font2);
-                    float sevenWidth = leg.Width;
+                    leg = gfx.MeasureString(dayLetters[col], font);
                     // Each letter is centred horizontally in its 33-wide header cell.
-                    gfx.DrawString(Dayname2[col], font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + (col * dayWidth) + (dayWidth - sevenWidth) / 2), Convert.ToInt32(markspace + markheight / 2 - leg.Height / 2 + 1)));
+                    gfx.DrawString(dayLetters[col], font, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + (col * dayWidth) + (dayWidth - leg.Width) / 2), Convert.ToInt32(markspace + markheight / 2 - leg.Height / 2 + 1)));
                 }
-                font2.Dispose();
-                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+                font.Dispose();
+                font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
                 // Seven horizontal lines bound six week rows.
-                for (col = 0; col <= 6; col++)
-                    gfx.DrawLine(brush1, allmonthwidth, col * dayheight + Convert.ToSingle(markheight + markspace), Convert.ToSingle(7 * dayWidth + allmonthwidth), col * dayheight + Convert.ToSingle(markspace + markheight));
+                for (row = 0; row <= 6; row++)
+                    gfx.DrawLine(blackPen, allmonthwidth, row * dayheight + Convert.ToSingle(markheight + markspace), Convert.ToSingle(7 * dayWidth + allmonthwidth), row * dayheight + Convert.ToSingle(markspace + markheight));
 
                 // Eight vertical lines bound seven day columns.
-                for (row = 0; row <= 7; row++)
-                    gfx.DrawLine(brush1, allmonthwidth + row * dayWidth, markheight + markspace, allmonthwidth + row * dayWidth, 6 * dayheight + markspace + markheight);
+                for (col = 0; col <= 7; col++)
+                    gfx.DrawLine(blackPen, allmonthwidth + col * dayWidth, markheight + markspace, allmonthwidth + col * dayWidth, 6 * dayheight + markspace + markheight);
 
                 int lastday = DateTime.DaysInMonth(year, month);
 
                 string yearday = month + "/01/" + year;
-                DateTime firstday = Convert.ToDateTime(yearday.ToString(), CultureInfo.InvariantCulture);
+                DateTime firstday = Convert.ToDateTime(yearday, CultureInfo.InvariantCulture);
                 // Column of the first day of the month, Sunday = 0, matching the S M T W T F S
                 // header.
                 int loc = getcol(firstday);
                 int monthday = 0;
-                int tempheight = allmonthwidth;
-                int tempheight1 = 0;
+                int monthLeft = allmonthwidth;
+                int rowTop = 0;
                 // Six week rows cover every month. The largest case, a 31-day month starting on
                 // Saturday, uses 6 + 31 = 37 of the 42 cells.
                 for (int i = 0; i <= 5; i++)
                 {
-                    tempheight1 = markheight + markspace + i * dayheight;
-                    allmonthwidth = tempheight;
+                    rowTop = markheight + markspace + i * dayheight;
+                    allmonthwidth = monthLeft;
                     for (col = 0; col <= 6; col++)
                     {
                         // Day number shown in this cell. Example: the first falls on Wednesday, so
@@ -2098,15 +2088,14 @@ namespace RALDALIN.HrCalendar
                         if (monthday > 0 && monthday <= lastday)
                         {
                             string str = month.ToString() + "/" + monthday + "/" + year.ToString();
-                            DateTime today = Convert.ToDateTime(str, CultureInfo.InvariantCulture);
+                            DateTime cellDate = Convert.ToDateTime(str, CultureInfo.InvariantCulture);
                             // One database query per day cell, so up to 366 queries per printed
                             // page.
-                            DataSet dsAbsences = HREmployee.getDayAbsences(SSN, today);
+                            DataSet dsAbsences = HREmployee.getDayAbsences(SSN, cellDate);
                             
                             String daystring = null;
                             Entity.AbSences absences = null;
                             bool unexcusedcheck = false;
-                            System.Collections.ArrayList daystingin = new System.Collections.ArrayList();
                             int k = 0;
                             if (dsAbsences.Tables[0] != null && dsAbsences.Tables[0].Rows.Count > 0)
                             {
@@ -2135,7 +2124,7 @@ namespace RALDALIN.HrCalendar
                                     if (includeReason)
                                     {
                                         // Sub codes "E" and "=" suppress the letter for that row.
-                                        if (k == dsAbsences.Tables[0].Rows.Count && absences.Code != null && absences.Code.Length > 0 && str1.IndexOf(absences.Code) != -1 && absences.Sub_Code != null && !absences.Sub_Code.Equals("E") && !absences.Sub_Code.Equals("="))
+                                        if (k == dsAbsences.Tables[0].Rows.Count && absences.Code != null && absences.Code.Length > 0 && drawnCodes.IndexOf(absences.Code) != -1 && absences.Sub_Code != null && !absences.Sub_Code.Equals("E") && !absences.Sub_Code.Equals("="))
                                         {
                                             daystring = daystring + absences.Code;
                                         }
@@ -2148,7 +2137,7 @@ namespace RALDALIN.HrCalendar
                                     }
                                     else
                                     {
-                                        if (absences.Code != null && absences.Code.Length > 0 && str1.IndexOf(absences.Code) != -1 && absences.Sub_Code != null && !absences.Sub_Code.Equals("E") && !absences.Sub_Code.Equals("="))
+                                        if (absences.Code != null && absences.Code.Length > 0 && drawnCodes.IndexOf(absences.Code) != -1 && absences.Sub_Code != null && !absences.Sub_Code.Equals("E") && !absences.Sub_Code.Equals("="))
                                         {
                                             daystring = daystring + absences.Code;
                                         }
@@ -2165,31 +2154,31 @@ namespace RALDALIN.HrCalendar
                                 // An H anywhere in the cell text shades the cell as a holiday.
                                 if (daystring != null && daystring.IndexOf("H") != -1)
                                 {
-                                    gfx.FillRectangle(System.Drawing.Brushes.DarkGray, new System.Drawing.Rectangle(allmonthwidth + col * dayWidth + 1, tempheight1 + 1, dayWidth - 1, dayheight - 1));
+                                    gfx.FillRectangle(System.Drawing.Brushes.DarkGray, new System.Drawing.Rectangle(allmonthwidth + col * dayWidth + 1, rowTop + 1, dayWidth - 1, dayheight - 1));
                                 }
 
-                                font2.Dispose();
-                                font2 = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+                                font.Dispose();
+                                font = new Font("Microsoft Sans Serif", 10, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
                                 // The height is measured before trimming and is used only to
                                 // centre the text vertically.
-                                SizeF le2 = gfx.MeasureString(daystring, font2);
+                                SizeF le2 = gfx.MeasureString(daystring, font);
 
                                 if (daystring != null)
                                     daystring = daystring.Trim();
-                                String deleteData = "";
+                                String prefix = "";
                                 if (daystring != null)
                                 {
                                     // Keeps the longest prefix that fits the 33-unit cell. The
                                     // character that overflows and everything after it are
                                     // dropped.
-                                    for (int deleteDaystring = 0; deleteDaystring < daystring.Length; deleteDaystring++)
+                                    for (int charIndex = 0; charIndex < daystring.Length; charIndex++)
                                     {
-                                        deleteData = deleteData + daystring[deleteDaystring];
-                                        SizeF le3 = gfx.MeasureString(deleteData, font2);
+                                        prefix = prefix + daystring[charIndex];
+                                        SizeF le3 = gfx.MeasureString(prefix, font);
                                         if (le3.Width > dayWidth)
                                         {
-                                            daystring = deleteData.Substring(0, deleteDaystring);
+                                            daystring = prefix.Substring(0, charIndex);
                                             break;
                                         }
                                     }
@@ -2199,31 +2188,31 @@ namespace RALDALIN.HrCalendar
                                 {
 
                                     if (daystring != null)
-                                        gfx.DrawString(daystring, font2, System.Drawing.Brushes.Red, new PointF(allmonthwidth + col * dayWidth, tempheight1 + (dayheight - le2.Height) / 2));
+                                        gfx.DrawString(daystring, font, System.Drawing.Brushes.Red, new PointF(allmonthwidth + col * dayWidth, rowTop + (dayheight - le2.Height) / 2));
                                 }
                                 else
                                 {
                                     if (daystring != null)
-                                        gfx.DrawString(daystring, font2, System.Drawing.Brushes.Black, new PointF(allmonthwidth + col * dayWidth, tempheight1 + (dayheight - le2.Height) / 2));
+                                        gfx.DrawString(daystring, font, System.Drawing.Brushes.Black, new PointF(allmonthwidth + col * dayWidth, rowTop + (dayheight - le2.Height) / 2));
                                 }
                             }
 
-                            font2.Dispose();
-                            font2 = new Font("Microsoft Sans Serif", 6, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
+                            font.Dispose();
+                            font = new Font("Microsoft Sans Serif", 6, FontStyle.Regular, GraphicsUnit.Point, ((byte)(1)));
 
                             // Two-digit day numbers start 23 units into the cell and single digits
                             // start at 27, so both end near the right edge.
                             if (monthday.ToString().Length == 2)
                             {
-                                gfx.DrawString(monthday.ToString(), font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + col * dayWidth + 23), Convert.ToInt32(tempheight1)));
+                                gfx.DrawString(monthday.ToString(), font, System.Drawing.Brushes.Black, new Point(allmonthwidth + col * dayWidth + 23, rowTop));
                             }
                             else
                             {
-                                gfx.DrawString(monthday.ToString(), font2, System.Drawing.Brushes.Black, new Point(Convert.ToInt32(allmonthwidth + col * dayWidth + 27), Convert.ToInt32(tempheight1)));
+                                gfx.DrawString(monthday.ToString(), font, System.Drawing.Brushes.Black, new Point(allmonthwidth + col * dayWidth + 27, rowTop));
                             }
                         }
                     }
-                    allmonthwidth = tempheight;
+                    allmonthwidth = monthLeft;
                 }
 
                 // After every third month a new row starts, monthLine rows down, each 7 *
@@ -2238,11 +2227,11 @@ namespace RALDALIN.HrCalendar
                     markspace = markspace + monthLine * 7 * dayheight + monthLine * markheight;
                     allmonthwidth = 20 + namewidth;
 
-                    sunday = 0;
+                    notFirstInRow = 0;
                 }
                 else
                 {
-                    sunday = 1;
+                    notFirstInRow = 1;
                 }
             }
         }
@@ -2263,51 +2252,51 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private int getcol(DateTime day)
         {
-            int sum = 0;
+            int column = 0;
             if (day.DayOfWeek == DayOfWeek.Sunday)
             {
-                sum = 0;
+                column = 0;
             }
             else if (day.DayOfWeek == DayOfWeek.Monday)
             {
-                sum = 1;
+                column = 1;
             }
             else if (day.DayOfWeek == DayOfWeek.Tuesday)
             {
-                sum = 2;
+                column = 2;
             }
             else if (day.DayOfWeek == DayOfWeek.Wednesday)
             {
-                sum = 3;
+                column = 3;
             }
             else if (day.DayOfWeek == DayOfWeek.Thursday)
             {
-                sum = 4;
+                column = 4;
             }
             if (day.DayOfWeek == DayOfWeek.Friday)
             {
-                sum = 5;
+                column = 5;
             }
             else if (day.DayOfWeek == DayOfWeek.Saturday)
             {
-                sum = 6;
+                column = 6;
             }
-            return sum;
+            return column;
         }
 
         private void MenuItemFile_DropDownOpened(object sender, EventArgs e)
         {
-            getMDIChild();
+            updateReportMenuItems();
         }
 
-        private void menuStore_Click(object sender, EventArgs e)
+        private void menuRestore_Click(object sender, EventArgs e)
         {
             if (ExpiredDemoAskKey()) return;
             try
             {
-                string dir = AppDomain.CurrentDomain.BaseDirectory.ToString();
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
                 DirectoryInfo di = new DirectoryInfo(dir);
-                string path = di.Parent.FullName.ToString();
+                string path = di.Parent.FullName;
                 path += @"\Data Backup";
 
                 if (!System.IO.Directory.Exists(path))
@@ -2315,22 +2304,22 @@ namespace RALDALIN.HrCalendar
 
 
                 string backupFileN = "";
-                OpenFileDialog saveFile = new OpenFileDialog();
+                OpenFileDialog openFile = new OpenFileDialog();
 
-                saveFile.InitialDirectory = path;
-                backupFileN = saveFile.FileName;
+                openFile.InitialDirectory = path;
+                backupFileN = openFile.FileName;
 
-                saveFile.Filter = @"HRCalendar Files(*.bak)|*.bak";
-                if (saveFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                openFile.Filter = @"HRCalendar Files(*.bak)|*.bak";
+                if (openFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    saveFile.Dispose();
+                    openFile.Dispose();
                     this.Update();
                     // Strips the backup folder prefix and keeps the separator: "...\Data
                     // Backup\a.bak" gives "\a.bak". The selected file is expected inside that
                     // folder.
-                    backupFileN = saveFile.FileName.Substring(path.Length, saveFile.FileName.Length - path.Length);
+                    backupFileN = openFile.FileName.Substring(path.Length, openFile.FileName.Length - path.Length);
                     RALDALIN.HrCalendar.DAO.HRbackup hrBackup = new DAO.HRbackup();
-                    hrBackup.Restore(saveFile.FileName, backupFileN);
+                    hrBackup.Restore(openFile.FileName, backupFileN);
                 }
             }
             catch (Exception ex)
@@ -2346,13 +2335,13 @@ namespace RALDALIN.HrCalendar
             // Cascade, Tile and Arrange Icons are usable only while a child window is open.
             if (MdiChildren.Length > 0)
             {
-                arrayIconsToolStripMenuItem.Enabled = true;
+                arrangeIconsToolStripMenuItem.Enabled = true;
                 caToolStripMenuItem.Enabled = true;
                 titleToolStripMenuItem.Enabled = true;
             }
             else
             {
-                arrayIconsToolStripMenuItem.Enabled = false;
+                arrangeIconsToolStripMenuItem.Enabled = false;
                 caToolStripMenuItem.Enabled = false;
                 titleToolStripMenuItem.Enabled = false;
             }
@@ -2383,9 +2372,9 @@ namespace RALDALIN.HrCalendar
         {
             if (ExpiredDemoAskKey()) return;
             // using disposes the purge dialog after it closes.
-            using (frmPurge PurgeUI = new frmPurge())
+            using (frmPurge purgeDialog = new frmPurge())
             {
-                PurgeUI.ShowDialog();
+                purgeDialog.ShowDialog();
             }
         }
 

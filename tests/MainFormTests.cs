@@ -103,7 +103,7 @@ namespace HRcalendar.Tests
                 "personInformationToolStripMenuItem", "benifitsToolStripMenuItem", "salaryHistoryToolStripMenuItem", "abentToolStripMenuItem",
                 "absenceeToolStripMenuItem", "timeWorkToolStripMenuItem", "vacationToolStripMenuItem", "vcationSchedulingToolStripMenuItem",
                 "salaryHistoryToolStripMenuItem1", "employeeBinToolStripMenuItem", "employeeListToolStripMenuItem", "eventRemainToolStripMenuItem",
-                "prefectAttenceToolStripMenuItem", "oneDaysBirthdayToolStripMenuItem", "lastToolStripMenuItem", "showToolStripMenuItem" })
+                "prefectAttenceToolStripMenuItem", "oneMonthsBirthdayToolStripMenuItem", "lastToolStripMenuItem", "showToolStripMenuItem" })
             {
                 Form dialog = null;
                 Dialogs.Answer(() => Choose(item), shown => (dialog = shown).Close());
