@@ -2175,8 +2175,8 @@ namespace RALDALIN.HrCalendar
                                     for (int charIndex = 0; charIndex < daystring.Length; charIndex++)
                                     {
                                         prefix = prefix + daystring[charIndex];
-                                        SizeF le3 = gfx.MeasureString(prefix, font);
-                                        if (le3.Width > dayWidth)
+                                        SizeF prefixSize = gfx.MeasureString(prefix, font);
+                                        if (prefixSize.Width > dayWidth)
                                         {
                                             daystring = prefix.Substring(0, charIndex);
                                             break;

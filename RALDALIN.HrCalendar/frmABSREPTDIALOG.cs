@@ -58,8 +58,8 @@ namespace RALDALIN.HrCalendar
 		public string reportname = "";
 
 		private HRListBoxComponent hrListBoxComponentReason;
-		private DateTimePicker maskedTextBoxEnd;
-		private DateTimePicker maskedTextBoxStart;
+		private DateTimePicker dateTimePickerEnd;
+		private DateTimePicker dateTimePickerStart;
 		#endregion Globle Var
 		public frmABSREPTDIALOG()
 		{
@@ -96,13 +96,12 @@ namespace RALDALIN.HrCalendar
 			this.set_Code();
 			this.load_ListBox();
 			// Set as values, then shown: Mono parses Text with the picker's current format.
-			maskedTextBoxStart.Value = new DateTime(DateTime.Today.Year, 1, 1);
-			maskedTextBoxEnd.Value = DateTime.Today;
-			maskedTextBoxStart.CustomFormat = "MM/dd/yyyy";
-			maskedTextBoxEnd.CustomFormat = "MM/dd/yyyy";
-			int i = 0;
+			dateTimePickerStart.Value = new DateTime(DateTime.Today.Year, 1, 1);
+			dateTimePickerEnd.Value = DateTime.Today;
+			dateTimePickerStart.CustomFormat = "MM/dd/yyyy";
+			dateTimePickerEnd.CustomFormat = "MM/dd/yyyy";
 			// All reasons start selected, which adds no reason clause on OK.
-			for (i = 0; i < hrListBoxComponentReason.Items.Count; i++)
+			for (int i = 0; i < hrListBoxComponentReason.Items.Count; i++)
 				hrListBoxComponentReason.SetSelected(i, true);
 		}
 		private void set_Code()
@@ -121,8 +120,7 @@ namespace RALDALIN.HrCalendar
 			try
 			{
 				HRCompany hrCompany = new HRCompany();
-				DataSet ds = new DataSet();
-				ds = hrCompany.getReasonList();
+				DataSet ds = hrCompany.getReasonList();
 				if (ds.Tables[0].Rows.Count > 0)
 				{
 
@@ -130,11 +128,11 @@ namespace RALDALIN.HrCalendar
 					hrListBoxComponentReason.colname[0] = "REASON";
 					for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
 					{
-						DataRow deleted = ds.Tables[0].Rows[i];
+						DataRow row = ds.Tables[0].Rows[i];
 						// Fields of a row marked deleted can't be read, so such rows are left out
 						// of the list.
-						if (deleted.RowState != DataRowState.Deleted)
-							hrListBoxComponentReason.Items.Add(deleted);
+						if (row.RowState != DataRowState.Deleted)
+							hrListBoxComponentReason.Items.Add(row);
 					}
 					hrListBoxComponentReason.Refresh();
 				}
@@ -148,12 +146,9 @@ namespace RALDALIN.HrCalendar
 		{
 			if (combox == comboBoxDateRange)
 			{
-				DataSet dateRangeDs = new DataSet();
 				DataTable dataTable = new DataTable();
-				DataColumn col1 = new DataColumn("display");
-				DataColumn col2 = new DataColumn("value");
-				dataTable.Columns.Add(col1);
-				dataTable.Columns.Add(col2);
+				dataTable.Columns.Add(new DataColumn("display"));
+				dataTable.Columns.Add(new DataColumn("value"));
 				// Index 0 is the only entry that uses the two pickers. Every other name is copied
 				// into the filter as it stands, so the spelling must match the report's named
 				// ranges.
@@ -161,7 +156,7 @@ namespace RALDALIN.HrCalendar
 				for (int i = 0; i < list.Length; i++)
 				{
 					DataRow row = dataTable.NewRow();
-					row["display"] = list[i].ToString();
+					row["display"] = list[i];
 					// The column has no type, so it stores strings and SelectedValue comes back as
 					// "0", not 0. The checks on "0" depend on this.
 					row["value"] = i;
@@ -173,28 +168,22 @@ namespace RALDALIN.HrCalendar
 			}
 			if (combox == comboBoxBranch)
 			{
-				DataSet branchDS = new DataSet();
 				HRBranch hrBranch = new HRBranch();
-				branchDS = hrBranch.getBranch();
-				comboBoxBranch.DataSource = branchDS.Tables[0];
+				comboBoxBranch.DataSource = hrBranch.getBranch().Tables[0];
 				comboBoxBranch.DisplayMember = "BRANCH";
 				comboBoxBranch.ValueMember = "BRANCH_ID";
 			}
 			if (combox == comboBoxDept)
 			{
-				DataSet deptDS = new DataSet();
 				HRDept hrDept = new HRDept();
-				deptDS = hrDept.getDept();
-				comboBoxDept.DataSource = deptDS.Tables[0];
+				comboBoxDept.DataSource = hrDept.getDept().Tables[0];
 				comboBoxDept.DisplayMember = "DEPARTMENT";
 				comboBoxDept.ValueMember = "DEPT_ID";
 			}
 			if (combox == comboBoxEmpStatus)
 			{
-				DataSet companyDS = new DataSet();
 				HRCompany hrCompany = new HRCompany();
-				companyDS = hrCompany.getJobStatesList();
-				comboBoxEmpStatus.DataSource = companyDS.Tables[0];
+				comboBoxEmpStatus.DataSource = hrCompany.getJobStatesList().Tables[0];
 				comboBoxEmpStatus.DisplayMember = "JOBSTAT";
 				comboBoxEmpStatus.ValueMember = "JOBSTAT_ID";
 			}
@@ -221,7 +210,7 @@ namespace RALDALIN.HrCalendar
 			{
 				// This only checks that the date parses; the filter is built from the text further
 				// down.
-				Convert.ToDateTime(maskedTextBoxStart.Text.Trim(), CultureInfo.InvariantCulture);
+				Convert.ToDateTime(dateTimePickerStart.Text.Trim(), CultureInfo.InvariantCulture);
 			}
 			catch (Exception ex)
 			{
@@ -230,7 +219,7 @@ namespace RALDALIN.HrCalendar
 			}
 			try
 			{
-				Convert.ToDateTime(maskedTextBoxEnd.Text.Trim(), CultureInfo.InvariantCulture);
+				Convert.ToDateTime(dateTimePickerEnd.Text.Trim(), CultureInfo.InvariantCulture);
 			}
 			catch (Exception ex)
 			{
@@ -265,25 +254,23 @@ namespace RALDALIN.HrCalendar
 			}
 			if (comboBoxDateRange.SelectedValue.Equals("0"))
 			{
-				string date = "";
-				date = maskedTextBoxStart.Text.ToString();
+				string date = dateTimePickerStart.Text;
 				date = formatDate(date);
 				selection = selection + "{View_Absent.WHEN} in Date(" + date + ") to Date(";
-				date = maskedTextBoxEnd.Text.ToString();
+				date = dateTimePickerEnd.Text;
 				date = formatDate(date);
 				selection = selection + date + " )";
-				reportname = reportname + ", " + maskedTextBoxStart.Text.ToString() + " - " + maskedTextBoxEnd.Text.ToString();
+				reportname = reportname + ", " + dateTimePickerStart.Text + " - " + dateTimePickerEnd.Text;
 			}
 			else
 			{
-				selection = "{View_Absent.WHEN} in " + comboBoxDateRange.Text.ToString();
-				reportname = reportname + ", " + comboBoxDateRange.Text.ToString();
+				selection = "{View_Absent.WHEN} in " + comboBoxDateRange.Text;
+				reportname = reportname + ", " + comboBoxDateRange.Text;
 			}
 			if (radioButtonCurEmpOnly.Checked)
 			{
-				HREmployee hrEmpoloyee = new HREmployee();
-				Person4 person = new Person4();
-				person = hrEmpoloyee.getPersons(ssn);
+				HREmployee hrEmployee = new HREmployee();
+				Person4 person = hrEmployee.getPersons(ssn);
 				selection = selection + " and ( {View_Absent.SSN} = \"" + person.SSN + "\")";
 				// Quotes are stripped from the names so they cannot end the quoted title early.
 				reportname = reportname + ", " + person.FIRST_NAME.TrimStart('"').TrimEnd('"') + " " + person.LAST_NAME.TrimStart('"').TrimEnd('"');
@@ -298,100 +285,100 @@ namespace RALDALIN.HrCalendar
 				if (checkBoxBranch.Checked && comboBoxBranch.Items.Count > 0)
 				{
 					selection = selection + " and ( {View_Absent.BRANCH_ID} = " + comboBoxBranch.SelectedValue.ToString() + " )";
-					reportname = reportname + ", " + comboBoxBranch.Text.ToString();
+					reportname = reportname + ", " + comboBoxBranch.Text;
 				}
 				if (checkBoxDept.Checked && comboBoxDept.Items.Count > 0)
 				{
 					selection = selection + " and ( {View_Absent.DEPT_ID} = " + comboBoxDept.SelectedValue.ToString() + " )";
-					reportname = reportname + ", " + comboBoxDept.Text.ToString();
+					reportname = reportname + ", " + comboBoxDept.Text;
 				}
 				if (checkBoxEmpstatus.Checked && comboBoxEmpStatus.Items.Count > 0)
 				{
 					selection = selection + " and ( {View_Absent.JOBSTAT_ID} = " + comboBoxEmpStatus.SelectedValue.ToString() + " )";
-					reportname = reportname + " ," + comboBoxEmpStatus.Text.ToString();
+					reportname = reportname + " ," + comboBoxEmpStatus.Text;
 				}
 			}
 
-			// temp holds "[" until the first code is written and "," after that. With Absent and
+			// The separator holds "[" until the first code is written and "," after that. With Absent and
 			// Sick checked the list becomes ["A","S"].
-			string temp = "[";
+			string separator = "[";
 			selection += " and ({View_Absent.CODE} in ";
 			if (checkBoxAbsent.Checked)
 			{
-				selection = selection + temp + "\"A\"";
-				temp = ",";
+				selection = selection + separator + "\"A\"";
+				separator = ",";
 			}
 			if (checkBoxLayoff.Checked)
 			{
-				selection = selection + temp + "\"L\"";
-				temp = ",";
+				selection = selection + separator + "\"L\"";
+				separator = ",";
 			}
 			if (checkBoxSick.Checked)
 			{
-				selection = selection + temp + "\"S\"";
-				temp = ",";
+				selection = selection + separator + "\"S\"";
+				separator = ",";
 			}
 			if (checkBoxTardy.Checked)
 			{
-				selection = selection + temp + "\"T\"";
-				temp = ",";
+				selection = selection + separator + "\"T\"";
+				separator = ",";
 			}
 			if (checkBoxVarcation.Checked)
 			{
-				selection = selection + temp + "\"V\"";
-				temp = ",";
+				selection = selection + separator + "\"V\"";
+				separator = ",";
 			}
 			if (checkBoxHoliday.Checked)
 			{
-				selection = selection + temp + "\"H\"";
-				temp = ",";
+				selection = selection + separator + "\"H\"";
+				separator = ",";
 			}
 			if (checkBoxRegularTimeWorked.Checked)
 			{
-				selection = selection + temp + "\"R\"";
-				temp = ",";
+				selection = selection + separator + "\"R\"";
+				separator = ",";
 			}
 			if (checkBoxOverTime.Checked)
 			{
-				selection = selection + temp + "\"O\"";
-				temp = ",";
+				selection = selection + separator + "\"O\"";
+				separator = ",";
 			}
 			if (checkBoxDoubleOvertime.Checked)
 			{
-				selection = selection + temp + "\"D\"";
-				temp = ",";
+				selection = selection + separator + "\"D\"";
+				separator = ",";
 			}
 			if (checkBoxPcode.Checked)
 			{
-				selection = selection + temp + "\"P\"";
-				temp = ",";
+				selection = selection + separator + "\"P\"";
+				separator = ",";
 			}
 			if (checkBoxQcode.Checked)
 			{
-				selection = selection + temp + "\"Q\"";
-				temp = ",";
+				selection = selection + separator + "\"Q\"";
+				separator = ",";
 			}
 			if (checkBoxEventReminder.Checked)
 			{
-				selection = selection + temp + "\"E\"";
-				temp = ",";
+				selection = selection + separator + "\"E\"";
+				separator = ",";
 			}
 			if (checkBoxComEvent.Checked)
 			{
-				selection = selection + temp + "\"C\"";
-				temp = ",";
+				selection = selection + separator + "\"C\"";
+				separator = ",";
 			}
 			if (checkBoxOtherblank.Checked)
 			{
 				// Other covers both the blank code and "Z".
-				selection = selection + temp + "\" \"";
-				temp = ",";
-				selection = selection + temp + "\"Z\"";
-				temp = ",";
+				selection = selection + separator + "\" \"";
+				separator = ",";
+				selection = selection + separator + "\"Z\"";
+				separator = ",";
 			}
-			// If no code is checked, temp is still "[". The ["-"] list keeps the syntax valid and
+			// If no code is checked, the separator is still "[". The ["-"] list keeps the syntax valid and
 			// lets only code "-" through.
-			if (temp.Substring(0).Equals("["))
+			if (separator.Equals("["))
 			{
 				selection += "[\"-\"])";
 			}
@@ -425,10 +412,8 @@ namespace RALDALIN.HrCalendar
 						}
 						if (hrListBoxComponentReason.SelectedItems[i] != null)
 						{
-							DataRow row = null;
-							row = (DataRow)hrListBoxComponentReason.SelectedItems[i];
-							string var = row["REASON_ID"].ToString();
-							selection += var;
+							DataRow row = (DataRow)hrListBoxComponentReason.SelectedItems[i];
+							selection += row["REASON_ID"].ToString();
 						}
 
 					}
@@ -524,13 +509,13 @@ namespace RALDALIN.HrCalendar
 			// any named range hides them.
 			if (comboBoxDateRange.SelectedValue.ToString().Equals("0"))
 			{
-				maskedTextBoxStart.Visible = true;
-				maskedTextBoxEnd.Visible = true;
+				dateTimePickerStart.Visible = true;
+				dateTimePickerEnd.Visible = true;
 			}
 			else
 			{
-				maskedTextBoxStart.Visible = false;
-				maskedTextBoxEnd.Visible = false;
+				dateTimePickerStart.Visible = false;
+				dateTimePickerEnd.Visible = false;
 			}
 		}
 
@@ -550,51 +535,46 @@ namespace RALDALIN.HrCalendar
 			checkBoxOmitTerEmp.Visible = true;
 		}
 
-		private void maskedTextBoxStart_ValueChanged(object sender, EventArgs e)
+		private void dateTimePickerStart_ValueChanged(object sender, EventArgs e)
 		{
-			DateTimePicker date = maskedTextBoxStart;
 			// Both pickers start with a blank format; the first value change brings the date
 			// format back.
-			date.CustomFormat = "MM/dd/yyyy";
+			dateTimePickerStart.CustomFormat = "MM/dd/yyyy";
 		}
 
-		private void maskedTextBoxEnd_ValueChanged(object sender, EventArgs e)
+		private void dateTimePickerEnd_ValueChanged(object sender, EventArgs e)
 		{
-			DateTimePicker date = maskedTextBoxEnd;
-			date.CustomFormat = "MM/dd/yyyy";
+			dateTimePickerEnd.CustomFormat = "MM/dd/yyyy";
 		}
 
-		private void maskedTextBoxStart_KeyPress(object sender, KeyPressEventArgs e)
+		private void dateTimePickerStart_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			DateTimePicker date = maskedTextBoxStart;
-			date.CustomFormat = "MM/dd/yyyy";
+			dateTimePickerStart.CustomFormat = "MM/dd/yyyy";
 		}
 
-		private void maskedTextBoxEnd_KeyPress(object sender, KeyPressEventArgs e)
+		private void dateTimePickerEnd_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			DateTimePicker date = maskedTextBoxEnd;
-			date.CustomFormat = "MM/dd/yyyy";
+			dateTimePickerEnd.CustomFormat = "MM/dd/yyyy";
 		}
 
-		private void maskedTextBoxStart_KeyDown(object sender, KeyEventArgs e)
+		private void dateTimePickerStart_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyValue == Convert.ToInt32(Keys.Delete))
 			{
 				// Casting sender lets this one handler serve both pickers; the end picker's
 				// KeyDown is also wired here.
-				DateTimePicker date = (DateTimePicker)sender;
+				DateTimePicker picker = (DateTimePicker)sender;
 				// A blank format empties the shown text, so the date check on OK rejects it until
 				// a new value is picked.
-				date.CustomFormat = " ";
+				picker.CustomFormat = " ";
 			}
 		}
 
-		private void maskedTextBoxEnd_KeyDown(object sender, KeyEventArgs e)
+		private void dateTimePickerEnd_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyValue == Convert.ToInt32(Keys.Delete))
 			{
-				DateTimePicker date = maskedTextBoxEnd;
-				date.CustomFormat = " ";
+				dateTimePickerEnd.CustomFormat = " ";
 			}
 		}
 
@@ -646,8 +626,8 @@ namespace RALDALIN.HrCalendar
 			this.buttonCan = new System.Windows.Forms.Button();
 			this.buttonOk = new System.Windows.Forms.Button();
 			this.labelReason = new System.Windows.Forms.Label();
-			this.maskedTextBoxEnd = new System.Windows.Forms.DateTimePicker();
-			this.maskedTextBoxStart = new System.Windows.Forms.DateTimePicker();
+			this.dateTimePickerEnd = new System.Windows.Forms.DateTimePicker();
+			this.dateTimePickerStart = new System.Windows.Forms.DateTimePicker();
 			this.hrListBoxComponentReason = new HRListBoxComponent(this.components);
 			this.groupBoxEmpolyee.SuspendLayout();
 			this.groupBoxCodes.SuspendLayout();
@@ -1021,29 +1001,29 @@ namespace RALDALIN.HrCalendar
 			this.labelReason.TabIndex = 11;
 			this.labelReason.Text = "&Reasons";
 			// 
-			// maskedTextBoxEnd
+			// dateTimePickerEnd
 			// 
-			this.maskedTextBoxEnd.CustomFormat = " ";
-			this.maskedTextBoxEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-			this.maskedTextBoxEnd.Location = new System.Drawing.Point(143, 226);
-			this.maskedTextBoxEnd.Name = "maskedTextBoxEnd";
-			this.maskedTextBoxEnd.Size = new System.Drawing.Size(92, 20);
-			this.maskedTextBoxEnd.TabIndex = 16;
-			this.maskedTextBoxEnd.ValueChanged += new System.EventHandler(this.maskedTextBoxEnd_ValueChanged);
-			this.maskedTextBoxEnd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBoxEnd_KeyPress);
-			this.maskedTextBoxEnd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.maskedTextBoxStart_KeyDown);
+			this.dateTimePickerEnd.CustomFormat = " ";
+			this.dateTimePickerEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			this.dateTimePickerEnd.Location = new System.Drawing.Point(143, 226);
+			this.dateTimePickerEnd.Name = "dateTimePickerEnd";
+			this.dateTimePickerEnd.Size = new System.Drawing.Size(92, 20);
+			this.dateTimePickerEnd.TabIndex = 16;
+			this.dateTimePickerEnd.ValueChanged += new System.EventHandler(this.dateTimePickerEnd_ValueChanged);
+			this.dateTimePickerEnd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dateTimePickerEnd_KeyPress);
+			this.dateTimePickerEnd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePickerStart_KeyDown);
 			// 
-			// maskedTextBoxStart
+			// dateTimePickerStart
 			// 
-			this.maskedTextBoxStart.CustomFormat = " ";
-			this.maskedTextBoxStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-			this.maskedTextBoxStart.Location = new System.Drawing.Point(46, 226);
-			this.maskedTextBoxStart.Name = "maskedTextBoxStart";
-			this.maskedTextBoxStart.Size = new System.Drawing.Size(91, 20);
-			this.maskedTextBoxStart.TabIndex = 15;
-			this.maskedTextBoxStart.ValueChanged += new System.EventHandler(this.maskedTextBoxStart_ValueChanged);
-			this.maskedTextBoxStart.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBoxStart_KeyPress);
-			this.maskedTextBoxStart.KeyDown += new System.Windows.Forms.KeyEventHandler(this.maskedTextBoxStart_KeyDown);
+			this.dateTimePickerStart.CustomFormat = " ";
+			this.dateTimePickerStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			this.dateTimePickerStart.Location = new System.Drawing.Point(46, 226);
+			this.dateTimePickerStart.Name = "dateTimePickerStart";
+			this.dateTimePickerStart.Size = new System.Drawing.Size(91, 20);
+			this.dateTimePickerStart.TabIndex = 15;
+			this.dateTimePickerStart.ValueChanged += new System.EventHandler(this.dateTimePickerStart_ValueChanged);
+			this.dateTimePickerStart.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dateTimePickerStart_KeyPress);
+			this.dateTimePickerStart.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePickerStart_KeyDown);
 			// 
 			// hrListBoxComponentReason
 			// 
@@ -1060,8 +1040,8 @@ namespace RALDALIN.HrCalendar
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(497, 349);
-			this.Controls.Add(this.maskedTextBoxEnd);
-			this.Controls.Add(this.maskedTextBoxStart);
+			this.Controls.Add(this.dateTimePickerEnd);
+			this.Controls.Add(this.dateTimePickerStart);
 			this.Controls.Add(this.hrListBoxComponentReason);
 			this.Controls.Add(this.labelReason);
 			this.Controls.Add(this.buttonOk);

@@ -19,7 +19,7 @@ namespace RALDALIN.HrCalendar
 	/// </summary>
 	public class frmReport : System.Windows.Forms.Form
 	{
-        private CrystalDecisions.CrystalReports.Engine.ReportDocument treportDocument;
+        private CrystalDecisions.CrystalReports.Engine.ReportDocument reportDocument;
         private HRCompany company = new HRCompany();
         private HREmployee employee = new HREmployee();
 		private System.ComponentModel.IContainer components;
@@ -37,7 +37,6 @@ namespace RALDALIN.HrCalendar
 		/// </summary>
 		public DataSet getDS()
 		{
-			HRReportSet ds=new HRReportSet();
             DataSet ds1 = new DataSet();
 			DataSet ds2;
 			DataTable dt1;
@@ -112,28 +111,28 @@ namespace RALDALIN.HrCalendar
 		}
 		
 		/// <summary>
-		/// Requires setReportSource or setCustomReportSource first, otherwise treportDocument is
+		/// Requires setReportSource or setCustomReportSource first, otherwise reportDocument is
 		/// null.
 		/// </summary>
 		public void setReportSelectionFormula(string selection)
 		{
-            this.treportDocument.RecordSelectionFormula = selection;
+            this.reportDocument.RecordSelectionFormula = selection;
 		}
 		public void setFormula(string fieldName,string text)
 		{
 
 			// The formula field is found by name. An unknown name throws.
-			this.treportDocument.DataDefinition.FormulaFields[fieldName].Text=text;
+			this.reportDocument.DataDefinition.FormulaFields[fieldName].Text=text;
 
 		}
 		public void setReportSource(string fileName)
 		{
             try
             {
-                this.treportDocument = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+                this.reportDocument = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
                 // The file name is relative to the application folder. Errors are only shown in a
                 // message box, and the field still holds the new document.
-                this.treportDocument.FileName = System.Windows.Forms.Application.StartupPath + "\\" + fileName;
+                this.reportDocument.FileName = System.Windows.Forms.Application.StartupPath + "\\" + fileName;
             }
             catch (System.Exception ex)
             {
@@ -146,9 +145,9 @@ namespace RALDALIN.HrCalendar
         {
             try
             {
-                this.treportDocument = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+                this.reportDocument = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
                 // Takes a full path as given.
-                this.treportDocument.FileName = fileName;
+                this.reportDocument.FileName = fileName;
             }
             catch (System.Exception ex)
             {
@@ -168,12 +167,10 @@ namespace RALDALIN.HrCalendar
             string connectionStr = "";
             foreach (ConnectionStringSettings css in connectionSettingsCollection)
             {
-                string name = css.Name;
                 if (css.Name.ToUpper().Equals("HRCALENDAR"))
                 {
                     connectionStr = css.ConnectionString;
                 }
-                string provider = css.ProviderName;
             }
 
 
@@ -218,9 +215,6 @@ namespace RALDALIN.HrCalendar
                         substrings[i].Length - trustStr.Length);
             }
 
-            CrystalDecisions.CrystalReports.Engine.Database db = this.treportDocument.Database;
-            Tables tbls = db.Tables;
-
             CrystalDecisions.Shared.ConnectionInfo connInfo =
                 new CrystalDecisions.Shared.ConnectionInfo();
             connInfo.ServerName = serverStr;
@@ -237,7 +231,7 @@ namespace RALDALIN.HrCalendar
                 connInfo.IntegratedSecurity = true;
                 // The logon has to be applied to each table separately. Assigning ConnectionInfo
                 // alone does not update the table.
-                foreach (CrystalDecisions.CrystalReports.Engine.Table tbl in this.treportDocument.Database.Tables)
+                foreach (CrystalDecisions.CrystalReports.Engine.Table tbl in this.reportDocument.Database.Tables)
                 {
                     logoninfo = tbl.LogOnInfo;
                     logoninfo.ConnectionInfo = connInfo;
@@ -248,7 +242,7 @@ namespace RALDALIN.HrCalendar
             {
                 connInfo.Password = PasswordName;
                 connInfo.UserID = UserIDName;
-                foreach (CrystalDecisions.CrystalReports.Engine.Table tbl in this.treportDocument.Database.Tables)
+                foreach (CrystalDecisions.CrystalReports.Engine.Table tbl in this.reportDocument.Database.Tables)
                 {
                     logoninfo = tbl.LogOnInfo;
                     logoninfo.ConnectionInfo = connInfo;
@@ -259,7 +253,7 @@ namespace RALDALIN.HrCalendar
 
 			// Assigned after the logons are applied, so the viewer receives the configured
 			// document.
-			ReportViewer.ReportSource = treportDocument;
+			ReportViewer.ReportSource = reportDocument;
 		}
 
         public void disposeDoc()
@@ -268,36 +262,35 @@ namespace RALDALIN.HrCalendar
 		
 		public void setReportDoc()
 		{
-			ReportViewer.ReportSource = treportDocument;
+			ReportViewer.ReportSource = reportDocument;
 		}
 
-        public void setReportSort(string sortString, int direct)
+        public void setReportSort(string sortString, int direction)
         {
 
             if (sortString.Equals("{@fullname}"))
             {
                 // The fullName formula is set only when the first sort slot has no field yet.
-                if (this.treportDocument.DataDefinition.SortFields[0].Field == null)
-                    this.treportDocument.DataDefinition.SortFields[0].Field = this.treportDocument.DataDefinition.FormulaFields["fullName"];
+                if (this.reportDocument.DataDefinition.SortFields[0].Field == null)
+                    this.reportDocument.DataDefinition.SortFields[0].Field = this.reportDocument.DataDefinition.FormulaFields["fullName"];
                 // 0 sorts ascending and any other value sorts descending.
-                if (direct == 0)
-                    treportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.AscendingOrder;
+                if (direction == 0)
+                    reportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.AscendingOrder;
                 else
-                    treportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.DescendingOrder;
+                    reportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.DescendingOrder;
             }
             else
             {
-                int iii = sortString.IndexOf(".");
-                string tblName = sortString.Substring(1, iii - 1);
-                string fldName = sortString.Substring(iii + 1, sortString.Length - iii - 2);
+                int dotIndex = sortString.IndexOf(".");
+                string fieldName = sortString.Substring(dotIndex + 1, sortString.Length - dotIndex - 2);
 
-                DatabaseFieldDefinition dfd = this.treportDocument.Database.Tables[0].Fields[fldName];
-                this.treportDocument.DataDefinition.SortFields[0].Field = dfd;
+                DatabaseFieldDefinition sortField = this.reportDocument.Database.Tables[0].Fields[fieldName];
+                this.reportDocument.DataDefinition.SortFields[0].Field = sortField;
 
-                if (direct == 0)
-                    treportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.AscendingOrder;
+                if (direction == 0)
+                    reportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.AscendingOrder;
                 else
-                    treportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.DescendingOrder;
+                    reportDocument.DataDefinition.SortFields[0].SortDirection = SortDirection.DescendingOrder;
             }
         }
         private void frmReport_Load(object sender, System.EventArgs e)
@@ -313,7 +306,7 @@ namespace RALDALIN.HrCalendar
             foreach (Control ctl in viewer.Controls)
             {
 				// Matched by type name because the status bar is an internal child of the viewer.
-				if(ctl.GetType().Name.ToString() == "StatusBar")
+				if(ctl.GetType().Name == "StatusBar")
 				{
 					ctl.Visible = visible;
 				}
@@ -328,21 +321,21 @@ namespace RALDALIN.HrCalendar
                 {
                     // Assumes the TabControl is the first child of the PageView. Otherwise the
                     // cast throws.
-                    TabControl tc = (TabControl)((PageView)c).Controls[0];
+                    TabControl tabs = (TabControl)((PageView)c).Controls[0];
                     if (!visible)
                     {
                         // A 0x1 fixed item size with button appearance collapses the tab strip.
                         // 67x18 with Normal mode restores it.
-                        tc.ItemSize = new Size(0, 1);
-                        tc.SizeMode = TabSizeMode.Fixed;
+                        tabs.ItemSize = new Size(0, 1);
+                        tabs.SizeMode = TabSizeMode.Fixed;
 
-                        tc.Appearance = TabAppearance.Buttons;
+                        tabs.Appearance = TabAppearance.Buttons;
                     }
                     else
                     {
-                        tc.ItemSize = new Size(67, 18);
-                        tc.SizeMode = TabSizeMode.Normal;
-                        tc.Appearance = TabAppearance.Normal;
+                        tabs.ItemSize = new Size(67, 18);
+                        tabs.SizeMode = TabSizeMode.Normal;
+                        tabs.Appearance = TabAppearance.Normal;
                     }
                 }
             }
@@ -374,8 +367,8 @@ namespace RALDALIN.HrCalendar
 					components.Dispose();
 				}
 				// The report document goes with its window.
-				if (treportDocument != null)
-					treportDocument.Dispose();
+				if (reportDocument != null)
+					reportDocument.Dispose();
 			}
 
 			base.Dispose( disposing );

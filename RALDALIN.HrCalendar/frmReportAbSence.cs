@@ -126,7 +126,7 @@ namespace RALDALIN.HrCalendar {
 			// The employee is reloaded on every paint. A record must exist for SSN, because its
 			// fields are read below without a null check.
 			person = HREmployee.getPersons(SSN);
-			String effects = "A V H L S T  P Q ";
+			String drawnCodes = "A V H L S T  P Q ";
 			Font ft;
 			Pen p = Pens.Black;
 			String[] weekdays = new String[] { "S", "M", "T", "W", "T", "F", "S" };
@@ -143,12 +143,12 @@ namespace RALDALIN.HrCalendar {
 			int yMargin = 10;
 			ft = new Font("Microsoft Sans Serif", 8, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
 
-			Rectangle r = new Rectangle(Convert.ToInt32(left), Convert.ToInt32(top + 20), 15, 18);
+			Rectangle r = new Rectangle(left, top + 20, 15, 18);
 			gfx.DrawRectangle(p, r);
 			ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
 			drawRectText(gfx, "A", ft, Brushes.Blue, r);
 			ft = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-			gfx.DrawString("Absent", ft, Brushes.Black, new PointF(left + 17, top + (float)yMargin + 13));
+			gfx.DrawString("Absent", ft, Brushes.Black, new PointF(left + 17, top + yMargin + 13));
 			r.Y += yMargin + 13;
 			gfx.DrawRectangle(p, r);
 			ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
@@ -163,32 +163,32 @@ namespace RALDALIN.HrCalendar {
 			gfx.DrawString("Holiday", ft, Brushes.Black, new PointF(left + 17, r.Y + 4));
 			r.Y += yMargin + 13;
 			ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-			CompanyPreference isp = HRCompany.getCompanyInfo();
+			CompanyPreference cpEntity = HRCompany.getCompanyInfo();
 			// The P and Q legend entries appear only when the company preference flags them as
 			// absence codes.
-			if(isp != null) {
-				if(isp.PIsABS == true) {
+			if(cpEntity != null) {
+				if(cpEntity.PIsABS == true) {
 					gfx.DrawRectangle(p, r);
 					drawRectText(gfx, "P", ft, Brushes.Blue, r);
 					ft = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-					gfx.DrawString(isp.P_Label.ToString(), ft, Brushes.Black, new PointF(left + 17, r.Y + 4));
+					gfx.DrawString(cpEntity.P_Label.ToString(), ft, Brushes.Black, new PointF(left + 17, r.Y + 4));
 				}
 			}
 			// The row slot advances even when P is hidden, so Q keeps its position.
 			r.Y += yMargin + 13;
 			ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-			if(isp != null) {
-				if(isp.QIsABS == true) {
+			if(cpEntity != null) {
+				if(cpEntity.QIsABS == true) {
 					gfx.DrawRectangle(p, r);
 					drawRectText(gfx, "Q", ft, Brushes.Blue, r);
 					ft = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-					gfx.DrawString(isp.Q_label.ToString(), ft, Brushes.Black, new PointF(left + 17, r.Y + 4));
+					gfx.DrawString(cpEntity.Q_label.ToString(), ft, Brushes.Black, new PointF(left + 17, r.Y + 4));
 				}
 			}
 
 			// The second legend column starts at x = 85, level with the first legend box.
 			left = 85;
-			r = new Rectangle(Convert.ToInt32(left), Convert.ToInt32(top + 20), 15, 18);
+			r = new Rectangle(left, top + 20, 15, 18);
 			ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
 			gfx.DrawRectangle(p, r);
 			drawRectText(gfx, "L", ft, Brushes.Blue, r);
@@ -300,7 +300,7 @@ namespace RALDALIN.HrCalendar {
 				left = left + m * 7 * xWidth + m * xMargin;
 				ft.Dispose();
 				ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
-				gfx.DrawString(months[n - 1].ToString(), ft, Brushes.Black, new Point(Convert.ToInt32(left - 3), Convert.ToInt32(top1 - 17)));
+				gfx.DrawString(months[n - 1], ft, Brushes.Black, new Point(left - 3, top1 - 17));
 				for (i = 0; i <= 6; i++) {
 					gfx.DrawRectangle(p, left + i * xWidth, top1, xWidth, height);
 				}
@@ -309,8 +309,7 @@ namespace RALDALIN.HrCalendar {
 				ft = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Point, ((Byte)(0)));
 				for (col = 0; col <= 6; col++) {
 					textSize = gfx.MeasureString(weekdays[col], ft);
-					var wSize = textSize.Width;
-					gfx.DrawString(weekdays[col], ft, Brushes.Black, new Point(Convert.ToInt32(left + col * xWidth + (xWidth - wSize) / 2), Convert.ToInt32(top1 + height / 2 - s.Height / 2 + 1)));
+					gfx.DrawString(weekdays[col], ft, Brushes.Black, new Point(Convert.ToInt32(left + col * xWidth + (xWidth - textSize.Width) / 2), Convert.ToInt32(top1 + height / 2 - s.Height / 2 + 1)));
 				}
 
 				ft.Dispose();
@@ -328,7 +327,7 @@ namespace RALDALIN.HrCalendar {
 				String str = n.ToString() + "/01/" + year;
 				// Builds the date as month/day/year text. Parsing it with the invariant culture
 				// reads the month first whatever the user's locale.
-				DateTime day = Convert.ToDateTime(str.ToString(), CultureInfo.InvariantCulture);
+				DateTime day = Convert.ToDateTime(str, CultureInfo.InvariantCulture);
 				int k = getcol(day);
 				int cDay = 0, backleft = left, backtop = 0;
 				// Six week rows are always enough, because the largest slot needed is 6 + 31 = 37,
@@ -345,66 +344,66 @@ namespace RALDALIN.HrCalendar {
 						cDay = i + j * 7 + 1 - k;
 						if (cDay > 0 && cDay <= numdays) {
 							// Same month-first parse as the 1st of the month above.
-							DateTime day2 = Convert.ToDateTime(n.ToString() + "/" + cDay + "/" + year.ToString(), CultureInfo.InvariantCulture);
-							DataSet ds = HREmployee.getDayAbsences(SSN, day2);
+							DateTime cellDate = Convert.ToDateTime(n.ToString() + "/" + cDay + "/" + year.ToString(), CultureInfo.InvariantCulture);
+							DataSet ds = HREmployee.getDayAbsences(SSN, cellDate);
 							String effect = null;
-							AbSences absences2 = null;
-							bool unexused = false;
-							int n2 = 0;
+							AbSences absence = null;
+							bool unexcused = false;
+							int rowNumber = 0;
 							if (ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0) {
 								foreach (DataRow dr in ds.Tables[0].Rows) {
-									n2++;
-									absences2 = new AbSences();
+									rowNumber++;
+									absence = new AbSences();
 									// Each of these columns must hold a parseable value. A
 									// database null becomes an empty string here, and the Convert
 									// call throws.
-									absences2.DURATION = Convert.ToDecimal(dr["DURATION"].ToString());
-									absences2.Sub_Code = dr["SUb_Code"].ToString();
-									absences2.Reason_ID = Convert.ToDecimal(dr["Reason_id"].ToString());
-									absences2.Points = Convert.ToDecimal(dr["Points"].ToString());
-									absences2.Notes = dr["Notes"].ToString();
-									absences2.Unexcused = Convert.ToBoolean(dr["unexcused"].ToString());
-									absences2.V_Warn = Convert.ToBoolean(dr["V_Warn"].ToString());
-									absences2.W_Notice = Convert.ToBoolean(dr["W_Notice"].ToString());
-									absences2.End_Date = Convert.ToDateTime(dr["End_Date"].ToString());
-									absences2.When = Convert.ToDateTime(dr["When"].ToString());
-									absences2.SSN = dr["SSN"].ToString();
-									absences2.Units = dr["Units"].ToString();
-									absences2.Entry_No = Convert.ToDecimal(dr["Entry_no"].ToString());
-									absences2.Code = dr["Code"].ToString();
+									absence.DURATION = Convert.ToDecimal(dr["DURATION"].ToString());
+									absence.Sub_Code = dr["SUb_Code"].ToString();
+									absence.Reason_ID = Convert.ToDecimal(dr["Reason_id"].ToString());
+									absence.Points = Convert.ToDecimal(dr["Points"].ToString());
+									absence.Notes = dr["Notes"].ToString();
+									absence.Unexcused = Convert.ToBoolean(dr["unexcused"].ToString());
+									absence.V_Warn = Convert.ToBoolean(dr["V_Warn"].ToString());
+									absence.W_Notice = Convert.ToBoolean(dr["W_Notice"].ToString());
+									absence.End_Date = Convert.ToDateTime(dr["End_Date"].ToString());
+									absence.When = Convert.ToDateTime(dr["When"].ToString());
+									absence.SSN = dr["SSN"].ToString();
+									absence.Units = dr["Units"].ToString();
+									absence.Entry_No = Convert.ToDecimal(dr["Entry_no"].ToString());
+									absence.Code = dr["Code"].ToString();
 
 									// When includeReason is set, only the day's last row adds to
 									// the cell. It adds its code and then any Reason_ID but 0, so code S
 									// with reason 3 shows as "S3". When it is not set, every row's
 									// code is appended and no reasons are shown.
 									if(includeReason) {
-										if(n2 == ds.Tables[0].Rows.Count) {
+										if(rowNumber == ds.Tables[0].Rows.Count) {
 											// is H holiday date at the last time because line can be break->make the layout broken
-											if(absences2.Code != null && absences2.Code.Length > 0) {
+											if(absence.Code != null && absence.Code.Length > 0) {
 												// A code counts only if it occurs within the letter
 												// list above. A Sub_Code of E or = keeps it out of
 												// the cell text.
-												if(effects.IndexOf(absences2.Code) != -1) {
-													if(absences2.Sub_Code != null) {
-														if(!(absences2.Sub_Code.Equals("E") || absences2.Sub_Code.Equals("="))) {
+												if(drawnCodes.IndexOf(absence.Code) != -1) {
+													if(absence.Sub_Code != null) {
+														if(!(absence.Sub_Code.Equals("E") || absence.Sub_Code.Equals("="))) {
 															// E=x excused,=x holidays
-															effect += absences2.Code;
+															effect += absence.Code;
 														}
 													}
 												}
 											}
 										}
-										if(n2 == ds.Tables[0].Rows.Count) {
-											if(absences2.Reason_ID != 0)
-												effect += absences2.Reason_ID;
+										if(rowNumber == ds.Tables[0].Rows.Count) {
+											if(absence.Reason_ID != 0)
+												effect += absence.Reason_ID;
 										}
 									} else {
-										if(absences2.Code != null && absences2.Code.Length > 0) {
-											if(effects.IndexOf(absences2.Code) != -1) {
-												if(absences2.Sub_Code != null) {
-													if(!(absences2.Sub_Code.Equals("E") || absences2.Sub_Code.Equals("="))) {
+										if(absence.Code != null && absence.Code.Length > 0) {
+											if(drawnCodes.IndexOf(absence.Code) != -1) {
+												if(absence.Sub_Code != null) {
+													if(!(absence.Sub_Code.Equals("E") || absence.Sub_Code.Equals("="))) {
 														// E=x excused,=x holidays
-														effect += absences2.Code;
+														effect += absence.Code;
 													}
 												}
 											}
@@ -412,8 +411,8 @@ namespace RALDALIN.HrCalendar {
 									}
 									// One unexcused row is enough to draw the whole cell's text in
 									// red.
-									if(absences2.Unexcused == true) {
-										unexused = true;
+									if(absence.Unexcused == true) {
+										unexcused = true;
 									}
 								}
 								if(effect != null) {
@@ -429,21 +428,21 @@ namespace RALDALIN.HrCalendar {
 
 								if(effect != null)
 									effect = effect.Trim();
-								String effect2 = "";
+								String prefix = "";
 								if(effect != null) {
 									// Cuts the text at the first character that makes it wider
 									// than the 33 px cell. If the whole string fits, it is left
 									// unchanged.
 									for(int l = 0; l < effect.Length; l++) {
-										effect2 += effect[l];
-										SizeF n1 = gfx.MeasureString(effect2, ft);
-										if(n1.Width > xWidth) {
-											effect = effect2.Substring(0, l);
+										prefix += effect[l];
+										SizeF prefixSize = gfx.MeasureString(prefix, ft);
+										if(prefixSize.Width > xWidth) {
+											effect = prefix.Substring(0, l);
 											break;
 										}
 									}
 								}
-								if(unexused) {
+								if(unexcused) {
 									if(effect != null)
 										gfx.DrawString(effect, ft, Brushes.Red, new PointF(left + i * xWidth, backtop + (yHeight - textSize.Height) / 2));
 								} else {
@@ -457,9 +456,9 @@ namespace RALDALIN.HrCalendar {
 							// Two-digit day numbers start 4 px further left so both digits sit
 							// near the cell's right edge.
 							if(cDay.ToString().Length == 2) {
-								gfx.DrawString(cDay.ToString(), ft, Brushes.Black, new System.Drawing.Point(Convert.ToInt32(left + i * xWidth + 23), Convert.ToInt32(backtop)));
+								gfx.DrawString(cDay.ToString(), ft, Brushes.Black, new System.Drawing.Point(left + i * xWidth + 23, backtop));
 							} else {
-								gfx.DrawString(cDay.ToString(), ft, Brushes.Black, new System.Drawing.Point(Convert.ToInt32(left + i * xWidth + 27), Convert.ToInt32(backtop)));
+								gfx.DrawString(cDay.ToString(), ft, Brushes.Black, new System.Drawing.Point(left + i * xWidth + 27, backtop));
 							}
 						}
 					}
@@ -491,10 +490,10 @@ namespace RALDALIN.HrCalendar {
 		}
 
 		private void drawRectText(Graphics gfx, String s, Font font, Brush brush, Rectangle rect) {
-			SizeF str = gfx.MeasureString(s, font);
-			float top = rect.Left + (rect.Width / 2) - (str.Width / 2);
-			float left = rect.Top + (rect.Height / 2) - (str.Height / 2);
-			gfx.DrawString(s, font, brush, top, left);
+			SizeF size = gfx.MeasureString(s, font);
+			float left = rect.Left + (rect.Width / 2) - (size.Width / 2);
+			float top = rect.Top + (rect.Height / 2) - (size.Height / 2);
+			gfx.DrawString(s, font, brush, left, top);
 		}
 
 		private void frmReportAbSence_Load(object sender, System.EventArgs e) {

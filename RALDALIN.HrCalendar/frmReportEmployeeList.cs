@@ -25,9 +25,9 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.RadioButton rbEmployee;
         private System.Windows.Forms.CheckBox cbOmit;
         private System.Windows.Forms.ComboBox comboStatus;
-        private System.Windows.Forms.RadioButton cbEmpStatus;
-        private System.Windows.Forms.RadioButton cbDept;
-        private System.Windows.Forms.RadioButton cbBranch;
+        private System.Windows.Forms.RadioButton rbEmpStatus;
+        private System.Windows.Forms.RadioButton rbDept;
+        private System.Windows.Forms.RadioButton rbBranch;
 
         private RALDALIN.HrCalendar.DAO.HREmployee employee =
              new RALDALIN.HrCalendar.DAO.HREmployee();
@@ -85,9 +85,9 @@ namespace RALDALIN.HrCalendar
             this.lblStyle = new System.Windows.Forms.Label();
             this.lblSort = new System.Windows.Forms.Label();
             this.gbEmployee = new System.Windows.Forms.GroupBox();
-            this.cbEmpStatus = new System.Windows.Forms.RadioButton();
-            this.cbDept = new System.Windows.Forms.RadioButton();
-            this.cbBranch = new System.Windows.Forms.RadioButton();
+            this.rbEmpStatus = new System.Windows.Forms.RadioButton();
+            this.rbDept = new System.Windows.Forms.RadioButton();
+            this.rbBranch = new System.Windows.Forms.RadioButton();
             this.comboStatus = new System.Windows.Forms.ComboBox();
             this.comboDept = new System.Windows.Forms.ComboBox();
             this.comboBranch = new System.Windows.Forms.ComboBox();
@@ -122,9 +122,9 @@ namespace RALDALIN.HrCalendar
             // 
             // gbEmployee
             // 
-            this.gbEmployee.Controls.Add(this.cbEmpStatus);
-            this.gbEmployee.Controls.Add(this.cbDept);
-            this.gbEmployee.Controls.Add(this.cbBranch);
+            this.gbEmployee.Controls.Add(this.rbEmpStatus);
+            this.gbEmployee.Controls.Add(this.rbDept);
+            this.gbEmployee.Controls.Add(this.rbBranch);
             this.gbEmployee.Controls.Add(this.comboStatus);
             this.gbEmployee.Controls.Add(this.comboDept);
             this.gbEmployee.Controls.Add(this.comboBranch);
@@ -138,41 +138,41 @@ namespace RALDALIN.HrCalendar
             this.gbEmployee.TabStop = false;
             this.gbEmployee.Text = "&Which Employees";
             // 
-            // cbEmpStatus
+            // rbEmpStatus
             // 
-            this.cbEmpStatus.AutoSize = true;
-            this.cbEmpStatus.Location = new System.Drawing.Point(12, 84);
-            this.cbEmpStatus.Name = "cbEmpStatus";
-            this.cbEmpStatus.Size = new System.Drawing.Size(79, 17);
-            this.cbEmpStatus.TabIndex = 21;
-            this.cbEmpStatus.TabStop = true;
-            this.cbEmpStatus.Text = "Emp.Status";
-            this.cbEmpStatus.UseVisualStyleBackColor = true;
-            this.cbEmpStatus.CheckedChanged += new System.EventHandler(this.cbEmpStatus_CheckedChanged);
+            this.rbEmpStatus.AutoSize = true;
+            this.rbEmpStatus.Location = new System.Drawing.Point(12, 84);
+            this.rbEmpStatus.Name = "rbEmpStatus";
+            this.rbEmpStatus.Size = new System.Drawing.Size(79, 17);
+            this.rbEmpStatus.TabIndex = 21;
+            this.rbEmpStatus.TabStop = true;
+            this.rbEmpStatus.Text = "Emp.Status";
+            this.rbEmpStatus.UseVisualStyleBackColor = true;
+            this.rbEmpStatus.CheckedChanged += new System.EventHandler(this.rbEmpStatus_CheckedChanged);
             // 
-            // cbDept
+            // rbDept
             // 
-            this.cbDept.AutoSize = true;
-            this.cbDept.Location = new System.Drawing.Point(12, 61);
-            this.cbDept.Name = "cbDept";
-            this.cbDept.Size = new System.Drawing.Size(80, 17);
-            this.cbDept.TabIndex = 20;
-            this.cbDept.TabStop = true;
-            this.cbDept.Text = "Department";
-            this.cbDept.UseVisualStyleBackColor = true;
-            this.cbDept.CheckedChanged += new System.EventHandler(this.cbDept_CheckedChanged);
+            this.rbDept.AutoSize = true;
+            this.rbDept.Location = new System.Drawing.Point(12, 61);
+            this.rbDept.Name = "rbDept";
+            this.rbDept.Size = new System.Drawing.Size(80, 17);
+            this.rbDept.TabIndex = 20;
+            this.rbDept.TabStop = true;
+            this.rbDept.Text = "Department";
+            this.rbDept.UseVisualStyleBackColor = true;
+            this.rbDept.CheckedChanged += new System.EventHandler(this.rbDept_CheckedChanged);
             // 
-            // cbBranch
+            // rbBranch
             // 
-            this.cbBranch.AutoSize = true;
-            this.cbBranch.Location = new System.Drawing.Point(12, 39);
-            this.cbBranch.Name = "cbBranch";
-            this.cbBranch.Size = new System.Drawing.Size(59, 17);
-            this.cbBranch.TabIndex = 19;
-            this.cbBranch.TabStop = true;
-            this.cbBranch.Text = "Branch";
-            this.cbBranch.UseVisualStyleBackColor = true;
-            this.cbBranch.CheckedChanged += new System.EventHandler(this.cbBranch_CheckedChanged);
+            this.rbBranch.AutoSize = true;
+            this.rbBranch.Location = new System.Drawing.Point(12, 39);
+            this.rbBranch.Name = "rbBranch";
+            this.rbBranch.Size = new System.Drawing.Size(59, 17);
+            this.rbBranch.TabIndex = 19;
+            this.rbBranch.TabStop = true;
+            this.rbBranch.Text = "Branch";
+            this.rbBranch.UseVisualStyleBackColor = true;
+            this.rbBranch.CheckedChanged += new System.EventHandler(this.rbBranch_CheckedChanged);
             // 
             // comboStatus
             // 
@@ -392,14 +392,14 @@ namespace RALDALIN.HrCalendar
             {
                 reportName = reportName + ", Entire Company";
             }
-            else if (cbBranch.Checked && comboBranch.Items.Count > 0)
+            else if (rbBranch.Checked && comboBranch.Items.Count > 0)
             {
                 string BranchID = comboBranch.SelectedValue.ToString();
                 // IDs go into the formula unquoted, so these comparisons are numeric.
                 selection = " ( {" + viewName + ".BRANCH_ID} = " + BranchID + " )";
                 reportName = reportName + ", " + comboBranch.Text;
             }
-            else if (cbDept.Checked && comboDept.Items.Count > 0)
+            else if (rbDept.Checked && comboDept.Items.Count > 0)
             {
                 string dept = comboDept.SelectedValue.ToString();
 
@@ -415,7 +415,7 @@ namespace RALDALIN.HrCalendar
 
                 reportName = reportName + ", " + comboDept.Text;
             }
-            else if (cbEmpStatus.Checked && comboStatus.Items.Count > 0)
+            else if (rbEmpStatus.Checked && comboStatus.Items.Count > 0)
             {
                 string status = comboStatus.SelectedValue.ToString();
                 if (selection.Length > 0)
@@ -462,9 +462,8 @@ namespace RALDALIN.HrCalendar
         /// Binds the combo to a two-column table whose value is the item's index, for example
         /// "Position" gets value 4.
         /// </summary>
-        public void fillCombox(ComboBox combox, string[] dataRange)
+        public void fillCombox(ComboBox combox, string[] items)
         {
-            DataSet dataSet = new DataSet();
             DataTable table = new DataTable();
             DataColumn colDis = new DataColumn("display");
             DataColumn colVal = new DataColumn("value");
@@ -472,11 +471,11 @@ namespace RALDALIN.HrCalendar
             table.Columns.Add(colDis);
             table.Columns.Add(colVal);
 
-            for (int i = 0; i < dataRange.Length; i++)
+            for (int i = 0; i < items.Length; i++)
             {
                 DataRow row = table.NewRow();
 
-                row["display"] = dataRange[i].ToString();
+                row["display"] = items[i];
                 row["value"] = i;
 
                 table.Rows.Add(row);
@@ -532,9 +531,9 @@ namespace RALDALIN.HrCalendar
             DialogResult = DialogResult.Cancel;
         }
 
-        private void cbBranch_CheckedChanged(object sender, System.EventArgs e)
+        private void rbBranch_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (cbBranch.Checked)
+            if (rbBranch.Checked)
             {
                 comboBranch.Enabled = true;
             }
@@ -544,9 +543,9 @@ namespace RALDALIN.HrCalendar
             }
         }
 
-        private void cbDept_CheckedChanged(object sender, System.EventArgs e)
+        private void rbDept_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (cbDept.Checked)
+            if (rbDept.Checked)
             {
                 comboDept.Enabled = true;
             }
@@ -556,9 +555,9 @@ namespace RALDALIN.HrCalendar
             }
         }
 
-        private void cbEmpStatus_CheckedChanged(object sender, System.EventArgs e)
+        private void rbEmpStatus_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (cbEmpStatus.Checked)
+            if (rbEmpStatus.Checked)
             {
                 comboStatus.Enabled = true;
             }

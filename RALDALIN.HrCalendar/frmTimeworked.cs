@@ -51,8 +51,8 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.CheckBox checkBoxComEvent;
         private System.Windows.Forms.Label labelReason;
         private HRListBoxComponent hrListBoxComponentReason;
-        private System.Windows.Forms.DateTimePicker maskedTextBoxEnd;
-        private System.Windows.Forms.DateTimePicker maskedTextBoxStart;
+        private System.Windows.Forms.DateTimePicker dateTimePickerEnd;
+        private System.Windows.Forms.DateTimePicker dateTimePickerStart;
         public string reportname = "";
         public string selection = "";
         public string ssn = "";
@@ -64,7 +64,7 @@ namespace RALDALIN.HrCalendar
 
         private void buttonCan_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         private void buttonOk_Click(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace RALDALIN.HrCalendar
                 // A picker blanked with Delete has CustomFormat " ", so its Text is a space and
                 // this parse fails. The dialog then stays open, and no output field has been
                 // touched yet.
-                Convert.ToDateTime(this.maskedTextBoxStart.Text.Trim(), CultureInfo.InvariantCulture);
+                Convert.ToDateTime(this.dateTimePickerStart.Text.Trim(), CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
@@ -83,7 +83,7 @@ namespace RALDALIN.HrCalendar
             }
             try
             {
-                Convert.ToDateTime(this.maskedTextBoxEnd.Text.Trim(), CultureInfo.InvariantCulture);
+                Convert.ToDateTime(this.dateTimePickerEnd.Text.Trim(), CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
@@ -120,31 +120,29 @@ namespace RALDALIN.HrCalendar
             }
             if (this.comboBoxDateRange.SelectedValue.Equals("0"))
             {
-                string to = "";
-                to = this.maskedTextBoxStart.Text.ToString();
-                to = this.formatDate(to);
-                this.selection = this.selection + "{View_time.WHEN} in Date(" + to + ") to Date(";
-                to = this.maskedTextBoxEnd.Text.ToString();
-                to = this.formatDate(to);
-                this.selection = this.selection + to + " )";
-                this.reportname = this.reportname + ", " + this.maskedTextBoxStart.Text.ToString() + " - " + this.maskedTextBoxEnd.Text.ToString();
+                string date = this.dateTimePickerStart.Text;
+                date = this.formatDate(date);
+                this.selection = this.selection + "{View_time.WHEN} in Date(" + date + ") to Date(";
+                date = this.dateTimePickerEnd.Text;
+                date = this.formatDate(date);
+                this.selection = this.selection + date + " )";
+                this.reportname = this.reportname + ", " + this.dateTimePickerStart.Text + " - " + this.dateTimePickerEnd.Text;
             }
             else
             {
                 // This assigns rather than appends. The chosen display text, e.g. "YearToDate",
                 // becomes the range name after "in", giving {View_time.WHEN} in YearToDate.
-                this.selection = "{View_time.WHEN} in " + this.comboBoxDateRange.Text.ToString();
-                this.reportname = this.reportname + ", " + this.comboBoxDateRange.Text.ToString();
+                this.selection = "{View_time.WHEN} in " + this.comboBoxDateRange.Text;
+                this.reportname = this.reportname + ", " + this.comboBoxDateRange.Text;
             }
             if (this.radioButtonCurEmpOnly.Checked)
             {
-                RALDALIN.HrCalendar.DAO.HREmployee employee = new RALDALIN.HrCalendar.DAO.HREmployee();
-                Person4 persons = new Person4();
-                persons = employee.getPersons(this.ssn);
-                this.selection = this.selection + " and ( {View_time.SSN} = \"" + persons.SSN + "\")";
+                HREmployee employee = new HREmployee();
+                Person4 person = employee.getPersons(this.ssn);
+                this.selection = this.selection + " and ( {View_time.SSN} = \"" + person.SSN + "\")";
                 // Quotes around stored names are stripped so they do not end the quoted title
                 // early.
-                this.reportname = this.reportname + ", " + persons.FIRST_NAME.TrimStart(new char[] { '"' }).TrimEnd(new char[] { '"' }) + " " + persons.LAST_NAME.TrimStart(new char[] { '"' }).TrimEnd(new char[] { '"' });
+                this.reportname = this.reportname + ", " + person.FIRST_NAME.TrimStart('"').TrimEnd('"') + " " + person.LAST_NAME.TrimStart('"').TrimEnd('"');
             }
             if (this.radioButtonAllEmp.Checked)
             {
@@ -157,100 +155,100 @@ namespace RALDALIN.HrCalendar
                 if (this.checkBoxBranch.Checked && (this.comboBoxBranch.Items.Count > 0))
                 {
                     this.selection = this.selection + " and ( {View_time.BRANCH_ID} = " + this.comboBoxBranch.SelectedValue.ToString() + " )";
-                    this.reportname = this.reportname + ", " + this.comboBoxBranch.Text.ToString();
+                    this.reportname = this.reportname + ", " + this.comboBoxBranch.Text;
                 }
                 if (this.checkBoxDept.Checked && (this.comboBoxDept.Items.Count > 0))
                 {
                     this.selection = this.selection + " and ( {View_time.DEPT_ID} = " + this.comboBoxDept.SelectedValue.ToString() + " )";
-                    this.reportname = this.reportname + ", " + this.comboBoxDept.Text.ToString();
+                    this.reportname = this.reportname + ", " + this.comboBoxDept.Text;
                 }
                 if (this.checkBoxEmpstatus.Checked && (this.comboBoxEmpStatus.Items.Count > 0))
                 {
                     this.selection = this.selection + " and ( {View_time.JOBSTAT_ID} = " + this.comboBoxEmpStatus.SelectedValue.ToString() + " )";
-                    this.reportname = this.reportname + " ," + this.comboBoxEmpStatus.Text.ToString();
+                    this.reportname = this.reportname + " ," + this.comboBoxEmpStatus.Text;
                 }
             }
-            // str4 is the separator written before each code: "[" before the first one and ","
+            // The separator is written before each code: "[" before the first one and ","
             // after that. For example, with Absent and Sick checked the result is {View_time.CODE}
             // in ["A","S"]).
-            string str4 = "[";
+            string separator = "[";
             this.selection = this.selection + " and ({View_time.CODE} in ";
             if (this.checkBoxAbsent.Checked)
             {
-                this.selection = this.selection + str4 + "\"A\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"A\"";
+                separator = ",";
             }
             if (this.checkBoxLayoff.Checked)
             {
-                this.selection = this.selection + str4 + "\"L\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"L\"";
+                separator = ",";
             }
             if (this.checkBoxSick.Checked)
             {
-                this.selection = this.selection + str4 + "\"S\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"S\"";
+                separator = ",";
             }
             if (this.checkBoxTardy.Checked)
             {
-                this.selection = this.selection + str4 + "\"T\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"T\"";
+                separator = ",";
             }
             if (this.checkBoxVarcation.Checked)
             {
-                this.selection = this.selection + str4 + "\"V\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"V\"";
+                separator = ",";
             }
             if (this.checkBoxHoliday.Checked)
             {
-                this.selection = this.selection + str4 + "\"H\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"H\"";
+                separator = ",";
             }
             if (this.checkBoxRegularTimeWorked.Checked)
             {
-                this.selection = this.selection + str4 + "\"R\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"R\"";
+                separator = ",";
             }
             if (this.checkBoxOverTime.Checked)
             {
-                this.selection = this.selection + str4 + "\"O\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"O\"";
+                separator = ",";
             }
             if (this.checkBoxDoubleOvertime.Checked)
             {
-                this.selection = this.selection + str4 + "\"D\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"D\"";
+                separator = ",";
             }
             if (this.checkBoxPcode.Checked)
             {
-                this.selection = this.selection + str4 + "\"P\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"P\"";
+                separator = ",";
             }
             if (this.checkBoxQcode.Checked)
             {
-                this.selection = this.selection + str4 + "\"Q\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"Q\"";
+                separator = ",";
             }
             if (this.checkBoxEventReminder.Checked)
             {
-                this.selection = this.selection + str4 + "\"E\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"E\"";
+                separator = ",";
             }
             if (this.checkBoxComEvent.Checked)
             {
-                this.selection = this.selection + str4 + "\"C\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\"C\"";
+                separator = ",";
             }
             // "Other (blank)" adds two codes, a single space and "Z".
             if (this.checkBoxOtherblank.Checked)
             {
-                this.selection = this.selection + str4 + "\" \"";
-                str4 = ",";
-                this.selection = this.selection + str4 + "\"Z\"";
-                str4 = ",";
+                this.selection = this.selection + separator + "\" \"";
+                separator = ",";
+                this.selection = this.selection + separator + "\"Z\"";
+                separator = ",";
             }
-            // If str4 is still "[", no code was checked. The list then gets the single entry "-"
-            // instead of being left open or empty. Substring(0) is the whole string.
-            if (str4.Substring(0).Equals("["))
+            // If separator is still "[", no code was checked. The list then gets the single entry "-"
+            // instead of being left open or empty.
+            if (separator.Equals("["))
             {
                 this.selection = this.selection + "[\"-\"])";
             }
@@ -275,12 +273,10 @@ namespace RALDALIN.HrCalendar
                     }
                     if (this.hrListBoxComponentReason.SelectedItems[i] != null)
                     {
-                        DataRow selectedItems = null;
                         // Items are the DataRows added by load_ListBox, so this cast depends on
                         // that method adding rows rather than strings.
-                        selectedItems = (DataRow) this.hrListBoxComponentReason.SelectedItems[i];
-                        string str5 = selectedItems["REASON_ID"].ToString();
-                        this.selection = this.selection + str5;
+                        DataRow reasonRow = (DataRow) this.hrListBoxComponentReason.SelectedItems[i];
+                        this.selection = this.selection + reasonRow["REASON_ID"];
                     }
                 }
                 this.selection = this.selection + "] )";
@@ -293,7 +289,7 @@ namespace RALDALIN.HrCalendar
             this.reportname = this.reportname + "\"";
             // Setting DialogResult on a modal form closes it. The caller then reads filename,
             // selection and reportname.
-            base.DialogResult = DialogResult.OK;
+            this.DialogResult = DialogResult.OK;
         }
 
         private void checkBoxBranch_Click(object sender, EventArgs e)
@@ -338,13 +334,13 @@ namespace RALDALIN.HrCalendar
             // while the DataSource is being bound during Load.
             if (!this.comboBoxDateRange.SelectedValue.ToString().Equals("0"))
             {
-                this.maskedTextBoxStart.Visible = false;
-                this.maskedTextBoxEnd.Visible = false;
+                this.dateTimePickerStart.Visible = false;
+                this.dateTimePickerEnd.Visible = false;
             }
             else
             {
-                this.maskedTextBoxStart.Visible = true;
-                this.maskedTextBoxEnd.Visible = true;
+                this.dateTimePickerStart.Visible = true;
+                this.dateTimePickerEnd.Visible = true;
             }
         }
 
@@ -364,13 +360,13 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private string formatDate(string date)
         {
-            string str = date.Substring(0, 2);
-            string str2 = date.Substring(3, 2);
-            string str3 = date.Substring(6, 4);
-            return (str3 + "," + str + "," + str2);
+            string month = date.Substring(0, 2);
+            string day = date.Substring(3, 2);
+            string year = date.Substring(6, 4);
+            return (year + "," + month + "," + day);
         }
 
-        private void frmABSREPTDIALOG_Load(object sender, EventArgs e)
+        private void frmTimeworked_Load(object sender, EventArgs e)
         {
             this.load_Combobox(this.comboBoxDateRange);
             this.load_Combobox(this.comboBoxBranch);
@@ -400,13 +396,11 @@ namespace RALDALIN.HrCalendar
             // default adds no reason clause.
             this.set_Code();
             this.load_ListBox();
-            // Assigning Text changes Value, which raises ValueChanged and switches each picker
-            // from the blank format to MM/dd/yyyy.
             // Set as values, then shown: Mono parses Text with the picker's current format.
-            this.maskedTextBoxStart.Value = new DateTime(DateTime.Today.Year, 1, 1);
-            this.maskedTextBoxEnd.Value = DateTime.Today;
-            this.maskedTextBoxStart.CustomFormat = "MM/dd/yyyy";
-            this.maskedTextBoxEnd.CustomFormat = "MM/dd/yyyy";
+            this.dateTimePickerStart.Value = new DateTime(DateTime.Today.Year, 1, 1);
+            this.dateTimePickerEnd.Value = DateTime.Today;
+            this.dateTimePickerStart.CustomFormat = "MM/dd/yyyy";
+            this.dateTimePickerEnd.CustomFormat = "MM/dd/yyyy";
             for (int i = 0; i < this.hrListBoxComponentReason.Items.Count; i++)
             {
                 this.hrListBoxComponentReason.SetSelected(i, true);
@@ -449,12 +443,12 @@ namespace RALDALIN.HrCalendar
             this.buttonCan = new System.Windows.Forms.Button();
             this.buttonOk = new System.Windows.Forms.Button();
             this.labelReason = new System.Windows.Forms.Label();
-            this.maskedTextBoxEnd = new System.Windows.Forms.DateTimePicker();
-            this.maskedTextBoxStart = new System.Windows.Forms.DateTimePicker();
+            this.dateTimePickerEnd = new System.Windows.Forms.DateTimePicker();
+            this.dateTimePickerStart = new System.Windows.Forms.DateTimePicker();
             this.hrListBoxComponentReason = new HRListBoxComponent(this.components);
             this.groupBoxEmpolyee.SuspendLayout();
             this.groupBoxCodes.SuspendLayout();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.groupBoxEmpolyee.Controls.Add(this.comboBoxEmpStatus);
             this.groupBoxEmpolyee.Controls.Add(this.comboBoxDept);
             this.groupBoxEmpolyee.Controls.Add(this.comboBoxBranch);
@@ -468,72 +462,72 @@ namespace RALDALIN.HrCalendar
             this.groupBoxEmpolyee.ForeColor = System.Drawing.SystemColors.InfoText;
             this.groupBoxEmpolyee.Location = new System.Drawing.Point(11, 12);
             this.groupBoxEmpolyee.Name = "groupBoxEmpolyee";
-            this.groupBoxEmpolyee.Size = new System.Drawing.Size(0xdf, 0xb3);
+            this.groupBoxEmpolyee.Size = new System.Drawing.Size(223, 179);
             this.groupBoxEmpolyee.TabIndex = 0;
             this.groupBoxEmpolyee.TabStop = false;
             this.groupBoxEmpolyee.Text = "Employees";
             this.comboBoxEmpStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEmpStatus.FormattingEnabled = true;
-            this.comboBoxEmpStatus.Location = new System.Drawing.Point(0x77, 0x84);
+            this.comboBoxEmpStatus.Location = new System.Drawing.Point(119, 132);
             this.comboBoxEmpStatus.Name = "comboBoxEmpStatus";
-            this.comboBoxEmpStatus.Size = new System.Drawing.Size(0x5e, 0x15);
+            this.comboBoxEmpStatus.Size = new System.Drawing.Size(94, 21);
             this.comboBoxEmpStatus.TabIndex = 9;
             this.comboBoxDept.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxDept.FormattingEnabled = true;
-            this.comboBoxDept.Location = new System.Drawing.Point(0x77, 0x6b);
+            this.comboBoxDept.Location = new System.Drawing.Point(119, 107);
             this.comboBoxDept.Name = "comboBoxDept";
-            this.comboBoxDept.Size = new System.Drawing.Size(0x5e, 0x15);
+            this.comboBoxDept.Size = new System.Drawing.Size(94, 21);
             this.comboBoxDept.TabIndex = 8;
             this.comboBoxBranch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxBranch.FormattingEnabled = true;
-            this.comboBoxBranch.Location = new System.Drawing.Point(0x76, 0x52);
+            this.comboBoxBranch.Location = new System.Drawing.Point(118, 82);
             this.comboBoxBranch.Name = "comboBoxBranch";
-            this.comboBoxBranch.Size = new System.Drawing.Size(0x5f, 0x15);
+            this.comboBoxBranch.Size = new System.Drawing.Size(95, 21);
             this.comboBoxBranch.TabIndex = 7;
             this.checkBoxOmitTerEmp.AutoSize = true;
-            this.checkBoxOmitTerEmp.Location = new System.Drawing.Point(0x11, 0x9d);
+            this.checkBoxOmitTerEmp.Location = new System.Drawing.Point(17, 157);
             this.checkBoxOmitTerEmp.Name = "checkBoxOmitTerEmp";
-            this.checkBoxOmitTerEmp.Size = new System.Drawing.Size(0x9d, 0x11);
+            this.checkBoxOmitTerEmp.Size = new System.Drawing.Size(157, 17);
             this.checkBoxOmitTerEmp.TabIndex = 6;
             this.checkBoxOmitTerEmp.Text = "Omit &Terminated Employees";
             this.checkBoxOmitTerEmp.UseVisualStyleBackColor = true;
             this.checkBoxEmpstatus.AutoSize = true;
-            this.checkBoxEmpstatus.Location = new System.Drawing.Point(0x11, 0x86);
+            this.checkBoxEmpstatus.Location = new System.Drawing.Point(17, 134);
             this.checkBoxEmpstatus.Name = "checkBoxEmpstatus";
-            this.checkBoxEmpstatus.Size = new System.Drawing.Size(0x59, 0x11);
+            this.checkBoxEmpstatus.Size = new System.Drawing.Size(89, 17);
             this.checkBoxEmpstatus.TabIndex = 5;
             this.checkBoxEmpstatus.Text = "&Emp . Status:";
             this.checkBoxEmpstatus.UseVisualStyleBackColor = true;
             this.checkBoxEmpstatus.Click += new System.EventHandler(this.checkBoxEmpstatus_Click);
             this.checkBoxDept.AutoSize = true;
-            this.checkBoxDept.Location = new System.Drawing.Point(0x11, 0x6f);
+            this.checkBoxDept.Location = new System.Drawing.Point(17, 111);
             this.checkBoxDept.Name = "checkBoxDept";
-            this.checkBoxDept.Size = new System.Drawing.Size(0x34, 0x11);
+            this.checkBoxDept.Size = new System.Drawing.Size(52, 17);
             this.checkBoxDept.TabIndex = 4;
             this.checkBoxDept.Text = "&Dept:";
             this.checkBoxDept.UseVisualStyleBackColor = true;
             this.checkBoxDept.Click += new System.EventHandler(this.checkBoxDept_Click);
             this.checkBoxBranch.AutoSize = true;
-            this.checkBoxBranch.Location = new System.Drawing.Point(0x10, 0x56);
+            this.checkBoxBranch.Location = new System.Drawing.Point(16, 86);
             this.checkBoxBranch.Name = "checkBoxBranch";
-            this.checkBoxBranch.Size = new System.Drawing.Size(0x3f, 0x11);
+            this.checkBoxBranch.Size = new System.Drawing.Size(63, 17);
             this.checkBoxBranch.TabIndex = 3;
             this.checkBoxBranch.Text = "&Branch:";
             this.checkBoxBranch.UseVisualStyleBackColor = true;
             this.checkBoxBranch.Click += new System.EventHandler(this.checkBoxBranch_Click);
             this.radioButtonMulEmp.AutoSize = true;
-            this.radioButtonMulEmp.Location = new System.Drawing.Point(6, 0x41);
+            this.radioButtonMulEmp.Location = new System.Drawing.Point(6, 65);
             this.radioButtonMulEmp.Name = "radioButtonMulEmp";
-            this.radioButtonMulEmp.Size = new System.Drawing.Size(171, 0x11);
+            this.radioButtonMulEmp.Size = new System.Drawing.Size(171, 17);
             this.radioButtonMulEmp.TabIndex = 2;
             this.radioButtonMulEmp.TabStop = true;
             this.radioButtonMulEmp.Text = "&Multiple Employees, Limited by:";
             this.radioButtonMulEmp.UseVisualStyleBackColor = true;
             this.radioButtonMulEmp.Click += new System.EventHandler(this.radioButtonMulEmp_Click);
             this.radioButtonAllEmp.AutoSize = true;
-            this.radioButtonAllEmp.Location = new System.Drawing.Point(6, 0x2a);
+            this.radioButtonAllEmp.Location = new System.Drawing.Point(6, 42);
             this.radioButtonAllEmp.Name = "radioButtonAllEmp";
-            this.radioButtonAllEmp.Size = new System.Drawing.Size(0x7b, 0x11);
+            this.radioButtonAllEmp.Size = new System.Drawing.Size(123, 17);
             this.radioButtonAllEmp.TabIndex = 1;
             this.radioButtonAllEmp.TabStop = true;
             this.radioButtonAllEmp.Text = "&All Active Employees";
@@ -542,7 +536,7 @@ namespace RALDALIN.HrCalendar
             this.radioButtonCurEmpOnly.AutoSize = true;
             this.radioButtonCurEmpOnly.Location = new System.Drawing.Point(6, 19);
             this.radioButtonCurEmpOnly.Name = "radioButtonCurEmpOnly";
-            this.radioButtonCurEmpOnly.Size = new System.Drawing.Size(132, 0x11);
+            this.radioButtonCurEmpOnly.Size = new System.Drawing.Size(132, 17);
             this.radioButtonCurEmpOnly.TabIndex = 0;
             this.radioButtonCurEmpOnly.TabStop = true;
             this.radioButtonCurEmpOnly.Text = "C&urrent Employee Only";
@@ -563,235 +557,232 @@ namespace RALDALIN.HrCalendar
             this.groupBoxCodes.Controls.Add(this.checkBoxTardy);
             this.groupBoxCodes.Controls.Add(this.checkBoxAbsent);
             this.groupBoxCodes.ForeColor = System.Drawing.SystemColors.InfoText;
-            this.groupBoxCodes.Location = new System.Drawing.Point(0xfb, 12);
+            this.groupBoxCodes.Location = new System.Drawing.Point(251, 12);
             this.groupBoxCodes.Name = "groupBoxCodes";
-            this.groupBoxCodes.Size = new System.Drawing.Size(0xf4, 0xb3);
+            this.groupBoxCodes.Size = new System.Drawing.Size(244, 179);
             this.groupBoxCodes.TabIndex = 1;
             this.groupBoxCodes.TabStop = false;
             this.groupBoxCodes.Text = "Codes";
             this.checkBoxComEvent.AutoSize = true;
-            this.checkBoxComEvent.Location = new System.Drawing.Point(0x6c, 0x9d);
+            this.checkBoxComEvent.Location = new System.Drawing.Point(108, 157);
             this.checkBoxComEvent.Name = "checkBoxComEvent";
-            this.checkBoxComEvent.Size = new System.Drawing.Size(0x6b, 0x11);
+            this.checkBoxComEvent.Size = new System.Drawing.Size(107, 17);
             this.checkBoxComEvent.TabIndex = 13;
             this.checkBoxComEvent.Text = "Completed Event";
             this.checkBoxComEvent.UseVisualStyleBackColor = true;
             this.checkBoxEventReminder.AutoSize = true;
-            this.checkBoxEventReminder.Location = new System.Drawing.Point(0x6c, 0x8a);
+            this.checkBoxEventReminder.Location = new System.Drawing.Point(108, 138);
             this.checkBoxEventReminder.Name = "checkBoxEventReminder";
-            this.checkBoxEventReminder.Size = new System.Drawing.Size(0x66, 0x11);
+            this.checkBoxEventReminder.Size = new System.Drawing.Size(102, 17);
             this.checkBoxEventReminder.TabIndex = 12;
             this.checkBoxEventReminder.Text = "Event Reminder";
             this.checkBoxEventReminder.UseVisualStyleBackColor = true;
             this.checkBoxQcode.AutoSize = true;
-            this.checkBoxQcode.Location = new System.Drawing.Point(0x6c, 0x73);
+            this.checkBoxQcode.Location = new System.Drawing.Point(108, 115);
             this.checkBoxQcode.Name = "checkBoxQcode";
-            this.checkBoxQcode.Size = new System.Drawing.Size(0x3e, 0x11);
+            this.checkBoxQcode.Size = new System.Drawing.Size(62, 17);
             this.checkBoxQcode.TabIndex = 11;
             this.checkBoxQcode.Text = "Q Code";
             this.checkBoxQcode.UseVisualStyleBackColor = true;
             this.checkBoxPcode.AutoSize = true;
-            this.checkBoxPcode.Location = new System.Drawing.Point(0x6c, 90);
+            this.checkBoxPcode.Location = new System.Drawing.Point(108, 90);
             this.checkBoxPcode.Name = "checkBoxPcode";
-            this.checkBoxPcode.Size = new System.Drawing.Size(0x3d, 0x11);
+            this.checkBoxPcode.Size = new System.Drawing.Size(61, 17);
             this.checkBoxPcode.TabIndex = 10;
             this.checkBoxPcode.Text = "P Code";
             this.checkBoxPcode.UseVisualStyleBackColor = true;
             this.checkBoxDoubleOvertime.AutoSize = true;
-            this.checkBoxDoubleOvertime.Location = new System.Drawing.Point(0x6c, 0x42);
+            this.checkBoxDoubleOvertime.Location = new System.Drawing.Point(108, 66);
             this.checkBoxDoubleOvertime.Name = "checkBoxDoubleOvertime";
-            this.checkBoxDoubleOvertime.Size = new System.Drawing.Size(0x69, 0x11);
+            this.checkBoxDoubleOvertime.Size = new System.Drawing.Size(105, 17);
             this.checkBoxDoubleOvertime.TabIndex = 9;
             this.checkBoxDoubleOvertime.Text = "Double Overtime";
             this.checkBoxDoubleOvertime.UseVisualStyleBackColor = true;
             this.checkBoxOverTime.AutoSize = true;
-            this.checkBoxOverTime.Location = new System.Drawing.Point(0x6c, 0x2b);
+            this.checkBoxOverTime.Location = new System.Drawing.Point(108, 43);
             this.checkBoxOverTime.Name = "checkBoxOverTime";
-            this.checkBoxOverTime.Size = new System.Drawing.Size(0x6d, 0x11);
+            this.checkBoxOverTime.Size = new System.Drawing.Size(109, 17);
             this.checkBoxOverTime.TabIndex = 8;
             this.checkBoxOverTime.Text = "Overtime Worked";
             this.checkBoxOverTime.UseVisualStyleBackColor = true;
             this.checkBoxRegularTimeWorked.AutoSize = true;
-            this.checkBoxRegularTimeWorked.Location = new System.Drawing.Point(0x6c, 20);
+            this.checkBoxRegularTimeWorked.Location = new System.Drawing.Point(108, 20);
             this.checkBoxRegularTimeWorked.Name = "checkBoxRegularTimeWorked";
-            this.checkBoxRegularTimeWorked.Size = new System.Drawing.Size(130, 0x11);
+            this.checkBoxRegularTimeWorked.Size = new System.Drawing.Size(130, 17);
             this.checkBoxRegularTimeWorked.TabIndex = 7;
             this.checkBoxRegularTimeWorked.Text = "Regular Time Worked";
             this.checkBoxRegularTimeWorked.UseVisualStyleBackColor = true;
             this.checkBoxOtherblank.AutoSize = true;
-            this.checkBoxOtherblank.Location = new System.Drawing.Point(14, 0x9c);
+            this.checkBoxOtherblank.Location = new System.Drawing.Point(14, 156);
             this.checkBoxOtherblank.Name = "checkBoxOtherblank";
-            this.checkBoxOtherblank.Size = new System.Drawing.Size(0x57, 0x11);
+            this.checkBoxOtherblank.Size = new System.Drawing.Size(87, 17);
             this.checkBoxOtherblank.TabIndex = 6;
             this.checkBoxOtherblank.Text = "Other (blank)";
             this.checkBoxOtherblank.UseVisualStyleBackColor = true;
             this.checkBoxHoliday.AutoSize = true;
-            this.checkBoxHoliday.Location = new System.Drawing.Point(14, 0x86);
+            this.checkBoxHoliday.Location = new System.Drawing.Point(14, 134);
             this.checkBoxHoliday.Name = "checkBoxHoliday";
-            this.checkBoxHoliday.Size = new System.Drawing.Size(0x3d, 0x11);
+            this.checkBoxHoliday.Size = new System.Drawing.Size(61, 17);
             this.checkBoxHoliday.TabIndex = 5;
             this.checkBoxHoliday.Text = "Holiday";
             this.checkBoxHoliday.UseVisualStyleBackColor = true;
             this.checkBoxVarcation.AutoSize = true;
-            this.checkBoxVarcation.Location = new System.Drawing.Point(14, 0x71);
+            this.checkBoxVarcation.Location = new System.Drawing.Point(14, 113);
             this.checkBoxVarcation.Name = "checkBoxVarcation";
-            this.checkBoxVarcation.Size = new System.Drawing.Size(0x44, 0x11);
+            this.checkBoxVarcation.Size = new System.Drawing.Size(68, 17);
             this.checkBoxVarcation.TabIndex = 4;
             this.checkBoxVarcation.Text = "Vacation";
             this.checkBoxVarcation.UseVisualStyleBackColor = true;
             this.checkBoxLayoff.AutoSize = true;
-            this.checkBoxLayoff.Location = new System.Drawing.Point(14, 0x2b);
+            this.checkBoxLayoff.Location = new System.Drawing.Point(14, 43);
             this.checkBoxLayoff.Name = "checkBoxLayoff";
-            this.checkBoxLayoff.Size = new System.Drawing.Size(0x37, 0x11);
+            this.checkBoxLayoff.Size = new System.Drawing.Size(55, 17);
             this.checkBoxLayoff.TabIndex = 3;
             this.checkBoxLayoff.Text = "Layoff";
             this.checkBoxLayoff.UseVisualStyleBackColor = true;
             this.checkBoxSick.AutoSize = true;
-            this.checkBoxSick.Location = new System.Drawing.Point(14, 0x42);
+            this.checkBoxSick.Location = new System.Drawing.Point(14, 66);
             this.checkBoxSick.Name = "checkBoxSick";
-            this.checkBoxSick.Size = new System.Drawing.Size(0x2f, 0x11);
+            this.checkBoxSick.Size = new System.Drawing.Size(47, 17);
             this.checkBoxSick.TabIndex = 2;
             this.checkBoxSick.Text = "Sick";
             this.checkBoxSick.UseVisualStyleBackColor = true;
             this.checkBoxTardy.AutoSize = true;
             this.checkBoxTardy.Location = new System.Drawing.Point(14, 90);
             this.checkBoxTardy.Name = "checkBoxTardy";
-            this.checkBoxTardy.Size = new System.Drawing.Size(0x35, 0x11);
+            this.checkBoxTardy.Size = new System.Drawing.Size(53, 17);
             this.checkBoxTardy.TabIndex = 1;
             this.checkBoxTardy.Text = "Tardy";
             this.checkBoxTardy.UseVisualStyleBackColor = true;
             this.checkBoxAbsent.AutoSize = true;
             this.checkBoxAbsent.Location = new System.Drawing.Point(14, 20);
             this.checkBoxAbsent.Name = "checkBoxAbsent";
-            this.checkBoxAbsent.Size = new System.Drawing.Size(0x3b, 0x11);
+            this.checkBoxAbsent.Size = new System.Drawing.Size(59, 17);
             this.checkBoxAbsent.TabIndex = 0;
             this.checkBoxAbsent.Text = "Absent";
             this.checkBoxAbsent.UseVisualStyleBackColor = true;
             this.labelDateRange.AutoSize = true;
-            this.labelDateRange.Location = new System.Drawing.Point(8, 0xca);
+            this.labelDateRange.Location = new System.Drawing.Point(8, 202);
             this.labelDateRange.Name = "labelDateRange";
-            this.labelDateRange.Size = new System.Drawing.Size(0x44, 13);
+            this.labelDateRange.Size = new System.Drawing.Size(68, 13);
             this.labelDateRange.TabIndex = 2;
             this.labelDateRange.Text = "Date Ra&nge:";
             this.comboBoxDateRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxDateRange.FormattingEnabled = true;
-            this.comboBoxDateRange.Location = new System.Drawing.Point(0x54, 0xc7);
+            this.comboBoxDateRange.Location = new System.Drawing.Point(84, 199);
             this.comboBoxDateRange.Name = "comboBoxDateRange";
-            this.comboBoxDateRange.Size = new System.Drawing.Size(150, 0x15);
+            this.comboBoxDateRange.Size = new System.Drawing.Size(150, 21);
             this.comboBoxDateRange.TabIndex = 3;
             this.comboBoxDateRange.SelectedValueChanged += new System.EventHandler(this.comboBoxDateRange_SelectedValueChanged);
             this.checkBoxNotes.AutoSize = true;
-            this.checkBoxNotes.Location = new System.Drawing.Point(0x11, 0xfb);
+            this.checkBoxNotes.Location = new System.Drawing.Point(17, 251);
             this.checkBoxNotes.Name = "checkBoxNotes";
-            this.checkBoxNotes.Size = new System.Drawing.Size(0x5c, 0x11);
+            this.checkBoxNotes.Size = new System.Drawing.Size(92, 17);
             this.checkBoxNotes.TabIndex = 6;
             this.checkBoxNotes.Text = "&Include Notes";
             this.checkBoxNotes.UseVisualStyleBackColor = true;
             this.checkBoxPage.AutoSize = true;
-            this.checkBoxPage.Location = new System.Drawing.Point(0x11, 0x126);
+            this.checkBoxPage.Location = new System.Drawing.Point(17, 294);
             this.checkBoxPage.Name = "checkBoxPage";
-            this.checkBoxPage.Size = new System.Drawing.Size(0x9f, 0x11);
+            this.checkBoxPage.Size = new System.Drawing.Size(159, 17);
             this.checkBoxPage.TabIndex = 8;
             this.checkBoxPage.Text = "&Page Break Each Employee";
             this.checkBoxPage.UseVisualStyleBackColor = true;
-            this.buttonCan.Location = new System.Drawing.Point(0xfb, 0x13d);
+            this.buttonCan.Location = new System.Drawing.Point(251, 317);
             this.buttonCan.Name = "buttonCan";
-            this.buttonCan.Size = new System.Drawing.Size(0x37, 0x17);
+            this.buttonCan.Size = new System.Drawing.Size(55, 23);
             this.buttonCan.TabIndex = 9;
             this.buttonCan.Text = "&Cancel";
             this.buttonCan.UseVisualStyleBackColor = true;
             this.buttonCan.Click += new System.EventHandler(this.buttonCan_Click);
-            this.buttonOk.Location = new System.Drawing.Point(130, 0x13d);
+            this.buttonOk.Location = new System.Drawing.Point(130, 317);
             this.buttonOk.Name = "buttonOk";
-            this.buttonOk.Size = new System.Drawing.Size(0x37, 0x17);
+            this.buttonOk.Size = new System.Drawing.Size(55, 23);
             this.buttonOk.TabIndex = 10;
             this.buttonOk.Text = "&OK";
             this.buttonOk.UseVisualStyleBackColor = true;
             this.buttonOk.Click += new System.EventHandler(this.buttonOk_Click);
             this.labelReason.AutoSize = true;
-            this.labelReason.Location = new System.Drawing.Point(0xf8, 0xc7);
+            this.labelReason.Location = new System.Drawing.Point(248, 199);
             this.labelReason.Name = "labelReason";
-            this.labelReason.Size = new System.Drawing.Size(0x31, 13);
+            this.labelReason.Size = new System.Drawing.Size(49, 13);
             this.labelReason.TabIndex = 11;
             this.labelReason.Text = "&Reasons";
-            this.maskedTextBoxEnd.CustomFormat = " ";
-            this.maskedTextBoxEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.maskedTextBoxEnd.Location = new System.Drawing.Point(0x8f, 0xe2);
-            this.maskedTextBoxEnd.Name = "maskedTextBoxEnd";
-            this.maskedTextBoxEnd.Size = new System.Drawing.Size(0x5c, 20);
-            this.maskedTextBoxEnd.TabIndex = 0x12;
-            this.maskedTextBoxEnd.ValueChanged += new System.EventHandler(this.maskedTextBoxEnd_ValueChanged);
-            this.maskedTextBoxEnd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBoxEnd_KeyPress);
-            this.maskedTextBoxEnd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.maskedTextBoxEnd_KeyDown);
-            this.maskedTextBoxStart.CustomFormat = " ";
-            this.maskedTextBoxStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.maskedTextBoxStart.Location = new System.Drawing.Point(0x2f, 0xe2);
-            this.maskedTextBoxStart.Name = "maskedTextBoxStart";
-            this.maskedTextBoxStart.Size = new System.Drawing.Size(0x5b, 20);
-            this.maskedTextBoxStart.TabIndex = 0x11;
-            this.maskedTextBoxStart.ValueChanged += new System.EventHandler(this.maskedTextBoxStart_ValueChanged);
-            this.maskedTextBoxStart.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.maskedTextBoxStart_KeyPress);
-            this.maskedTextBoxStart.KeyDown += new System.Windows.Forms.KeyEventHandler(this.maskedTextBoxStart_KeyDown);
+            this.dateTimePickerEnd.CustomFormat = " ";
+            this.dateTimePickerEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerEnd.Location = new System.Drawing.Point(143, 226);
+            this.dateTimePickerEnd.Name = "dateTimePickerEnd";
+            this.dateTimePickerEnd.Size = new System.Drawing.Size(92, 20);
+            this.dateTimePickerEnd.TabIndex = 18;
+            this.dateTimePickerEnd.ValueChanged += new System.EventHandler(this.dateTimePickerEnd_ValueChanged);
+            this.dateTimePickerEnd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dateTimePickerEnd_KeyPress);
+            this.dateTimePickerEnd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePickerEnd_KeyDown);
+            this.dateTimePickerStart.CustomFormat = " ";
+            this.dateTimePickerStart.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerStart.Location = new System.Drawing.Point(47, 226);
+            this.dateTimePickerStart.Name = "dateTimePickerStart";
+            this.dateTimePickerStart.Size = new System.Drawing.Size(91, 20);
+            this.dateTimePickerStart.TabIndex = 17;
+            this.dateTimePickerStart.ValueChanged += new System.EventHandler(this.dateTimePickerStart_ValueChanged);
+            this.dateTimePickerStart.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dateTimePickerStart_KeyPress);
+            this.dateTimePickerStart.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePickerStart_KeyDown);
             this.hrListBoxComponentReason.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.hrListBoxComponentReason.FormattingEnabled = true;
-            this.hrListBoxComponentReason.Location = new System.Drawing.Point(0xfb, 0xe1);
+            this.hrListBoxComponentReason.Location = new System.Drawing.Point(251, 225);
             this.hrListBoxComponentReason.Name = "hrListBoxComponentReason";
             this.hrListBoxComponentReason.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
-            this.hrListBoxComponentReason.Size = new System.Drawing.Size(0xea, 0x52);
+            this.hrListBoxComponentReason.Size = new System.Drawing.Size(234, 82);
             this.hrListBoxComponentReason.TabIndex = 12;
-            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            base.ClientSize = new System.Drawing.Size(0x1f1, 0x160);
-            base.Controls.Add(this.maskedTextBoxEnd);
-            base.Controls.Add(this.maskedTextBoxStart);
-            base.Controls.Add(this.hrListBoxComponentReason);
-            base.Controls.Add(this.labelReason);
-            base.Controls.Add(this.buttonOk);
-            base.Controls.Add(this.buttonCan);
-            base.Controls.Add(this.checkBoxPage);
-            base.Controls.Add(this.checkBoxNotes);
-            base.Controls.Add(this.comboBoxDateRange);
-            base.Controls.Add(this.labelDateRange);
-            base.Controls.Add(this.groupBoxCodes);
-            base.Controls.Add(this.groupBoxEmpolyee);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(497, 352);
+            this.Controls.Add(this.dateTimePickerEnd);
+            this.Controls.Add(this.dateTimePickerStart);
+            this.Controls.Add(this.hrListBoxComponentReason);
+            this.Controls.Add(this.labelReason);
+            this.Controls.Add(this.buttonOk);
+            this.Controls.Add(this.buttonCan);
+            this.Controls.Add(this.checkBoxPage);
+            this.Controls.Add(this.checkBoxNotes);
+            this.Controls.Add(this.comboBoxDateRange);
+            this.Controls.Add(this.labelDateRange);
+            this.Controls.Add(this.groupBoxCodes);
+            this.Controls.Add(this.groupBoxEmpolyee);
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f);
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
             this.Name = "frmTimeworked";
-            base.ShowIcon = false;
-            base.ShowInTaskbar = false;
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
             this.Text = "Time Worked Report";
-            base.Load += new System.EventHandler(this.frmABSREPTDIALOG_Load);
+            this.Load += new System.EventHandler(this.frmTimeworked_Load);
             this.groupBoxEmpolyee.ResumeLayout(false);
             this.groupBoxEmpolyee.PerformLayout();
             this.groupBoxCodes.ResumeLayout(false);
             this.groupBoxCodes.PerformLayout();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         private void load_Combobox(ComboBox combox)
         {
             if (combox == this.comboBoxDateRange)
             {
-                new DataSet();
                 DataTable table = new DataTable();
-                DataColumn column = new DataColumn("display");
-                DataColumn column2 = new DataColumn("value");
-                table.Columns.Add(column);
-                table.Columns.Add(column2);
+                table.Columns.Add(new DataColumn("display"));
+                table.Columns.Add(new DataColumn("value"));
                 // Only index 0 ("Between Dates") is handled specially. Every other display text
                 // goes verbatim into the selection formula as a range name, so these entries must
                 // keep their exact spelling, and "Between Dates" must stay first.
-                string[] strArray = new string[] { 
+                string[] rangeNames = new string[] { 
                     "Between Dates", "WeekToDateFromSun", "MonthToDate", "YearToDate", "Last7Days", "Last4WeeksToSun", "LastFullWeek", "LastFullMonth", "AllDatesToToday", "AllDatesToYesterday", 
                     "AllDatesFromToday", "AllDatesFromTomorrow", "Aged0To30Days", "Aged31To60Days", "Aged61To90Days", "Over90Days", "Next30Days", "Next31To60Days", "Next61To90Days", "Next91To365Days", 
                     "Calendar1stQtr", "Calendar2ndQtr", "Calendar3rdQtr", "Calendar4thQtr", "Calendar1stHalf", "Calendar2ndHalf", "LastYearMTD", "LastYearYTD"
                  };
-                for (int i = 0; i < strArray.Length; i++)
+                for (int i = 0; i < rangeNames.Length; i++)
                 {
                     DataRow row = table.NewRow();
-                    row["display"] = strArray[i].ToString();
+                    row["display"] = rangeNames[i];
                     // The value column has no declared type, so it holds strings and the index is
                     // stored as text ("0", "1", ...). This is why buttonOk_Click and
                     // comboBoxDateRange_SelectedValueChanged compare against the string "0".
@@ -804,28 +795,22 @@ namespace RALDALIN.HrCalendar
             }
             if (combox == this.comboBoxBranch)
             {
-                DataSet set1 = new DataSet();
                 HRBranch branch = new HRBranch();
-                set1 = branch.getBranch();
-                this.comboBoxBranch.DataSource = set1.Tables[0];
+                this.comboBoxBranch.DataSource = branch.getBranch().Tables[0];
                 this.comboBoxBranch.DisplayMember = "BRANCH";
                 this.comboBoxBranch.ValueMember = "BRANCH_ID";
             }
             if (combox == this.comboBoxDept)
             {
-                DataSet set2 = new DataSet();
                 HRDept dept = new HRDept();
-                set2 = dept.getDept();
-                this.comboBoxDept.DataSource = set2.Tables[0];
+                this.comboBoxDept.DataSource = dept.getDept().Tables[0];
                 this.comboBoxDept.DisplayMember = "DEPARTMENT";
                 this.comboBoxDept.ValueMember = "DEPT_ID";
             }
             if (combox == this.comboBoxEmpStatus)
             {
-                DataSet set3 = new DataSet();
                 HRCompany company = new HRCompany();
-                set3 = company.getJobStatesList();
-                this.comboBoxEmpStatus.DataSource = set3.Tables[0];
+                this.comboBoxEmpStatus.DataSource = company.getJobStatesList().Tables[0];
                 this.comboBoxEmpStatus.DisplayMember = "JOBSTAT";
                 this.comboBoxEmpStatus.ValueMember = "JOBSTAT_ID";
             }
@@ -838,15 +823,14 @@ namespace RALDALIN.HrCalendar
             try
             {
                 HRCompany company = new HRCompany();
-                DataSet set = new DataSet();
-                set = company.getReasonList();
-                if (set.Tables[0].Rows.Count > 0)
+                DataSet reasons = company.getReasonList();
+                if (reasons.Tables[0].Rows.Count > 0)
                 {
                     this.hrListBoxComponentReason.colwidth[0] = 0f;
                     this.hrListBoxComponentReason.colname[0] = "REASON";
-                    for (int i = 0; i < set.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < reasons.Tables[0].Rows.Count; i++)
                     {
-                        DataRow row = set.Tables[0].Rows[i];
+                        DataRow row = reasons.Tables[0].Rows[i];
                         // Deleted rows are skipped, because reading their fields throws.
                         if (row.RowState != DataRowState.Deleted)
                         {
@@ -861,55 +845,49 @@ namespace RALDALIN.HrCalendar
             }
         }
 
-        private void maskedTextBoxEnd_KeyDown(object sender, KeyEventArgs e)
+        private void dateTimePickerEnd_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyValue == Convert.ToInt32(Keys.Delete))
             {
-                System.Windows.Forms.Control control = (DateTimePicker) sender;
-                DateTimePicker picker = (DateTimePicker) control;
+                DateTimePicker picker = (DateTimePicker) sender;
                 // A single space as the custom format shows an empty box. The Value is kept, but
                 // Text becomes " ".
                 picker.CustomFormat = " ";
             }
         }
 
-        private void maskedTextBoxEnd_KeyPress(object sender, KeyPressEventArgs e)
+        private void dateTimePickerEnd_KeyPress(object sender, KeyPressEventArgs e)
         {
-            System.Windows.Forms.Control control = (DateTimePicker) sender;
-            DateTimePicker picker = (DateTimePicker) control;
+            DateTimePicker picker = (DateTimePicker) sender;
             // Any typed key or value change restores the MM/dd/yyyy format, so Text parses again
             // and matches the positions formatDate reads.
             picker.CustomFormat = "MM/dd/yyyy";
         }
 
-        private void maskedTextBoxEnd_ValueChanged(object sender, EventArgs e)
+        private void dateTimePickerEnd_ValueChanged(object sender, EventArgs e)
         {
-            System.Windows.Forms.Control control = (DateTimePicker) sender;
-            DateTimePicker picker = (DateTimePicker) control;
+            DateTimePicker picker = (DateTimePicker) sender;
             picker.CustomFormat = "MM/dd/yyyy";
         }
 
-        private void maskedTextBoxStart_KeyDown(object sender, KeyEventArgs e)
+        private void dateTimePickerStart_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyValue == Convert.ToInt32(Keys.Delete))
             {
-                System.Windows.Forms.Control control = (DateTimePicker) sender;
-                DateTimePicker picker = (DateTimePicker) control;
+                DateTimePicker picker = (DateTimePicker) sender;
                 picker.CustomFormat = " ";
             }
         }
 
-        private void maskedTextBoxStart_KeyPress(object sender, KeyPressEventArgs e)
+        private void dateTimePickerStart_KeyPress(object sender, KeyPressEventArgs e)
         {
-            System.Windows.Forms.Control control = (DateTimePicker) sender;
-            DateTimePicker picker = (DateTimePicker) control;
+            DateTimePicker picker = (DateTimePicker) sender;
             picker.CustomFormat = "MM/dd/yyyy";
         }
 
-        private void maskedTextBoxStart_ValueChanged(object sender, EventArgs e)
+        private void dateTimePickerStart_ValueChanged(object sender, EventArgs e)
         {
-            System.Windows.Forms.Control control = (DateTimePicker) sender;
-            DateTimePicker picker = (DateTimePicker) control;
+            DateTimePicker picker = (DateTimePicker) sender;
             picker.CustomFormat = "MM/dd/yyyy";
         }
 

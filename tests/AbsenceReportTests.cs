@@ -24,7 +24,7 @@ namespace HRcalendar.Tests
             using (frmABSREPTDIALOG dialog = new frmABSREPTDIALOG { ssn = "111-11-1111" })
             {
                 dialog.Show();
-                Dialogs.Set(dialog, "maskedTextBoxStart", new DateTime(2026, 1, 1), "maskedTextBoxEnd", new DateTime(2026, 6, 30),
+                Dialogs.Set(dialog, "dateTimePickerStart", new DateTime(2026, 1, 1), "dateTimePickerEnd", new DateTime(2026, 6, 30),
                     "radioButtonCurEmpOnly", true, "checkBoxAbsent", true, "checkBoxSick", true, "checkBoxNotes", true);
                 // In a day-first culture, as the dates are read month first whatever the culture.
                 Dialogs.Answer(() => Dialogs.DayFirst(Dialogs.Find<Button>(dialog, "buttonOk").PerformClick));
@@ -41,7 +41,7 @@ namespace HRcalendar.Tests
             using (frmTimeworked dialog = new frmTimeworked { ssn = "111-11-1111" })
             {
                 dialog.Show();
-                Dialogs.Set(dialog, "maskedTextBoxStart", new DateTime(2026, 3, 1), "maskedTextBoxEnd", new DateTime(2026, 3, 31),
+                Dialogs.Set(dialog, "dateTimePickerStart", new DateTime(2026, 3, 1), "dateTimePickerEnd", new DateTime(2026, 3, 31),
                     "radioButtonMulEmp", true, "checkBoxBranch", true, "checkBoxRegularTimeWorked", true, "checkBoxOverTime", true);
                 Dialogs.Answer(() => Dialogs.DayFirst(Dialogs.Find<Button>(dialog, "buttonOk").PerformClick));
                 Assert.Equal("emptim3.rpt", dialog.filename);
@@ -56,7 +56,7 @@ namespace HRcalendar.Tests
             using (frmReportEmployeeList dialog = new frmReportEmployeeList { SSN = "111-11-1111" })
             {
                 dialog.Show();
-                Dialogs.Set(dialog, "comboStyle", 1, "rbAllEmployee", true, "cbBranch", true);
+                Dialogs.Set(dialog, "comboStyle", 1, "rbAllEmployee", true, "rbBranch", true);
                 Dialogs.Find<Button>(dialog, "btnOK").PerformClick();
                 Assert.Equal("empdall.rpt", dialog.fileName);
                 Assert.Equal(" ( {View_EmpDLL.BRANCH_ID} = 2 ) and ( isnull({View_EmpDLL.TERMINATE}) or {View_EmpDLL.TERMINATE} > Today or {View_EmpDLL.TERMINATE} < {View_EmpDLL.HIRE}  or isnull({View_EmpDLL.HIRE}))", dialog.selection);
