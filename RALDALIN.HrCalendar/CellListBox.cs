@@ -104,16 +104,11 @@ namespace RALDALIN.HrCalendar
                 displayStr = displayStr + "*";
             }
            
-            string durationDisplaystr;
             if (personAbsences.DURATION.ToString().Length > 0)
             {
-                durationDisplaystr = "";
-
-                decimal duration = personAbsences.DURATION;
                 // Trailing zeros are dropped and the value is rounded to three decimals. A
                 // duration of 0 formats as an empty string, leaving a bare ":".
-                durationDisplaystr = duration.ToString("#####.###");
-                displayStr = displayStr + ":" + durationDisplaystr.ToString();
+                displayStr = displayStr + ":" + personAbsences.DURATION.ToString("#####.###");
             }
             // Only D, H and M add a unit letter. Any other value adds nothing.
             if (personAbsences.Units.Equals("D"))
@@ -129,14 +124,10 @@ namespace RALDALIN.HrCalendar
                 displayStr = displayStr + "M";
             }
 
-            string pointDisplaystr;
             // Zero points are left out. "##.##" drops the leading zero, so 0.5 shows as ".5P".
             if (personAbsences.Points.ToString().Length > 0 && personAbsences.Points != 0)
             {
-                pointDisplaystr = "";
-
-                pointDisplaystr = personAbsences.Points.ToString("##.##");
-                displayStr = displayStr + pointDisplaystr.ToString() + "P";
+                displayStr = displayStr + personAbsences.Points.ToString("##.##") + "P";
             }
 
             return displayStr;

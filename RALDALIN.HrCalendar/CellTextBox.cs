@@ -12,16 +12,15 @@ namespace RALDALIN.HrCalendar
 		private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// Handlers receive the full key data of the key that was pressed. Inside this class this
-        /// delegate hides System.EventHandler.
+        /// Handlers receive the full key data of the key that was pressed.
         /// </summary>
-        public delegate void EventHandler(object sender, Keys keyData);
-        private EventHandler UpDown_Event;
-        private EventHandler Delete_Event;
+        public delegate void CellKeyEventHandler(object sender, Keys keyData);
+        private CellKeyEventHandler UpDown_Event;
+        private CellKeyEventHandler Delete_Event;
         private const int WM_KEYDOWN = 0x100;
         private const int WM_SYSKEYDOWN = 0x104;
 
-        public event EventHandler UpDown
+        public event CellKeyEventHandler UpDown
         {
 
             add
@@ -37,7 +36,7 @@ namespace RALDALIN.HrCalendar
 
         }
 
-        public event EventHandler Delete
+        public event CellKeyEventHandler Delete
         {
 
             add

@@ -101,7 +101,7 @@ namespace RALDALIN.HrCalendar
         /// <summary>
         /// Set txtCell foucs
         /// </summary>
-        public void setfoucs()
+        public void setFocus()
         {
             this.txtCell.Focus();
         }
@@ -188,7 +188,7 @@ namespace RALDALIN.HrCalendar
         /// <summary>
         /// Set txtCell focus.
         /// </summary>
-        public void setTxtCellFoucs()
+        public void setTxtCellFocus()
         {
             this.txtCell.Focus();
         }
@@ -340,9 +340,7 @@ namespace RALDALIN.HrCalendar
 			 // With this format a duration of 0 prints as nothing and 2.50 prints as 2.5.
 			 if(personAbsences.DURATION.ToString().Length > 0)
 			 {
-				string duration = "";
-				duration = (personAbsences.DURATION.ToString("#####.###"));
-				 temp = temp + ":" + duration.ToString();
+				 temp = temp + ":" + personAbsences.DURATION.ToString("#####.###");
 			 }
 
              if (personAbsences.Units == "D")
@@ -359,9 +357,7 @@ namespace RALDALIN.HrCalendar
              }
              if (personAbsences.Points.ToString().Length > 0 && personAbsences.Points!=0)
              {
-                 string points = "";
-                 points = (personAbsences.Points.ToString("##.##"));
-                 temp = temp + points.ToString() + "P";
+                 temp = temp + personAbsences.Points.ToString("##.##") + "P";
              }
 
             return temp;
@@ -430,27 +426,27 @@ namespace RALDALIN.HrCalendar
 			 else if(result==DialogResult.No)
 			 {
 				// No closes frmEntry. Cancel only returns No.
-				frmEntry.Close();
+				entryForm.Close();
 			 }
 			 return r;
 		  }
 
-		  public frmEntry frmEntry = new frmEntry();
+		  public frmEntry entryForm = new frmEntry();
         private void listBoxCell_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             if (personAbsences != null)
             {
-                frmEntry.abSence = personAbsences;
-                frmEntry.add = false;
-                frmEntry.dayCell = this;
+                entryForm.abSence = personAbsences;
+                entryForm.add = false;
+                entryForm.dayCell = this;
                 // Listeners are told which cell is active before the dialog opens.
                 sendEvent(this);
                 // Reset before shown again: Mono's ShowDialog keeps the result of the last showing.
-                frmEntry.DialogResult = DialogResult.None;
-                if (frmEntry.ShowDialog() == DialogResult.OK)
+                entryForm.DialogResult = DialogResult.None;
+                if (entryForm.ShowDialog() == DialogResult.OK)
                 {
-                    listBoxCell.SelectedItem = frmEntry.abSence;
-                    this.txtCell.Text = getDisplayString(frmEntry.abSence);
+                    listBoxCell.SelectedItem = entryForm.abSence;
+                    this.txtCell.Text = getDisplayString(entryForm.abSence);
                     this.txtCell.SelectAll();
                     this.txtCell.Focus();
                 }
@@ -466,7 +462,7 @@ namespace RALDALIN.HrCalendar
 
 
 
-		  private void checkOccurenceType(int i,string inputChar,string wholeString)
+		  private void checkOccurrenceType(int i,string inputChar,string wholeString)
 		  {
 			 personAbsences.DURATION = 0;
 			 personAbsences.Reason_ID = 0;
@@ -506,37 +502,37 @@ namespace RALDALIN.HrCalendar
 			 }
 			 else personAbsences.W_Notice=false;
 
-			 string nubmerstring="";
+			 string reasonDigits="";
 			 for(i=0;i<wholeString.Length;i++)
 			 {
 				if(number2.IndexOf(wholeString[i].ToString())!=-1)
 				{
-					nubmerstring=nubmerstring+wholeString[i].ToString();
+					reasonDigits=reasonDigits+wholeString[i].ToString();
 				}
 			 }
 			 // With more than two digits only the first two are taken as the reason. For "A123"
 			 // the reason checked is 12.
-			 if(nubmerstring.Length>2)
+			 if(reasonDigits.Length>2)
 			 {
 				// A reason is kept only if checkReason accepts it. Otherwise it stays at the 0 set
 				// above.
-				if(HRCompanyDao.checkReason(Convert.ToDecimal(nubmerstring.Substring(0,2)),""))
+				if(HRCompanyDao.checkReason(Convert.ToDecimal(reasonDigits.Substring(0,2)),""))
 				{
-					personAbsences.Reason_ID=Convert.ToDecimal(nubmerstring.Substring(0,2));
+					personAbsences.Reason_ID=Convert.ToDecimal(reasonDigits.Substring(0,2));
 				}
 			 }
-			 else if(nubmerstring.Trim().Length!=0)
+			 else if(reasonDigits.Trim().Length!=0)
 			 {
-				if(HRCompanyDao.checkReason(Convert.ToDecimal(nubmerstring),""))
+				if(HRCompanyDao.checkReason(Convert.ToDecimal(reasonDigits),""))
 				{
-					personAbsences.Reason_ID=Convert.ToDecimal(nubmerstring);
+					personAbsences.Reason_ID=Convert.ToDecimal(reasonDigits);
 				}
 
 			 }
 
 		  }
 
-		  public void checkOcurrenceTime(string timeString)
+		  public void checkOccurrenceTime(string timeString)
 		  {
 			 int i=0;
 			 // D is tested before M, and M before H, so the first of these found decides the unit.
@@ -630,17 +626,17 @@ namespace RALDALIN.HrCalendar
 				 {
 					// Each call resets DURATION, Reason_ID and Points and rescans the whole prefix
 					// for flags and digits, so the last call decides those values.
-					checkOccurenceType(i,txtCell.Text.Substring(i,1),txtCell.Text.Substring(0,j));
+					checkOccurrenceType(i,txtCell.Text.Substring(i,1),txtCell.Text.Substring(0,j));
 				 }
 				 string TimeString1="";
 				 j=txtCell.Text.IndexOf(":");
 				 if(txtCell.Text.Length>j)
 				 {
-					// The time part keeps its leading ':'. checkOcurrenceTime relies on this when
+					// The time part keeps its leading ':'. checkOccurrenceTime relies on this when
 					// it skips index 0.
 					TimeString1 = txtCell.Text.Substring(j,txtCell.Text.Length-j);
 				 }
-				 checkOcurrenceTime(TimeString1);
+				 checkOccurrenceTime(TimeString1);
 				 
 				 
 				 }		
@@ -662,7 +658,7 @@ namespace RALDALIN.HrCalendar
 
 				 for(int i=0;i<trueInt;i++)
 				 {
-					checkOccurenceType(i,txtCell.Text.Substring(i,1),txtCell.Text);
+					checkOccurrenceType(i,txtCell.Text.Substring(i,1),txtCell.Text);
 				 }
 				 if(inputString.IndexOf(":")==-1)
 				 {
@@ -839,8 +835,8 @@ namespace RALDALIN.HrCalendar
             this.txtCell.Size = new System.Drawing.Size(63, 20);
             this.txtCell.TabIndex = 3;
             this.txtCell.Leave += new System.EventHandler(this.txtCell_Leave);
-            this.txtCell.UpDown += new CellTextBox.EventHandler(this.txtCell_UpDown);
-            this.txtCell.Delete += new CellTextBox.EventHandler(this.txtCell_Delete);
+            this.txtCell.UpDown += new CellTextBox.CellKeyEventHandler(this.txtCell_UpDown);
+            this.txtCell.Delete += new CellTextBox.CellKeyEventHandler(this.txtCell_Delete);
             this.txtCell.Enter += new System.EventHandler(this.txtCell_Enter);
             this.txtCell.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCell_KeyPress);
             // 

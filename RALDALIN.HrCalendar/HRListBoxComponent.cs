@@ -158,7 +158,7 @@ namespace RALDALIN.HrCalendar
 				// 0 is drawn at x=0 and column 1 at x=100. Bounds.Left is added once, at the draw.
 				for (int i = 0; i < this.colname.Length; i++)
 				{
-					string columnname = (string)this.colname[i];
+					string columnname = this.colname[i];
 					if (columnname==null||columnname.Length<=0) continue;
 					
 

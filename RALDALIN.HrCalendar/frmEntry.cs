@@ -397,7 +397,7 @@ namespace RALDALIN.HrCalendar
             // unchanged.
             DataTable dtReason = ds.Tables[0].Copy();
             dtReason.Columns.Add(new DataColumn("displayReason",Type.GetType("System.String")));
-            bool flag = false;
+            bool hasZeroReason = false;
             
             if (dtReason != null && dtReason.Rows.Count > 0)
             {
@@ -411,13 +411,13 @@ namespace RALDALIN.HrCalendar
                     }
                     else
                     {
-                        flag = true;
+                        hasZeroReason = true;
                     }
                 }
             }
             // This guarantees a blank "no reason" entry. When the list has none, it is inserted as
             // row 0. AcceptChanges keeps it from being treated as a pending insert.
-            if (!flag)
+            if (!hasZeroReason)
             {
                 DataRow dr = dtReason.NewRow();
                 dr["Reason_Id"] = 0;

@@ -33,13 +33,13 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.Button btnLastEmployee;
         private System.Windows.Forms.Button btnFirstEmployee;
         private System.Windows.Forms.Button btnNextEmployee;
-        private System.Windows.Forms.Button btnPreviousEmpolyee;
+        private System.Windows.Forms.Button btnPreviousEmployee;
         private System.Windows.Forms.ComboBox comboxMonth;
         private System.Windows.Forms.Button btnNextMonth;
         private System.Windows.Forms.Button btnPreviousMonth;
         private System.Windows.Forms.Button btnNextYear;
-        private System.Windows.Forms.Button btnPreviouYear;
-        private System.Windows.Forms.BindingSource bindingSourceCanlendar;
+        private System.Windows.Forms.Button btnPreviousYear;
+        private System.Windows.Forms.BindingSource bindingSourceCalendar;
         private HRCombox comboBoxYear;
 
         #endregion
@@ -47,8 +47,8 @@ namespace RALDALIN.HrCalendar
         #region Variable Declarations & Global Initializations
 
         private HREmployee HREmployee = new HREmployee();
-        private float lineWidth = 20;
-        private float lineHeight = 20;
+        private float columnWidth = 20;
+        private float rowHeight = 20;
         /// <summary>
         /// Height of the weekday header row drawn between the top panel and the first row of day
         /// cells.
@@ -98,11 +98,9 @@ namespace RALDALIN.HrCalendar
         private void setTitle(string SSN)
         {
 
-            Entity.Person4 p = new Entity.Person4();
-
-            p = HREmployee.getPersons(SSN);
-            firstName = p.FIRST_NAME;
-            lastName = p.LAST_NAME;
+            Entity.Person4 person = HREmployee.getPersons(SSN);
+            firstName = person.FIRST_NAME;
+            lastName = person.LAST_NAME;
             this.Text = "HRCalendar -" + firstName + " " + lastName;
 
         }
@@ -237,7 +235,7 @@ namespace RALDALIN.HrCalendar
         /// Fills the 6x7 grid for one month of the current SSN. Cells outside the month are hidden,
         /// and each visible cell's absence list is reloaded from the database.
         /// </summary>
-        private void updateCandar(int month, int year)
+        private void updateCalendar(int month, int year)
         {
 
             // Hidden cells keep their old list contents, so their day, month and year are zeroed
@@ -247,10 +245,9 @@ namespace RALDALIN.HrCalendar
 
             int dayInMonth = DateTime.DaysInMonth(year, month);
 
-            String strFirstday = month + "/01/" + year;
-            DateTime date1 = Convert.ToDateTime(strFirstday.ToString(), CultureInfo.InvariantCulture);
+            DateTime firstDay = Convert.ToDateTime(month + "/01/" + year, CultureInfo.InvariantCulture);
 
-            int firstCol = getcol(date1);
+            int firstCol = getcol(firstDay);
 
 
 
@@ -264,21 +261,21 @@ namespace RALDALIN.HrCalendar
                     // col 0 gives 5.
                     day = col + row * 7 + 1 - firstCol;
 
-                    DayCell newdayCell = monthday[row, col];
+                    DayCell cell = monthday[row, col];
 
 
                     if (day > 0 && day <= dayInMonth)
                     {
 
-                        newdayCell.day = day;
-                        newdayCell.year = year;
-                        newdayCell.month = month;
-                        newdayCell.SSN = SSN;
-                        newdayCell.StrMonth = monthArray[month - 1];
+                        cell.day = day;
+                        cell.year = year;
+                        cell.month = month;
+                        cell.SSN = SSN;
+                        cell.StrMonth = monthArray[month - 1];
 
-                        if (!newdayCell.Visible)
+                        if (!cell.Visible)
                         {
-                            newdayCell.Visible = true;
+                            cell.Visible = true;
                         }
 
 
@@ -286,21 +283,21 @@ namespace RALDALIN.HrCalendar
 
 
                         System.DateTime curDay = Convert.ToDateTime(month.ToString() + "/" + day + "/" + year.ToString(), CultureInfo.InvariantCulture);
-                        newdayCell.week = curDay.DayOfWeek.ToString();
+                        cell.week = curDay.DayOfWeek.ToString();
 
 
                         // Today's cell is checked after day 1 in loop order, so it takes the
                         // selection when the current month is shown. Otherwise day 1 is selected.
                         // Day 1 is always in the grid, so selectCell is never null after this
                         // method.
-                        if (newdayCell.day == DateTime.Now.Day && newdayCell.year == DateTime.Now.Year && newdayCell.month == DateTime.Now.Month)
+                        if (cell.day == DateTime.Now.Day && cell.year == DateTime.Now.Year && cell.month == DateTime.Now.Month)
                         {
-                            selectCell = newdayCell;
+                            selectCell = cell;
                         }
 
-                        else if (newdayCell.day == 1)
+                        else if (cell.day == 1)
                         {
-                            selectCell = newdayCell;
+                            selectCell = cell;
                         }
 
                         #endregion
@@ -311,46 +308,46 @@ namespace RALDALIN.HrCalendar
 
                         // Clears the cell's previous entries before adding this day's rows, so
                         // reloading a month never duplicates entries.
-                        newdayCell.ClearAll();
+                        cell.ClearAll();
 
                         if (ds.Tables[0] != null)
                             if (ds.Tables[0].Rows.Count > 0)
                             {
 
-                                foreach (System.Data.DataRow drows in ds.Tables[0].Rows)
+                                foreach (System.Data.DataRow absenceRow in ds.Tables[0].Rows)
                                 {
 
                                     // Each column is converted through its string form, so every
                                     // column read here must exist in the result and hold text
                                     // parseable as its target type, or the conversion throws.
-                                    RALDALIN.HrCalendar.Entity.AbSences newAwbSences = new AbSences();
-                                    newAwbSences.Code = drows["Code"].ToString();
-                                    newAwbSences.DURATION = Convert.ToDecimal(drows["DURATION"].ToString());
-                                    newAwbSences.Sub_Code = drows["SUb_Code"].ToString();
-                                    newAwbSences.Reason_ID = Convert.ToDecimal(drows["Reason_id"].ToString());
-                                    newAwbSences.Points = Convert.ToDecimal(drows["Points"].ToString());
-                                    newAwbSences.Notes = drows["Notes"].ToString();
-                                    newAwbSences.Unexcused = Convert.ToBoolean(drows["unexcused"].ToString());
-                                    newAwbSences.V_Warn = Convert.ToBoolean(drows["V_Warn"].ToString());
-                                    newAwbSences.W_Notice = Convert.ToBoolean(drows["W_Notice"].ToString());
-                                    newAwbSences.End_Date = Convert.ToDateTime(drows["End_Date"].ToString());
-                                    newAwbSences.When = Convert.ToDateTime(drows["When"].ToString());
-                                    newAwbSences.SSN = drows["SSN"].ToString();
-                                    newAwbSences.Units = drows["Units"].ToString();
-                                    newAwbSences.Entry_No = Convert.ToDecimal(drows["Entry_no"].ToString());
+                                    AbSences absence = new AbSences();
+                                    absence.Code = absenceRow["Code"].ToString();
+                                    absence.DURATION = Convert.ToDecimal(absenceRow["DURATION"].ToString());
+                                    absence.Sub_Code = absenceRow["SUb_Code"].ToString();
+                                    absence.Reason_ID = Convert.ToDecimal(absenceRow["Reason_id"].ToString());
+                                    absence.Points = Convert.ToDecimal(absenceRow["Points"].ToString());
+                                    absence.Notes = absenceRow["Notes"].ToString();
+                                    absence.Unexcused = Convert.ToBoolean(absenceRow["unexcused"].ToString());
+                                    absence.V_Warn = Convert.ToBoolean(absenceRow["V_Warn"].ToString());
+                                    absence.W_Notice = Convert.ToBoolean(absenceRow["W_Notice"].ToString());
+                                    absence.End_Date = Convert.ToDateTime(absenceRow["End_Date"].ToString());
+                                    absence.When = Convert.ToDateTime(absenceRow["When"].ToString());
+                                    absence.SSN = absenceRow["SSN"].ToString();
+                                    absence.Units = absenceRow["Units"].ToString();
+                                    absence.Entry_No = Convert.ToDecimal(absenceRow["Entry_no"].ToString());
 
 
-                                    newdayCell.addListBoxValue(newAwbSences);
+                                    cell.addListBoxValue(absence);
 
                                 }
                             }
 
-                        newdayCell.setLabelCell(day.ToString());
+                        cell.setLabelCell(day.ToString());
 
                     }
 
                     else
-                        newdayCell.Visible = false;
+                        cell.Visible = false;
                 }
         }
 
@@ -389,16 +386,16 @@ namespace RALDALIN.HrCalendar
             this.btnLastEmployee = new System.Windows.Forms.Button();
             this.btnFirstEmployee = new System.Windows.Forms.Button();
             this.btnNextEmployee = new System.Windows.Forms.Button();
-            this.btnPreviousEmpolyee = new System.Windows.Forms.Button();
+            this.btnPreviousEmployee = new System.Windows.Forms.Button();
             this.comboxMonth = new System.Windows.Forms.ComboBox();
             this.btnNextMonth = new System.Windows.Forms.Button();
             this.btnPreviousMonth = new System.Windows.Forms.Button();
             this.btnNextYear = new System.Windows.Forms.Button();
-            this.btnPreviouYear = new System.Windows.Forms.Button();
-            this.bindingSourceCanlendar = new System.Windows.Forms.BindingSource(this.components);
+            this.btnPreviousYear = new System.Windows.Forms.Button();
+            this.bindingSourceCalendar = new System.Windows.Forms.BindingSource(this.components);
             this.paneltop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureCalendar)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceCanlendar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceCalendar)).BeginInit();
             this.SuspendLayout();
             // 
             // paneltop
@@ -412,12 +409,12 @@ namespace RALDALIN.HrCalendar
             this.paneltop.Controls.Add(this.btnLastEmployee);
             this.paneltop.Controls.Add(this.btnFirstEmployee);
             this.paneltop.Controls.Add(this.btnNextEmployee);
-            this.paneltop.Controls.Add(this.btnPreviousEmpolyee);
+            this.paneltop.Controls.Add(this.btnPreviousEmployee);
             this.paneltop.Controls.Add(this.comboxMonth);
             this.paneltop.Controls.Add(this.btnNextMonth);
             this.paneltop.Controls.Add(this.btnPreviousMonth);
             this.paneltop.Controls.Add(this.btnNextYear);
-            this.paneltop.Controls.Add(this.btnPreviouYear);
+            this.paneltop.Controls.Add(this.btnPreviousYear);
             this.paneltop.Dock = System.Windows.Forms.DockStyle.Top;
             this.paneltop.Location = new System.Drawing.Point(0, 0);
             this.paneltop.Name = "paneltop";
@@ -512,16 +509,16 @@ namespace RALDALIN.HrCalendar
             this.btnNextEmployee.UseVisualStyleBackColor = false;
             this.btnNextEmployee.Click += new System.EventHandler(this.btnNextEmployee_Click);
             // 
-            // btnPreviousEmpolyee
+            // btnPreviousEmployee
             // 
-            this.btnPreviousEmpolyee.BackColor = System.Drawing.SystemColors.Control;
-            this.btnPreviousEmpolyee.Location = new System.Drawing.Point(291, 32);
-            this.btnPreviousEmpolyee.Name = "btnPreviousEmpolyee";
-            this.btnPreviousEmpolyee.Size = new System.Drawing.Size(55, 23);
-            this.btnPreviousEmpolyee.TabIndex = 9;
-            this.btnPreviousEmpolyee.Text = "<--Prev";
-            this.btnPreviousEmpolyee.UseVisualStyleBackColor = false;
-            this.btnPreviousEmpolyee.Click += new System.EventHandler(this.btnPreviousEmpolyee_Click);
+            this.btnPreviousEmployee.BackColor = System.Drawing.SystemColors.Control;
+            this.btnPreviousEmployee.Location = new System.Drawing.Point(291, 32);
+            this.btnPreviousEmployee.Name = "btnPreviousEmployee";
+            this.btnPreviousEmployee.Size = new System.Drawing.Size(55, 23);
+            this.btnPreviousEmployee.TabIndex = 9;
+            this.btnPreviousEmployee.Text = "<--Prev";
+            this.btnPreviousEmployee.UseVisualStyleBackColor = false;
+            this.btnPreviousEmployee.Click += new System.EventHandler(this.btnPreviousEmployee_Click);
             // 
             // comboxMonth
             // 
@@ -580,20 +577,20 @@ namespace RALDALIN.HrCalendar
             this.btnNextYear.UseVisualStyleBackColor = false;
             this.btnNextYear.Click += new System.EventHandler(this.btnNextYear_Click);
             // 
-            // btnPreviouYear
+            // btnPreviousYear
             // 
-            this.btnPreviouYear.BackColor = System.Drawing.SystemColors.Control;
-            this.btnPreviouYear.Location = new System.Drawing.Point(387, 5);
-            this.btnPreviouYear.Name = "btnPreviouYear";
-            this.btnPreviouYear.Size = new System.Drawing.Size(18, 23);
-            this.btnPreviouYear.TabIndex = 6;
-            this.btnPreviouYear.Text = "<";
-            this.btnPreviouYear.UseVisualStyleBackColor = false;
-            this.btnPreviouYear.Click += new System.EventHandler(this.btnPreviouYear_Click);
+            this.btnPreviousYear.BackColor = System.Drawing.SystemColors.Control;
+            this.btnPreviousYear.Location = new System.Drawing.Point(387, 5);
+            this.btnPreviousYear.Name = "btnPreviousYear";
+            this.btnPreviousYear.Size = new System.Drawing.Size(18, 23);
+            this.btnPreviousYear.TabIndex = 6;
+            this.btnPreviousYear.Text = "<";
+            this.btnPreviousYear.UseVisualStyleBackColor = false;
+            this.btnPreviousYear.Click += new System.EventHandler(this.btnPreviousYear_Click);
             // 
-            // bindingSourceCanlendar
+            // bindingSourceCalendar
             // 
-            this.bindingSourceCanlendar.CurrentChanged += new System.EventHandler(this.bindingSourceCanlendar_CurrentChanged);
+            this.bindingSourceCalendar.CurrentChanged += new System.EventHandler(this.bindingSourceCalendar_CurrentChanged);
             // 
             // frmHRcalendar
             // 
@@ -617,7 +614,7 @@ namespace RALDALIN.HrCalendar
             this.Shown += new System.EventHandler(this.frmHRcalendar_Shown);
             this.paneltop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureCalendar)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceCanlendar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSourceCalendar)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -628,9 +625,9 @@ namespace RALDALIN.HrCalendar
         {
 
             // Integer division before the float assignment: a width of 612 gives 87, not 87.4.
-            lineWidth = this.Width / 7;
+            columnWidth = this.Width / 7;
             // Also integer division: a height of 500 with a 60-pixel panel gives 451 / 7 = 64.
-            lineHeight = (this.Height - paneltop.Height + 11) / 7;
+            rowHeight = (this.Height - paneltop.Height + 11) / 7;
 
             for (int row = 0; row <= 5; row++)
                 for (int col = 0; col <= 6; col++)
@@ -642,16 +639,16 @@ namespace RALDALIN.HrCalendar
 
                     // Each cell is inset 2 pixels on every side of its grid slot so the drawn grid
                     // lines stay visible between cells.
-                    cell.Left = Convert.ToInt32(col * lineWidth) + 2;
-                    cell.Top = paneltop.Height + titleHeight + Convert.ToInt32(row * lineHeight) + 2;
-                    cell.Width = Convert.ToInt32(lineWidth) - 4;
-                    cell.Height = Convert.ToInt32(lineHeight - 4);
+                    cell.Left = Convert.ToInt32(col * columnWidth) + 2;
+                    cell.Top = paneltop.Height + titleHeight + Convert.ToInt32(row * rowHeight) + 2;
+                    cell.Width = Convert.ToInt32(columnWidth) - 4;
+                    cell.Height = Convert.ToInt32(rowHeight - 4);
 
-                    // Cells stay hidden until updateCandar places a day in them.
+                    // Cells stay hidden until updateCalendar places a day in them.
                     cell.Visible = false;
                     cell.Active = false;
                     // Clicking a cell makes it the selection that the Edit button opens.
-                    cell.sendEvent += new DayCell.SendMessage(cb_sendEvent);
+                    cell.sendEvent += new DayCell.SendMessage(dayCell_sendEvent);
                     monthday[row, col] = cell;
 
                     this.Controls.Add(cell);
@@ -688,7 +685,7 @@ namespace RALDALIN.HrCalendar
 
 
 
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
             // The title needs SSN, which the caller sets before showing the form.
             setTitle(SSN);
@@ -699,9 +696,8 @@ namespace RALDALIN.HrCalendar
 
         }
 
-        private void cb_sendEvent(DayCell sender)
+        private void dayCell_sendEvent(DayCell sender)
         {
-            this.selectCell = null;
             this.selectCell = sender;
 
         }
@@ -712,11 +708,11 @@ namespace RALDALIN.HrCalendar
             for (int row = 0; row <= 5; row++)
                 for (int col = 0; col <= 6; col++)
                 {
-                    DayCell newdayCell = monthday[row, col];
+                    DayCell cell = monthday[row, col];
 
-                    newdayCell.day = 0;
-                    newdayCell.month = 0;
-                    newdayCell.year = 0;
+                    cell.day = 0;
+                    cell.month = 0;
+                    cell.year = 0;
                 }
         }
 
@@ -727,20 +723,20 @@ namespace RALDALIN.HrCalendar
 
             // Binding here and not in Load means EmployeeTable only has to be assigned before the
             // form is shown.
-            bindingSourceCanlendar.DataSource = EmployeeTable;
+            bindingSourceCalendar.DataSource = EmployeeTable;
 
             // Find returns -1 when there is no match. A match at index 0 needs no move because
             // Position already starts at 0.
             if (EmployeeTable != null)
-                if (bindingSourceCanlendar.Find("SSN", SSN) > 0)
-                    bindingSourceCanlendar.Position = bindingSourceCanlendar.Find("SSN", SSN);
+                if (bindingSourceCalendar.Find("SSN", SSN) > 0)
+                    bindingSourceCalendar.Position = bindingSourceCalendar.Find("SSN", SSN);
 
             // The view shows the month and year that Load chose, the same as the month and year
             // boxes.
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
-            // Safe to call because updateCandar always selects at least day 1.
-            selectCell.setfoucs();
+            // Safe to call because updateCalendar always selects at least day 1.
+            selectCell.setFocus();
 
 
         }
@@ -750,9 +746,9 @@ namespace RALDALIN.HrCalendar
 
 
 
-            // lineWidth uses integer division as in Load, but lineHeight here divides as float.
-            lineWidth = this.Width / 7;
-            lineHeight = Convert.ToSingle(this.Height - paneltop.Height + 11) / 7;
+            // columnWidth uses integer division as in Load, but rowHeight here divides as float.
+            columnWidth = this.Width / 7;
+            rowHeight = Convert.ToSingle(this.Height - paneltop.Height + 11) / 7;
 
 
 
@@ -764,14 +760,14 @@ namespace RALDALIN.HrCalendar
 
             // Draws the weekday header boxes along the top edge of the grid.
             for (int i = 0; i <= 7; i++)
-                e.Graphics.DrawRectangle(LinePen, i * lineWidth, paneltop.Height, lineWidth, titleHeight);
+                e.Graphics.DrawRectangle(LinePen, i * columnWidth, paneltop.Height, columnWidth, titleHeight);
 
             for (int i = 0; i <= 6; i++)
             {
                 System.Drawing.SizeF titleSize = e.Graphics.MeasureString(daytitle[i], this.Font);
                 Single titleWidth = titleSize.Width;
                 e.Graphics.DrawString(daytitle[i], this.Font, Brushes.Black,
-                    new System.Drawing.Point(Convert.ToInt32(i * lineWidth + titleWidth / 2 + 20),
+                    new System.Drawing.Point(Convert.ToInt32(i * columnWidth + titleWidth / 2 + 20),
                         Convert.ToInt32(paneltop.Height + titleHeight / 8)));
 
 
@@ -779,13 +775,13 @@ namespace RALDALIN.HrCalendar
 
             // Horizontal lines at the top of each of the six rows.
             for (int i = 0; i <= 5; i++)
-                e.Graphics.DrawLine(LinePen, 0, i * lineHeight + Convert.ToSingle(paneltop.Height + titleHeight),
-                                   7 * lineWidth, i * lineHeight + Convert.ToSingle(paneltop.Height + titleHeight));
+                e.Graphics.DrawLine(LinePen, 0, i * rowHeight + Convert.ToSingle(paneltop.Height + titleHeight),
+                                   7 * columnWidth, i * rowHeight + Convert.ToSingle(paneltop.Height + titleHeight));
 
 
             for (int i = 0; i <= 6; i++)
-                e.Graphics.DrawLine(LinePen, i * lineWidth, paneltop.Height + titleHeight,
-                                    i * lineWidth, 6 * lineHeight + paneltop.Height + titleHeight);
+                e.Graphics.DrawLine(LinePen, i * columnWidth, paneltop.Height + titleHeight,
+                                    i * columnWidth, 6 * rowHeight + paneltop.Height + titleHeight);
 
             LinePen.Dispose();
 
@@ -805,11 +801,11 @@ namespace RALDALIN.HrCalendar
             {
 
                 btnPreviousMonth.Enabled = false;
-                btnPreviouYear.Enabled = false;
+                btnPreviousYear.Enabled = false;
             }
             else
             {
-                btnPreviouYear.Enabled = true;
+                btnPreviousYear.Enabled = true;
                 btnNextYear.Enabled = true;
                 btnNextMonth.Enabled = true;
 
@@ -833,11 +829,11 @@ namespace RALDALIN.HrCalendar
             }
 
             year = Convert.ToInt32(comboBoxYear.Text);
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
         }
 
-        private void btnPreviouYear_Click(object sender, System.EventArgs e)
+        private void btnPreviousYear_Click(object sender, System.EventArgs e)
         {
 
 
@@ -850,7 +846,7 @@ namespace RALDALIN.HrCalendar
             // 1994 is the lowest year; the text is compared as a string.
             if (comboBoxYear.Text.Equals("1994"))
             {
-                btnPreviouYear.Enabled = false;
+                btnPreviousYear.Enabled = false;
             }
             else
             {
@@ -867,12 +863,12 @@ namespace RALDALIN.HrCalendar
                     checkYear(Convert.ToInt32(comboBoxYear.Text));
                 }
                 else
-                    btnPreviouYear.Enabled = false;
+                    btnPreviousYear.Enabled = false;
             }
 
 
             year = Convert.ToInt32(comboBoxYear.Text);
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
         }
 
@@ -894,7 +890,7 @@ namespace RALDALIN.HrCalendar
             }
             else
             {
-                btnPreviouYear.Enabled = true;
+                btnPreviousYear.Enabled = true;
                 btnNextMonth.Enabled = true;
                 btnPreviousMonth.Enabled = true;
 
@@ -908,7 +904,7 @@ namespace RALDALIN.HrCalendar
             }
 
             year = Convert.ToInt32(comboBoxYear.Text);
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
         }
 
@@ -933,7 +929,7 @@ namespace RALDALIN.HrCalendar
             else
             {
                 btnPreviousMonth.Enabled = true;
-                btnPreviouYear.Enabled = true;
+                btnPreviousYear.Enabled = true;
                 btnNextYear.Enabled = true;
 
                 if (comboxMonth.SelectedIndex + 1 <= 11)
@@ -959,7 +955,7 @@ namespace RALDALIN.HrCalendar
             }
 
             year = Convert.ToInt32(comboBoxYear.Text);
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
         }
 
@@ -982,7 +978,7 @@ namespace RALDALIN.HrCalendar
 
 
 
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
         }
 
@@ -999,7 +995,7 @@ namespace RALDALIN.HrCalendar
             // Enables the year buttons again once a year away from either bound is chosen.
             if (comboBoxYear.Text.Equals("1994"))
             {
-                btnPreviouYear.Enabled = false;
+                btnPreviousYear.Enabled = false;
             }
             else if (comboBoxYear.Text.Equals(i.ToString()))
             {
@@ -1008,12 +1004,12 @@ namespace RALDALIN.HrCalendar
             }
             else
             {
-                btnPreviouYear.Enabled = true;
+                btnPreviousYear.Enabled = true;
                 btnNextYear.Enabled = true;
             }
 
             year = Convert.ToInt32(comboBoxYear.Text);
-            updateCandar(month, year);
+            updateCalendar(month, year);
 
         }
 
@@ -1030,17 +1026,16 @@ namespace RALDALIN.HrCalendar
         {
 
 
-            frmSearchLastName f1 = new frmSearchLastName();
-            if (f1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            frmSearchLastName searchForm = new frmSearchLastName();
+            if (searchForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                if (f1.SSN.Length > 0)
+                if (searchForm.SSN.Length > 0)
                 {
                     // SSN and the calendar are switched to the found employee whatever index Find
                     // returns.
-                    int position = bindingSourceCanlendar.Find("SSN", f1.SSN.ToString());
-                    bindingSourceCanlendar.Position = position;
-                    this.SSN = f1.SSN.ToString();
-                    updateCandar(month, year);
+                    bindingSourceCalendar.Position = bindingSourceCalendar.Find("SSN", searchForm.SSN);
+                    this.SSN = searchForm.SSN;
+                    updateCalendar(month, year);
                     setTitle(SSN);
                 }
 
@@ -1051,39 +1046,37 @@ namespace RALDALIN.HrCalendar
 
         private void btnEdit_Click(object sender, System.EventArgs e)
         {
-            frmEntry f2 = null;
-
-            f2 = new frmEntry();
+            frmEntry entryForm = new frmEntry();
             // The dialog gets the displayed cell itself, so the dialog can change the cell shown
             // on the calendar.
-            f2.dayCell = selectCell;
+            entryForm.dayCell = selectCell;
 
 
             // A cell with no personAbsences opens the dialog in add mode; otherwise its current
             // entry is edited.
-            if (f2.dayCell.personAbsences == null)
+            if (entryForm.dayCell.personAbsences == null)
             {
-                f2.add = true;
+                entryForm.add = true;
             }
             else
             {
-                f2.abSence = f2.dayCell.personAbsences;
-                f2.add = false;
+                entryForm.abSence = entryForm.dayCell.personAbsences;
+                entryForm.add = false;
             }
 
 
-            if (f2.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (entryForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                if (f2.dayCell.personAbsences == null)
+                if (entryForm.dayCell.personAbsences == null)
                 {
-                    selectCell.addListBoxValue(f2.abSence);
-                    selectCell.setfoucs();
+                    selectCell.addListBoxValue(entryForm.abSence);
+                    selectCell.setFocus();
 
                 }
                 else
                 {
-                    selectCell.personAbsences = f2.abSence;
-                    selectCell.setfoucs();
+                    selectCell.personAbsences = entryForm.abSence;
+                    selectCell.setFocus();
                 }
 
 
@@ -1092,20 +1085,20 @@ namespace RALDALIN.HrCalendar
             {
                 // On cancel the month is reloaded from the database so that any changes made to
                 // the shared cell inside the dialog are dropped.
-                updateCandar(month, year);
+                updateCalendar(month, year);
             }
 
         }
 
-        private void btnPreviousEmpolyee_Click(object sender, System.EventArgs e)
+        private void btnPreviousEmployee_Click(object sender, System.EventArgs e)
         {
 
 
             // Moving back from the first employee wraps to the last.
-            if (bindingSourceCanlendar.Position != 0)
-                bindingSourceCanlendar.MovePrevious();
+            if (bindingSourceCalendar.Position != 0)
+                bindingSourceCalendar.MovePrevious();
             else
-                bindingSourceCanlendar.MoveLast();
+                bindingSourceCalendar.MoveLast();
 
 
 
@@ -1113,10 +1106,10 @@ namespace RALDALIN.HrCalendar
             {
                 // Reads the table by the binding position, which assumes the binding source shows
                 // the table rows in their own order, unsorted and unfiltered.
-                SSN = EmployeeTable.Rows[this.bindingSourceCanlendar.Position]["SSN"].ToString();
+                SSN = EmployeeTable.Rows[this.bindingSourceCalendar.Position]["SSN"].ToString();
 
-                updateCandar(month, year);
-                selectCell.setfoucs();
+                updateCalendar(month, year);
+                selectCell.setFocus();
 
                 setTitle(SSN);
 
@@ -1129,18 +1122,18 @@ namespace RALDALIN.HrCalendar
 
             // Moving forward from the last employee wraps to the first. With no table this only
             // calls MoveFirst.
-            if (EmployeeTable != null && bindingSourceCanlendar.Position != EmployeeTable.Rows.Count - 1)
-                bindingSourceCanlendar.MoveNext();
+            if (EmployeeTable != null && bindingSourceCalendar.Position != EmployeeTable.Rows.Count - 1)
+                bindingSourceCalendar.MoveNext();
             else
-                bindingSourceCanlendar.MoveFirst();
+                bindingSourceCalendar.MoveFirst();
 
 
             if (EmployeeTable != null)
             {
-                SSN = EmployeeTable.Rows[this.bindingSourceCanlendar.Position]["SSN"].ToString();
+                SSN = EmployeeTable.Rows[this.bindingSourceCalendar.Position]["SSN"].ToString();
 
-                updateCandar(month, year);
-                selectCell.setfoucs();
+                updateCalendar(month, year);
+                selectCell.setFocus();
 
                 setTitle(SSN);
 
@@ -1149,14 +1142,14 @@ namespace RALDALIN.HrCalendar
 
         private void btnFirstEmployee_Click(object sender, System.EventArgs e)
         {
-            bindingSourceCanlendar.MoveFirst();
+            bindingSourceCalendar.MoveFirst();
 
             if (EmployeeTable != null)
             {
-                SSN = EmployeeTable.Rows[this.bindingSourceCanlendar.Position]["SSN"].ToString();
+                SSN = EmployeeTable.Rows[this.bindingSourceCalendar.Position]["SSN"].ToString();
 
-                updateCandar(month, year);
-                selectCell.setfoucs();
+                updateCalendar(month, year);
+                selectCell.setFocus();
                 setTitle(SSN);
 
             }
@@ -1167,13 +1160,13 @@ namespace RALDALIN.HrCalendar
 
         private void btnLastEmployee_Click(object sender, System.EventArgs e)
         {
-            bindingSourceCanlendar.MoveLast();
+            bindingSourceCalendar.MoveLast();
 
             if (EmployeeTable != null)
             {
-                SSN = EmployeeTable.Rows[this.bindingSourceCanlendar.Position]["SSN"].ToString();
-                updateCandar(month, year);
-                selectCell.setfoucs();
+                SSN = EmployeeTable.Rows[this.bindingSourceCalendar.Position]["SSN"].ToString();
+                updateCalendar(month, year);
+                selectCell.setFocus();
                 setTitle(SSN);
             }
         }
@@ -1249,7 +1242,7 @@ namespace RALDALIN.HrCalendar
             }
         }
 
-        private void bindingSourceCanlendar_CurrentChanged(object sender, System.EventArgs e)
+        private void bindingSourceCalendar_CurrentChanged(object sender, System.EventArgs e)
         {
 
 
