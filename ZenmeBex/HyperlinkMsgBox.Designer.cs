@@ -55,7 +55,7 @@ namespace ZenmeBex
             this.linkCaption.TabStop = true;
             this.linkCaption.Text = "The demo of SamplePlan will expire on {0}.\r\nTo purchase visit shop.example.";
             this.linkCaption.UseCompatibleTextRendering = true;
-            this.linkCaption.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.linkCaption.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkCaption_LinkClicked);
             // 
             // button1
             // 

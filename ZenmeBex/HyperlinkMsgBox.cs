@@ -42,10 +42,10 @@ namespace ZenmeBex
         private void SetFormSize()
         {
             // The buttons sit 12 px below whichever is lower, the text or the icon.
-            int gap = Math.Max(linkCaption.Top + linkCaption.Height + 12, pbIcon.Top + pbIcon.Height + 12);
-            button1.Top = gap;
-            button2.Top = gap;
-            button3.Top = gap;
+            int buttonTop = Math.Max(linkCaption.Top + linkCaption.Height + 12, pbIcon.Top + pbIcon.Height + 12);
+            button1.Top = buttonTop;
+            button2.Top = buttonTop;
+            button3.Top = buttonTop;
             Size s = new Size();
             // The width never drops below the designer's client width. For example, a label at X
             // 50 with a preferred width of 300 gives 362.
@@ -160,18 +160,18 @@ namespace ZenmeBex
             switch (icon)
             {
                 case MessageBoxIcon.Hand: // Error
-                    // ric is declared in this case, but the whole switch shares one scope, so the
+                    // systemIcon is declared in this case, but the whole switch shares one scope, so the
                     // later cases reuse it.
-                    Icon ric = SystemIcons.Error;
-                    pbIcon.Image = ric.ToBitmap();
+                    Icon systemIcon = SystemIcons.Error;
+                    pbIcon.Image = systemIcon.ToBitmap();
                     break;
                 case MessageBoxIcon.Exclamation: // Warning
-                    ric = SystemIcons.Exclamation;
-                    pbIcon.Image = ric.ToBitmap();
+                    systemIcon = SystemIcons.Exclamation;
+                    pbIcon.Image = systemIcon.ToBitmap();
                     break;
                 case MessageBoxIcon.Asterisk: // Information
-                    ric = SystemIcons.Information;
-                    pbIcon.Image = ric.ToBitmap();
+                    systemIcon = SystemIcons.Information;
+                    pbIcon.Image = systemIcon.ToBitmap();
                     break;
                 case MessageBoxIcon.None:
                     // With no icon, the text moves to the icon's left margin and keeps the same
@@ -181,13 +181,13 @@ namespace ZenmeBex
                     linkCaption.Size = new Size(this.ClientSize.Width - pbIcon.Location.X * 2, linkCaption.Size.Height);
                     break;
                 case MessageBoxIcon.Question:
-                    ric = SystemIcons.Question;
-                    pbIcon.Image = ric.ToBitmap();
+                    systemIcon = SystemIcons.Question;
+                    pbIcon.Image = systemIcon.ToBitmap();
                     break;
             }
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkCaption_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // An empty url makes the link do nothing, and a null url throws on Length.
             if (url.Length > 0)
