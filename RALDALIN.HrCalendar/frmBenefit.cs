@@ -27,7 +27,7 @@ namespace RALDALIN.HrCalendar
 
 		protected override DataSet getList()
 		{
-			return HRCompanybenylistDao.getCompnayList();
+			return HRCompanybenylistDao.getCompanyList();
 		}
 
 		protected override void insert(decimal id, string name)

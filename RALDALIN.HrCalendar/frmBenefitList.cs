@@ -80,14 +80,12 @@ namespace RALDALIN.HrCalendar
         {
             try
             {
-                HRBenefit m_benefitDAO = new HRBenefit();
-                DataTable allBenyTable = m_benefitDAO.getAllBenyList(ssn);
+                HRBenefit benefitDao = new HRBenefit();
+                DataTable allBenyTable = benefitDao.getAllBenyList(ssn);
                 // These display columns hold the dates as MM/dd/yyyy text. For example, 7 March
                 // 2014 becomes "03/07/2014".
-                DataColumn dstartDateCol = new DataColumn("VSTART_DATE");
-                DataColumn dendDaetCol = new DataColumn("VEND_DATE");
-                allBenyTable.Columns.Add(dstartDateCol);
-                allBenyTable.Columns.Add(dendDaetCol);
+                allBenyTable.Columns.Add(new DataColumn("VSTART_DATE"));
+                allBenyTable.Columns.Add(new DataColumn("VEND_DATE"));
 
                 if (allBenyTable.Rows.Count > 0)
                 {
@@ -141,7 +139,7 @@ namespace RALDALIN.HrCalendar
         {
             frmBenentry frm = new frmBenentry();
             frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            frm.isSave = false;
+            frm.isEdit = false;
             frm.ssn = ssn;
             // Only an OK result reloads the list and takes the SSN back from the dialog.
             if (frm.ShowDialog() == DialogResult.OK)
@@ -166,7 +164,7 @@ namespace RALDALIN.HrCalendar
 				return;
 			}
 			// For editing one.
-			frmben.isSave=true;
+			frmben.isEdit=true;
 			frmben.ssn = ssn;
             // A benefit is identified by SSN, benefit name id and start date. Delete passes the
             // same three values.
@@ -197,9 +195,9 @@ namespace RALDALIN.HrCalendar
 
         private void buttonDel_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.DialogResult dr = System.Windows.Forms.MessageBox.Show(HRConsts.deleteBenefitMessage, HRConsts.deleteBenefitTitle, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Information);
+            System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(HRConsts.deleteBenefitMessage, HRConsts.deleteBenefitTitle, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Information);
             // Only Yes deletes. No and Cancel return early and leave the buttons as they were.
-            if (dr == DialogResult.Yes)
+            if (result == DialogResult.Yes)
             {
                 DataRow selected_Beny = null;
 				if (hrListBoxComponentBen.SelectedItem!=null)
@@ -210,8 +208,8 @@ namespace RALDALIN.HrCalendar
 				{
 					return;
 				}
-                HRBenefit m_benefitDAO = new HRBenefit();
-                m_benefitDAO.deleteBeny(ssn, System.Convert.ToDecimal(selected_Beny["BENYNAM_ID"].ToString()), System.Convert.ToDateTime(selected_Beny["START_DATE"].ToString()));
+                HRBenefit benefitDao = new HRBenefit();
+                benefitDao.deleteBeny(ssn, System.Convert.ToDecimal(selected_Beny["BENYNAM_ID"].ToString()), System.Convert.ToDateTime(selected_Beny["START_DATE"].ToString()));
                 fillListbox();
             }
             else

@@ -10,13 +10,13 @@ using RALDALIN.HrCalendar.DAO;
 namespace RALDALIN.HrCalendar
 {
     /// <summary>
-    /// Dialog for adding or editing one benefit row. Before showing it, the caller sets isSave, and
+    /// Dialog for adding or editing one benefit row. Before showing it, the caller sets isEdit, and
     /// benGive or ssn as needed. OK sets DialogResult to OK; Cancel never does.
     /// </summary>
     public class frmBenentry : System.Windows.Forms.Form
     {
         /// <summary>
-        /// When isSave is true, its SSN, Benyname_ID and Start_Date pick the row loaded on open.
+        /// When isEdit is true, its SSN, Benyname_ID and Start_Date pick the row loaded on open.
         /// The same object goes to updateBeny next to the new values.
         /// </summary>
         public BenyGive benGive = new BenyGive();
@@ -24,7 +24,7 @@ namespace RALDALIN.HrCalendar
         /// True edits an existing benefit through updateBeny; false inserts a new one through
         /// insertBeny.
         /// </summary>
-        public bool isSave = false;
+        public bool isEdit = false;
         /// <summary>
         /// Stamped onto every record built on OK, for both insert and update.
         /// </summary>
@@ -283,8 +283,8 @@ namespace RALDALIN.HrCalendar
         private void frmBenentry_Load(object sender, EventArgs e)
         {
             buttonOK.Enabled = true;
-            loadCommobox();
-            if (isSave)
+            loadCombox();
+            if (isEdit)
             {
                 DAO.HRBenefit hrbean = new DAO.HRBenefit();
                 BenyGive beny = hrbean.getBeny(benGive.SSN, benGive.Benyname_ID, benGive.Start_Date);
@@ -296,17 +296,17 @@ namespace RALDALIN.HrCalendar
         /// The ValueMember columns supply what setValueNewBeny converts to decimal. Only the first
         /// table of each DataSet is used.
         /// </summary>
-        private void loadCommobox()
+        private void loadCombox()
         {
             DAO.HRCompanybenylist comList = new DAO.HRCompanybenylist();
 
-            DataSet ds = comList.getCompnayList();
+            DataSet ds = comList.getCompanyList();
             comboBoxEntryBen.DataSource = ds.Tables[0];
             comboBoxEntryBen.DisplayMember = "BENYNAME";
             comboBoxEntryBen.ValueMember = "BENYNAM_ID";
 
             DAO.HRFrequency frelist = new DAO.HRFrequency();
-            DataSet freDs = frelist.getFrequecyList();
+            DataSet freDs = frelist.getFrequencyList();
             comboBoxEntryFre.DataSource = freDs.Tables[0];
             comboBoxEntryFre.DisplayMember = "FREQ_NAME";
             // The frequency value is the number of periods per year, not the displayed name.
@@ -404,13 +404,13 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
-            DateTime isStartDay = new DateTime();
-            DateTime isEndday = new DateTime();
+            DateTime startDate = new DateTime();
+            DateTime endDate = new DateTime();
             try
             {
                 // A blank picker has text " ", which trims to empty, and Convert.ToDateTime throws
                 // on it. So a start date is required.
-                isStartDay = Convert.ToDateTime(dateTimePickerEntryStart.Text.Trim(), CultureInfo.InvariantCulture);
+                startDate = Convert.ToDateTime(dateTimePickerEntryStart.Text.Trim(), CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
@@ -424,7 +424,7 @@ namespace RALDALIN.HrCalendar
                 // End_Date keeps its default.
                 if (dateTimePickerEntryEnd.Text.Trim().Length > 0)
                 {
-                    isEndday = Convert.ToDateTime(dateTimePickerEntryEnd.Text.Trim(), CultureInfo.InvariantCulture);
+                    endDate = Convert.ToDateTime(dateTimePickerEntryEnd.Text.Trim(), CultureInfo.InvariantCulture);
                 }
             }
             catch (Exception ex)
@@ -435,15 +435,14 @@ namespace RALDALIN.HrCalendar
 
 
             DAO.HRBenefit hrben = new DAO.HRBenefit();
-            Entity.BenyGive beny = new BenyGive();
-            beny = setValueNewBeny();
+            Entity.BenyGive beny = setValueNewBeny();
             if (beny == null)
             {
                 return;
             }
 
             // A failed save says why and leaves the dialog open.
-            if (!isSave)
+            if (!isEdit)
             {
                 try
                 {
@@ -499,10 +498,10 @@ namespace RALDALIN.HrCalendar
 
             try
             {
-                beny.Start_Date = Convert.ToDateTime(dateTimePickerEntryStart.Text.ToString(), CultureInfo.InvariantCulture);
-                if (dateTimePickerEntryEnd.Text.ToString().Trim().Length > 0)
+                beny.Start_Date = Convert.ToDateTime(dateTimePickerEntryStart.Text, CultureInfo.InvariantCulture);
+                if (dateTimePickerEntryEnd.Text.Trim().Length > 0)
                 {
-                    beny.End_Date = Convert.ToDateTime(dateTimePickerEntryEnd.Text.ToString(), CultureInfo.InvariantCulture);
+                    beny.End_Date = Convert.ToDateTime(dateTimePickerEntryEnd.Text, CultureInfo.InvariantCulture);
                 }
             }
             catch (Exception e)
@@ -515,23 +514,23 @@ namespace RALDALIN.HrCalendar
             {
                 if (textBoxEntryAmount.Text.Length > 0)
                 {
-                    beny.Amount = Convert.ToDecimal(textBoxEntryAmount.Text.ToString());
+                    beny.Amount = Convert.ToDecimal(textBoxEntryAmount.Text);
                 }
 
                 if (textBoxEntryPer.Text.Length > 0)
                 {
-                    beny.Percentage = Convert.ToDecimal(textBoxEntryPer.Text.ToString());
+                    beny.Percentage = Convert.ToDecimal(textBoxEntryPer.Text);
                 }
 
                 if (textBoxEntryCeiling.Text.Length > 0)
                 {
-                    beny.Ceiling = Convert.ToDecimal(textBoxEntryCeiling.Text.ToString());
+                    beny.Ceiling = Convert.ToDecimal(textBoxEntryCeiling.Text);
                 }
             }
             catch (Exception e)
             {
                 // The key filters let through text such as "1.2.3" or pasted words.
-                MessageBox.Show(HRConsts.salaryEntryAoumntMsg, HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(HRConsts.salaryEntryAmountMsg, HRConsts.HRDiectTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return null;
             }
 
@@ -557,9 +556,8 @@ namespace RALDALIN.HrCalendar
         {
             if (e.KeyValue == Convert.ToInt32(Keys.Delete))
             {
-                Control control = (Control)sender;
-                DateTimePicker pickerValue = (DateTimePicker)control;
-                pickerValue.CustomFormat = " ";
+                DateTimePicker picker = (DateTimePicker)sender;
+                picker.CustomFormat = " ";
                 buttonOK.Enabled = true;
             }
         }
@@ -569,9 +567,8 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private void txtStartDay_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Control control = (Control)sender;
-            DateTimePicker pickerValue = (DateTimePicker)control;
-            pickerValue.CustomFormat = "MM/dd/yyyy";
+            DateTimePicker picker = (DateTimePicker)sender;
+            picker.CustomFormat = "MM/dd/yyyy";
             buttonOK.Enabled = true;
         }
 
@@ -581,25 +578,22 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private void txtStartDay_ValueChanged(object sender, EventArgs e)
         {
-            Control control = (Control)sender;
-            DateTimePicker pickerValue = (DateTimePicker)control;
-            pickerValue.CustomFormat = "MM/dd/yyyy";
+            DateTimePicker picker = (DateTimePicker)sender;
+            picker.CustomFormat = "MM/dd/yyyy";
             buttonOK.Enabled = true;
         }
 
         private void txtEndDay_ValueChanged(object sender, EventArgs e)
         {
-            Control control = (Control)sender;
-            DateTimePicker pickerValue = (DateTimePicker)control;
-            pickerValue.CustomFormat = "MM/dd/yyyy";
+            DateTimePicker picker = (DateTimePicker)sender;
+            picker.CustomFormat = "MM/dd/yyyy";
             buttonOK.Enabled = true;
         }
 
         private void txtEndDay_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Control control = (Control)sender;
-            DateTimePicker pickerValue = (DateTimePicker)control;
-            pickerValue.CustomFormat = "MM/dd/yyyy";
+            DateTimePicker picker = (DateTimePicker)sender;
+            picker.CustomFormat = "MM/dd/yyyy";
             buttonOK.Enabled = true;
         }
 
@@ -611,9 +605,8 @@ namespace RALDALIN.HrCalendar
         {
             if (e.KeyValue == Convert.ToInt32(Keys.Delete))
             {
-                Control control = (Control)sender;
-                DateTimePicker pickerValue = (DateTimePicker)control;
-                pickerValue.CustomFormat = " ";
+                DateTimePicker picker = (DateTimePicker)sender;
+                picker.CustomFormat = " ";
                 buttonOK.Enabled = true;
             }
         }

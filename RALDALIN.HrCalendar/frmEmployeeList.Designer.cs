@@ -32,7 +32,7 @@ namespace RALDALIN.HrCalendar
             this.lblLastName = new System.Windows.Forms.Label();
             this.lblFirstName = new System.Windows.Forms.Label();
             this.lblSSN = new System.Windows.Forms.Label();
-            this.chkBoxOmitEmployyee = new System.Windows.Forms.CheckBox();
+            this.chkBoxOmitEmployee = new System.Windows.Forms.CheckBox();
             this.panelemployeeList = new System.Windows.Forms.Panel();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnNew = new System.Windows.Forms.Button();
@@ -73,18 +73,18 @@ namespace RALDALIN.HrCalendar
             this.lblSSN.TabIndex = 2;
             this.lblSSN.Text = "SSN";
             // 
-            // chkBoxOmitEmployyee
+            // chkBoxOmitEmployee
             // 
-            this.chkBoxOmitEmployyee.AutoSize = true;
-            this.chkBoxOmitEmployyee.Checked = true;
-            this.chkBoxOmitEmployyee.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkBoxOmitEmployyee.Location = new System.Drawing.Point(5, 139);
-            this.chkBoxOmitEmployyee.Name = "chkBoxOmitEmployyee";
-            this.chkBoxOmitEmployyee.Size = new System.Drawing.Size(157, 17);
-            this.chkBoxOmitEmployyee.TabIndex = 4;
-            this.chkBoxOmitEmployyee.Text = "Omit Terminated Employees";
-            this.chkBoxOmitEmployyee.UseVisualStyleBackColor = true;
-            this.chkBoxOmitEmployyee.Click += new System.EventHandler(this.chkBoxOmitEmployyee_Click);
+            this.chkBoxOmitEmployee.AutoSize = true;
+            this.chkBoxOmitEmployee.Checked = true;
+            this.chkBoxOmitEmployee.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.chkBoxOmitEmployee.Location = new System.Drawing.Point(5, 139);
+            this.chkBoxOmitEmployee.Name = "chkBoxOmitEmployee";
+            this.chkBoxOmitEmployee.Size = new System.Drawing.Size(157, 17);
+            this.chkBoxOmitEmployee.TabIndex = 4;
+            this.chkBoxOmitEmployee.Text = "Omit Terminated Employees";
+            this.chkBoxOmitEmployee.UseVisualStyleBackColor = true;
+            this.chkBoxOmitEmployee.Click += new System.EventHandler(this.chkBoxOmitEmployee_Click);
             // 
             // panelemployeeList
             // 
@@ -180,7 +180,7 @@ namespace RALDALIN.HrCalendar
             this.ClientSize = new System.Drawing.Size(343, 227);
             this.Controls.Add(this.ListBoxEmployee);
             this.Controls.Add(this.panelemployeeList);
-            this.Controls.Add(this.chkBoxOmitEmployyee);
+            this.Controls.Add(this.chkBoxOmitEmployee);
             this.Controls.Add(this.lblSSN);
             this.Controls.Add(this.lblFirstName);
             this.Controls.Add(this.lblLastName);
@@ -207,7 +207,7 @@ namespace RALDALIN.HrCalendar
         private System.Windows.Forms.Label lblLastName;
         private System.Windows.Forms.Label lblFirstName;
         private System.Windows.Forms.Label lblSSN;
-        private System.Windows.Forms.CheckBox chkBoxOmitEmployyee;
+        private System.Windows.Forms.CheckBox chkBoxOmitEmployee;
         private System.Windows.Forms.Panel panelemployeeList;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnNew;

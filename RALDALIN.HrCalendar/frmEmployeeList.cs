@@ -56,7 +56,7 @@ namespace RALDALIN.HrCalendar
         /// fill the employee list with current employees 
         /// </summary>
         /// <param name="Omitflag"></param>
-        private void fillEmplpoyee(Boolean Omitflag )
+        private void fillEmployee(Boolean Omitflag )
         {
             DataSet employees = HRCompanyDao.getEmployees(Omitflag);
             ListBoxEmployee.Items.Clear();
@@ -120,9 +120,9 @@ namespace RALDALIN.HrCalendar
            
             // The flag is read from the checkbox so the list and the checkbox agree. The designer
             // starts the box checked.
-            omitFlag = chkBoxOmitEmployyee.Checked;
+            omitFlag = chkBoxOmitEmployee.Checked;
 
-            this.fillEmplpoyee(omitFlag );
+            this.fillEmployee(omitFlag );
             // A caller may set SSN before the form loads. Buttons are enabled only when that
             // preset SSN is non-empty.
             setSelect(SSN);
@@ -166,7 +166,7 @@ namespace RALDALIN.HrCalendar
             if (ListBoxEmployee.Items.Count == 0 || ListBoxEmployee.SelectedItem == null) return;
             try
             {
-                if (MessageBox.Show(HRConsts.deleteEmployeeMsg, HRConsts.deleteEmpoyeeTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+                if (MessageBox.Show(HRConsts.deleteEmployeeMsg, HRConsts.deleteEmployeeTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                  {
                      DataRow row = (DataRow) ListBoxEmployee.SelectedItem;
                      String oldssn = row["SSN"].ToString();
@@ -197,7 +197,7 @@ namespace RALDALIN.HrCalendar
                      }
                      // Reload from the database so the removed row disappears, then move the
                      // selection to the chosen neighbour.
-                     fillEmplpoyee(omitFlag);
+                     fillEmployee(omitFlag);
                      setSelect(newssn);
                  }     
                 // This runs whether or not the user confirmed the delete.
@@ -251,7 +251,7 @@ namespace RALDALIN.HrCalendar
         /// <summary>
         /// Callback from the personal info dialog that records whether a save created a new record.
         /// </summary>
-        private void saveNew(Boolean saveNew)
+        private void frmPerson_sent(Boolean saveNew)
         {
             newSave = saveNew;
         }
@@ -260,9 +260,9 @@ namespace RALDALIN.HrCalendar
         {
               frmPersonalInformation FrmPersonalInfo = new frmPersonalInformation();
 
-            FrmPersonalInfo.sent += new frmPersonalInformation.setNewSave(saveNew);
+            FrmPersonalInfo.sent += new frmPersonalInformation.setNewSave(frmPerson_sent);
 
-            FrmPersonalInfo.empolyeeList = this;
+            FrmPersonalInfo.employeeList = this;
             if (isSave)
             {
                 FrmPersonalInfo.isSave = true;
@@ -291,7 +291,7 @@ namespace RALDALIN.HrCalendar
             Close();
             //open new instance of person info screen
             frmPersonalInformation FrmPersonalInfo = new frmPersonalInformation();
-            FrmPersonalInfo.sent += new frmPersonalInformation.setNewSave(saveNew);
+            FrmPersonalInfo.sent += new frmPersonalInformation.setNewSave(frmPerson_sent);
             FrmPersonalInfo.isSave = true;
             FrmPersonalInfo.StartPosition = FormStartPosition.CenterParent;
             FrmPersonalInfo.ssn = SSN;
@@ -363,12 +363,12 @@ namespace RALDALIN.HrCalendar
             return;
         }
 
-        private void chkBoxOmitEmployyee_Click(object sender, EventArgs e)
+        private void chkBoxOmitEmployee_Click(object sender, EventArgs e)
         {
             // When Click fires, Checked already holds the new state. After the reload, the current
             // employee is reselected if they are still listed.
-            omitFlag  = chkBoxOmitEmployyee.Checked;
-            fillEmplpoyee(omitFlag );
+            omitFlag  = chkBoxOmitEmployee.Checked;
+            fillEmployee(omitFlag );
             setSelect(SSN);
         }
 

@@ -396,7 +396,7 @@ namespace RALDALIN.HrCalendar
             // The copy gets the extra display column, so the table from the DataSet is left
             // unchanged.
             DataTable dtReason = ds.Tables[0].Copy();
-            dtReason.Columns.Add(new DataColumn("displayReason",Type.GetType("System.String")));
+            dtReason.Columns.Add(new DataColumn("displayReason",typeof(string)));
             bool hasZeroReason = false;
             
             if (dtReason != null && dtReason.Rows.Count > 0)

@@ -55,10 +55,9 @@ namespace RALDALIN.HrCalendar
 
 				// The rows are edited on a copy, which gains two display-only string columns. For
 				// example, DURATION 1.5 with IS_DAYS false shows "1.5 Hour".
-				DataTable dt = new DataTable();
-				dt = ds.Tables[0].Copy();
-				dt.Columns.Add(new DataColumn("length", System.Type.GetType("System.String")));
-				dt.Columns.Add(new DataColumn("StrWhen", System.Type.GetType("System.String")));
+				DataTable dt = ds.Tables[0].Copy();
+				dt.Columns.Add(new DataColumn("length", typeof(string)));
+				dt.Columns.Add(new DataColumn("StrWhen", typeof(string)));
 
 				for (int i = 0; i < dt.Rows.Count; i++)
 				{
@@ -129,7 +128,7 @@ namespace RALDALIN.HrCalendar
 					//Business Rules.
 					HRCompanyDao.insertHoliday(
 						Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture),
-						txtBoxName.Text.ToString().Trim(),
+						txtBoxName.Text.Trim(),
 						bisDays,
 						Convert.ToDecimal(txtlength.Text));
 					result = true;
@@ -147,10 +146,10 @@ namespace RALDALIN.HrCalendar
 					DataSet dsEmployee = HRCompanyDao.getEmployees(false);
 					if (dsEmployee != null && dsEmployee.Tables[0] != null && dsEmployee.Tables[0].Rows.Count > 0)
 					{
-						foreach (DataRow dssn in dsEmployee.Tables[0].Rows)
+						foreach (DataRow employeeRow in dsEmployee.Tables[0].Rows)
 						{
 							AbSences ab = new AbSences();
-							ab.SSN = dssn["SSN"].ToString();
+							ab.SSN = employeeRow["SSN"].ToString();
 							ab.When = Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture);
 							ab.End_Date = Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture);
 							ab.Code = "H";
@@ -163,10 +162,10 @@ namespace RALDALIN.HrCalendar
 							else
 								ab.Units = "H";
 
-							DataSet ds1 = HREmployee.getDayAbsences(dssn["SSN"].ToString(), Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture));
+							DataSet dsAb = HREmployee.getDayAbsences(employeeRow["SSN"].ToString(), Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture));
 							// An employee with any absence on this date, of any code, gets no
 							// holiday entry. Their existing absence is left as it is.
-							if (ds1 != null && ds1.Tables[0] != null && ds1.Tables[0].Rows.Count == 0) //Avoid Employee holiday duplication.
+							if (dsAb != null && dsAb.Tables[0] != null && dsAb.Tables[0].Rows.Count == 0) //Avoid Employee holiday duplication.
 							{
 								HREmployee.insertAbsences(ab);
 							}
@@ -357,7 +356,7 @@ namespace RALDALIN.HrCalendar
 				//Previous Holiday!!
 				DataRow dr = (DataRow)listBoxHolidays.SelectedItem;
 				DateTime selectedWhen = Convert.ToDateTime(dr["When"].ToString());
-				HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture), txtBoxName.Text.ToString().Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
+				HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture), txtBoxName.Text.Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
 				fillHolidayList();
 				txtBoxName.Text = "";
 				txtlength.Text = "1.00";
@@ -423,7 +422,7 @@ namespace RALDALIN.HrCalendar
 				bool result = false;
 				try
 				{
-					HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture), txtBoxName.Text.ToString().Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
+					HRCompanyDao.updateHoliday(selectedWhen, Convert.ToDateTime(timePickHolidays.Text, CultureInfo.InvariantCulture), txtBoxName.Text.Trim(), bisDays, Convert.ToDecimal(txtlength.Text));
 					result = true;
 				}
 				catch (Exception ex)
@@ -524,17 +523,15 @@ namespace RALDALIN.HrCalendar
 
 		private void timePickHolidays_ValueChanged(object sender, System.EventArgs e)
 		{
-			System.Windows.Forms.Control dp = (System.Windows.Forms.Control) sender;
-			System.Windows.Forms.DateTimePicker cdp = (System.Windows.Forms.DateTimePicker) dp;
+			System.Windows.Forms.DateTimePicker picker = (System.Windows.Forms.DateTimePicker) sender;
 			// Picking a date brings back the visible format after it was blanked with " ".
-			cdp.CustomFormat = "MM/dd/yyyy";
+			picker.CustomFormat = "MM/dd/yyyy";
 		}
 
 		private void timePickHolidays_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			System.Windows.Forms.Control dp = (System.Windows.Forms.Control) sender;
-			System.Windows.Forms.DateTimePicker cdp = (System.Windows.Forms.DateTimePicker) dp;
-			cdp.CustomFormat = "MM/dd/yyyy";
+			System.Windows.Forms.DateTimePicker picker = (System.Windows.Forms.DateTimePicker) sender;
+			picker.CustomFormat = "MM/dd/yyyy";
 		}
 
 		private void timePickHolidays_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -542,9 +539,8 @@ namespace RALDALIN.HrCalendar
 			// Delete only blanks the display. Value keeps its last date.
 			if (e.KeyValue == Convert.ToInt32(Keys.Delete))
 			{
-				System.Windows.Forms.Control dp = (System.Windows.Forms.Control) sender;
-				System.Windows.Forms.DateTimePicker cdp = (System.Windows.Forms.DateTimePicker) dp;
-				cdp.CustomFormat = " ";
+				System.Windows.Forms.DateTimePicker picker = (System.Windows.Forms.DateTimePicker) sender;
+				picker.CustomFormat = " ";
 			}
 		}
 

@@ -16,7 +16,7 @@ namespace RALDALIN.HrCalendar
 
 		protected override DataSet getList()
 		{
-			return HRFrequencyDao.getFrequecyList();
+			return HRFrequencyDao.getFrequencyList();
 		}
 
 		protected override void insert(decimal id, string name)

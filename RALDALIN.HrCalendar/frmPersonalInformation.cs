@@ -32,7 +32,7 @@ namespace RALDALIN.HrCalendar
         public bool isSave;
         public bool newSave;
         public DataTable EmployeeTable;
-        public frmEmployeeList empolyeeList;
+        public frmEmployeeList employeeList;
 
         private int bindingPosition = 0;
         private HREmployee employeeDao = new HREmployee();
@@ -68,7 +68,7 @@ namespace RALDALIN.HrCalendar
             HRCompany companyDao = new HRCompany();
             fillList(comboBoxBranch, new HRBranch().getBranch(), "BRANCH", "BRANCH_ID");
             fillList(comboBoxDept, new HRDept().getDept(), "DEPARTMENT", "DEPT_ID");
-            fillList(comboBoxPosition, new HRposition().getPostion(), "POSITION", "POSN_ID");
+            fillList(comboBoxPosition, new HRposition().getPosition(), "POSITION", "POSN_ID");
             fillList(comboBoxJobStat, companyDao.getJobStatesList(), "JOBSTAT", "JOBSTAT_ID");
             fillList(comboBoxEEORace, companyDao.getEEORaceList(), "EEORACE", "EEORACE_ID");
             fillList(comboBoxEEOServ, companyDao.getEEOServiceList(), "EEOSERV", "EEOSERV_ID");
@@ -241,8 +241,8 @@ namespace RALDALIN.HrCalendar
                 EmployeeTable.Rows.Add(row);
             bindingPosition = EmployeeTable.Rows.IndexOf(row);
             groupBoxNavigate.Enabled = true;
-            if (empolyeeList != null)
-                empolyeeList.Refresh();
+            if (employeeList != null)
+                employeeList.Refresh();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace RALDALIN.HrCalendar
 
 		protected override DataSet getList()
 		{
-			return HRpositionDao.getPostion();
+			return HRpositionDao.getPosition();
 		}
 
 		protected override void insert(decimal id, string name)

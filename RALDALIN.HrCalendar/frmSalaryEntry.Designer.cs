@@ -1,6 +1,6 @@
 namespace RALDALIN.HrCalendar
 {
-    partial class frmSalaryEntry:System.IDisposable
+    partial class frmSalaryEntry
     {
         #region Form variables
         private System.ComponentModel.IContainer components = null;

@@ -21,7 +21,7 @@ namespace RALDALIN.HrCalendar
         /// True edits the entry in salhist, which the caller fills before Load; false inserts a new
         /// one.
         /// </summary>
-        public bool isSave;
+        public bool isEdit;
         public SalHist salhist = new SalHist();
         private void frmSalaryEntry_Load(object sender, EventArgs e)
         {
@@ -31,7 +31,7 @@ namespace RALDALIN.HrCalendar
             // The lists must be bound before loadSalhist, since SelectedValue can only select rows
             // already in a list.
             loadCombox();
-            if (isSave == true)
+            if (isEdit == true)
             {
                 HRSalhist salhistdb = new HRSalhist();
                 salhistdb.getSalHist(salhist.SSN, salhist.Date);
@@ -51,7 +51,7 @@ namespace RALDALIN.HrCalendar
         private void loadCombox()
         {
             HRFrequency frequencyDB = new HRFrequency();
-            DataSet dsFrequency = frequencyDB.getFrequecyList();
+            DataSet dsFrequency = frequencyDB.getFrequencyList();
             comboBoxSalEntryFre.DataSource = dsFrequency.Tables[0];
             comboBoxSalEntryFre.DisplayMember = "FREQ_NAME";
             // A frequency's value is its number of pay periods per year, which is saved as
@@ -70,8 +70,8 @@ namespace RALDALIN.HrCalendar
             comboBoxSalEntryDept.DisplayMember = "DEPARTMENT";
             comboBoxSalEntryDept.ValueMember = "DEPT_ID";
 
-            HRposition positonDB = new HRposition();
-            DataSet dsPosition = positonDB.getPostion();
+            HRposition positionDB = new HRposition();
+            DataSet dsPosition = positionDB.getPosition();
             comboBoxSalEntryPosn.DataSource = dsPosition.Tables[0];
             comboBoxSalEntryPosn.DisplayMember = "POSITION";
             comboBoxSalEntryPosn.ValueMember = "POSN_ID";
@@ -107,7 +107,7 @@ namespace RALDALIN.HrCalendar
             {
                 // While the picker shows the blank format, its text is not a date, so null is
                 // returned.
-                newSalhist.Date = Convert.ToDateTime(dateTimePickerSalEnStartDate.Text.ToString(), CultureInfo.InvariantCulture);
+                newSalhist.Date = Convert.ToDateTime(dateTimePickerSalEnStartDate.Text, CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
@@ -127,7 +127,7 @@ namespace RALDALIN.HrCalendar
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(HRConsts.salaryEntryAoumntMsg, HRConsts.HRDiectTitle);
+                    MessageBox.Show(HRConsts.salaryEntryAmountMsg, HRConsts.HRDiectTitle);
                     return null;
                 }
             }
@@ -169,15 +169,14 @@ namespace RALDALIN.HrCalendar
                 return;
             }
             HRSalhist salHistdb = new HRSalhist();
-            SalHist newSalHist = new SalHist();
-            newSalHist = setValueNewSal();
+            SalHist newSalHist = setValueNewSal();
             if (newSalHist == null)
             {
                 return;
             }
             // A new entry is inserted; an update passes salhist as the stored entry to replace. A
             // failed save says why and leaves the dialog open.
-            if (isSave == false)
+            if (isEdit == false)
             {
                 try
                 {
@@ -264,8 +263,7 @@ namespace RALDALIN.HrCalendar
         {
             // These handlers assume the sender is a DateTimePicker; any other sender throws on the
             // cast.
-            Control ctrl = (DateTimePicker)sender;
-            DateTimePicker dtpDate = (DateTimePicker)ctrl;
+            DateTimePicker dtpDate = (DateTimePicker)sender;
             {
                 // Delete blanks only the display. The picker's Value is unchanged, but its text no
                 // longer parses on OK.
@@ -279,8 +277,7 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private void txtStartDay_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Control ctrl = (DateTimePicker)sender;
-            DateTimePicker dtpDate = (DateTimePicker)ctrl;
+            DateTimePicker dtpDate = (DateTimePicker)sender;
 
             { dtpDate.CustomFormat = "MM/dd/yyyy"; }
         }
@@ -290,8 +287,7 @@ namespace RALDALIN.HrCalendar
         /// </summary>
         private void txtStartDay_ValueChanged(object sender, EventArgs e)
         {
-            Control ctrl = (DateTimePicker)sender;
-            DateTimePicker dtpDate = (DateTimePicker)ctrl;
+            DateTimePicker dtpDate = (DateTimePicker)sender;
             { dtpDate.CustomFormat = "MM/dd/yyyy"; }
         }
         #endregion

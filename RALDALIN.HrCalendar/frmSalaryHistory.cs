@@ -102,7 +102,7 @@ namespace RALDALIN.HrCalendar
 		{
 			frmSalaryEntry salaryEntry = new frmSalaryEntry();
 			salaryEntry.StartPosition = FormStartPosition.CenterParent;
-			salaryEntry.isSave = false;
+			salaryEntry.isEdit = false;
 			salaryEntry.ssn = ssn;
 			if (salaryEntry.ShowDialog() == DialogResult.OK)
 			{
@@ -201,7 +201,7 @@ namespace RALDALIN.HrCalendar
 			{
 				return;
 			}
-			salaryEntry.isSave = true;
+			salaryEntry.isEdit = true;
 			salaryEntry.ssn = ssn;
 			// Values are copied through strings. An empty column makes Convert throw here.
 			salaryEntry.salhist.Date = Convert.ToDateTime(row["DATE"].ToString());

@@ -1,6 +1,6 @@
 namespace RALDALIN.HrCalendar
 {
-    partial class frmSearchLastName:System.IDisposable
+    partial class frmSearchLastName
     {
         #region Windows Form Designer generated code
         private System.ComponentModel.IContainer components = null;

@@ -26,11 +26,11 @@ namespace RALDALIN.HrCalendar
         #region Private event handlers
         private void btnOk_Click(object sender, EventArgs e)
         {
-            System.Data.DataSet dt = HREmployee.searchLastName(txtBoxLastName.Text, Omitflag);
-            if (dt.Tables[0] != null && dt.Tables[0].Rows.Count > 0)
+            System.Data.DataSet ds = HREmployee.searchLastName(txtBoxLastName.Text, Omitflag);
+            if (ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
             {
                 // When several employees share the last name, only the first returned row is used.
-                SSN = Convert.ToString(dt.Tables[0].Rows[0]["SSN"]);
+                SSN = Convert.ToString(ds.Tables[0].Rows[0]["SSN"]);
                 this.DialogResult = DialogResult.OK;
             }
             else

@@ -77,7 +77,7 @@ namespace RALDALIN.HrCalendar.DAO
     /// </summary>
     public class HRposition : HRDao
     {
-        public DataSet getPostion()
+        public DataSet getPosition()
         {
             return new HRCompany().getPositionList();
         }
@@ -104,7 +104,7 @@ namespace RALDALIN.HrCalendar.DAO
     /// </summary>
     public class HRFrequency : HRDao
     {
-        public DataSet getFrequecyList()
+        public DataSet getFrequencyList()
         {
             return new HRCompany().getPaymentFrequenciesList();
         }
@@ -131,7 +131,7 @@ namespace RALDALIN.HrCalendar.DAO
     /// </summary>
     public class HRCompanybenylist : HRDao
     {
-        public DataSet getCompnayList()
+        public DataSet getCompanyList()
         {
             return new HRCompany().getBenefitsList();
         }

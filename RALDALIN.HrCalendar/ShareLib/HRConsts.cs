@@ -30,7 +30,7 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string deleteAbsenceFailureTitle = "Delete Failed";
 
         public const string deleteEmployeeMsg = "Do you want to delete this employee and all of the employee's calendar entries?";
-        public const string deleteEmpoyeeTitle = "Delete Employee";
+        public const string deleteEmployeeTitle = "Delete Employee";
         public const string SearchLastMsg = "No employee has that last name.";
 
         public const string personTitle = "Personal Information";
@@ -50,7 +50,7 @@ namespace RALDALIN.HrCalendar.ShareLib
         public const string deleteBenefitTitle = "Delete Benefit";
 
         public const string salaryEntryDataMsg = "Please enter a valid date.";
-        public const string salaryEntryAoumntMsg = "Please enter a valid amount.";
+        public const string salaryEntryAmountMsg = "Please enter a valid amount.";
         public const string deleteSalaryHistoryMsg = "Do you want to delete the selected salary entry?";
         public const string deleteSalaryTitle = "Delete Salary Entry";
 
