@@ -9,7 +9,7 @@ using CrystalDecisions.Shared;
 namespace RALDALIN.HrCalendar
 {
     /// <summary>
-    /// Summary description for CacheHOLLIST.
+    /// Summary description for CachedHOLLIST.
     /// </summary>
     [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
     public class CachedHOLLIST : Component, ICachedReport

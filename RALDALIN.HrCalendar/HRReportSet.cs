@@ -737,12 +737,12 @@ namespace RALDALIN.HrCalendar
 			{
 				// NewRow only creates a detached row with this table's schema. It does not join
 				// the table until Rows.Add below.
-				HRReportSet.PERSON4Row pERSON4Row = (HRReportSet.PERSON4Row)this.NewRow();
+				HRReportSet.PERSON4Row rowPERSON4Row = (HRReportSet.PERSON4Row)this.NewRow();
 				// The values are set by position, so this array must list them in the same order
 				// as the table's columns. If you reorder a parameter or a column, values land in
 				// the wrong fields without any error, or the assignment throws when a value cannot
 				// be converted to that column's type.
-				pERSON4Row.ItemArray = new object[]
+				rowPERSON4Row.ItemArray = new object[]
 				{
 					LAST_NAME,
 					FIRST_NAME,
@@ -800,8 +800,8 @@ namespace RALDALIN.HrCalendar
 				// notifications. The add fails if the row breaks a constraint, such as a duplicate
 				// primary key value. In that case the caller gets an exception, and the detached
 				// row is left unused.
-				this.Rows.Add(pERSON4Row);
-				return pERSON4Row;
+				this.Rows.Add(rowPERSON4Row);
+				return rowPERSON4Row;
 			}
 
 			[DebuggerNonUserCode]
@@ -829,11 +829,11 @@ namespace RALDALIN.HrCalendar
 			{
 				// base.Clone copies the schema into a new instance made by CreateInstance, which
 				// is why the cast to this type succeeds.
-				HRReportSet.PERSON4DataTable pERSON4DataTable = (HRReportSet.PERSON4DataTable)base.Clone();
+				HRReportSet.PERSON4DataTable cln = (HRReportSet.PERSON4DataTable)base.Clone();
 				// The clone's column fields start out empty. They must be rebound to the clone's
 				// own columns, not shared with this table.
-				pERSON4DataTable.InitVars();
-				return pERSON4DataTable;
+				cln.InitVars();
+				return cln;
 			}
 
 			[DebuggerNonUserCode]

@@ -3,7 +3,7 @@ namespace RALDALIN.HrCalendar.Entity
     /// <summary>   
     /// OfficeBranch Entity 
     /// 
-    /// Maintains properties of BranchMaster Table
+    /// Maintains properties of the BRANCH table
     /// </summary> 
     public class OfficeBranch
     {

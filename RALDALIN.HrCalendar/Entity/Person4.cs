@@ -13,7 +13,7 @@ namespace RALDALIN.HrCalendar.Entity
         private string _FIRST_NAME;
         private string _EMPLOY_ID;
         /// <summary>
-        /// The form's blank value for this field is the mask "   -  -", not an empty string. isNull
+        /// The form's blank value for this field is the mask "   -  -", not an empty string. isBlank
         /// relies on that mask.
         /// </summary>
         private string _SSN;
@@ -23,7 +23,7 @@ namespace RALDALIN.HrCalendar.Entity
         private string _STATE;
         private string _ZIP;
         /// <summary>
-        /// The form's blank value for both phone numbers is the mask "(   )    -". isNull compares
+        /// The form's blank value for both phone numbers is the mask "(   )    -". isBlank compares
         /// against that mask.
         /// </summary>
         private string _HOME_PHONE;
@@ -79,7 +79,7 @@ namespace RALDALIN.HrCalendar.Entity
 
         /// <summary>
         /// Leaves every string and object field null, every decimal at zero and every flag false.
-        /// Callers must fill the fields in before calling isNull or Equals.
+        /// Callers must fill the fields in before calling isBlank or Equals.
         /// </summary>
         public Person4()
         { 
@@ -87,13 +87,13 @@ namespace RALDALIN.HrCalendar.Entity
 
         /// <summary>
         /// Stores every argument as given, without validation, trimming or copying. The constructor
-        /// does not check that date objects or strings are non-null, yet isNull and Equals both
+        /// does not check that date objects or strings are non-null, yet isBlank and Equals both
         /// require that.
         /// </summary>
         public Person4(String lastname, String firstname, String employeeid, string ssn, string addr1, string addr2, string city,
             string state, string zip, string homephone, string workphone, decimal deptid, decimal posnid, object birth, object hire, object terminate, Boolean customflg, decimal customhr,
             decimal branchid, decimal eeoraceid, decimal eeoservid, decimal jobstatid, Boolean securclr, object securdat, string maritlsta, string drivelic, string drivest, object driveexp, Boolean disabled, 
-            string disablity, Boolean i9flag, object i9exp, Boolean benyflag, decimal stexemps, decimal fedexemps, string military, string spouse, object spousebd, string spousessn, object lastrevu, 
+            string disability, Boolean i9flag, object i9exp, Boolean benyflag, decimal stexemps, decimal fedexemps, string military, string spouse, object spousebd, string spousessn, object lastrevu, 
             object nextrevu, string emergcont, string emergaddr, string emergph1, string emergph2, string pager, string cellular, string email, string notes1, string notes2, string notes3)
         {
             _LAST_NAME = lastname;
@@ -125,7 +125,7 @@ namespace RALDALIN.HrCalendar.Entity
             _DRIVE_ST = drivest;
             _DRIVE_EXP = driveexp;
             _DISABLED = disabled;
-            _DISABILITY = disablity;
+            _DISABILITY = disability;
             _I_9_FLAG = i9flag;
             _I_9_EXP = i9exp;
             _BENY_FLAG = benyflag;
@@ -412,9 +412,9 @@ namespace RALDALIN.HrCalendar.Entity
         /// Tests the person passed in, not this instance, so it can be called on any Person4
         /// object. It returns false for any field that differs from the blank form values.
         /// </summary>
-        public Boolean isNull(Person4 person)
+        public Boolean isBlank(Person4 person)
         {
-            Boolean b = false;
+            Boolean blank = false;
             // A record counts as blank only when every listed field holds exactly what an
             // untouched entry form yields: empty text, the bare masks "   -  -" for SSN and "(   )
             // -" for both phones, and dates whose ToString() is empty. A mask with a single stray
@@ -424,14 +424,13 @@ namespace RALDALIN.HrCalendar.Entity
             person.HIRE.ToString().Length == 0 && person.TERMINATE.ToString().Length == 0 )
             {
                 // Checked after the text fields, so a record is blank only if the custom flag is
-                // also off and CUSTOM_HR is zero. The flag is matched as the text "False", which
-                // is what Boolean.ToString() yields for false.
-                if (person.CUSTOM_FLG.ToString().Equals("False") && person.CUSTOM_HR == 0)
+                // also off and CUSTOM_HR is zero.
+                if (!person.CUSTOM_FLG && person.CUSTOM_HR == 0)
                 {
-                    b = true;
+                    blank = true;
                 }
             }
-            return b;
+            return blank;
         }
 
 
