@@ -299,8 +299,8 @@ namespace RALDALIN.HrCalendar
 				}
 			}
 
-			// The separator holds "[" until the first code is written and "," after that. With Absent and
-			// Sick checked the list becomes ["A","S"].
+			// The separator holds "[" until the first code is written and "," after that. With
+			// Absent and Sick checked the list becomes ["A","S"].
 			string separator = "[";
 			selection += " and ({View_Absent.CODE} in ";
 			if (checkBoxAbsent.Checked)
@@ -376,8 +376,8 @@ namespace RALDALIN.HrCalendar
 				selection = selection + separator + "\"Z\"";
 				separator = ",";
 			}
-			// If no code is checked, the separator is still "[". The ["-"] list keeps the syntax valid and
-			// lets only code "-" through.
+			// If no code is checked, the separator is still "[". The ["-"] list keeps the syntax
+			// valid and lets only code "-" through.
 			if (separator.Equals("["))
 			{
 				selection += "[\"-\"])";

@@ -160,8 +160,8 @@ namespace ZenmeBex
             switch (icon)
             {
                 case MessageBoxIcon.Hand: // Error
-                    // systemIcon is declared in this case, but the whole switch shares one scope, so the
-                    // later cases reuse it.
+                    // systemIcon is declared in this case, but the whole switch shares one scope, so
+                    // the later cases reuse it.
                     Icon systemIcon = SystemIcons.Error;
                     pbIcon.Image = systemIcon.ToBitmap();
                     break;
