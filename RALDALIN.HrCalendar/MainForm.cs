@@ -776,10 +776,8 @@ namespace RALDALIN.HrCalendar
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            frmEmployeeList employeeList = null;
-
-                employeeList = new frmEmployeeList();
-                employeeList.ShowDialog();
+            frmEmployeeList employeeList = new frmEmployeeList();
+            employeeList.ShowDialog();
         }
 
         private void NextEmployee_Click(object sender, EventArgs e)
@@ -1037,15 +1035,14 @@ namespace RALDALIN.HrCalendar
                 absenceCalendar.SSN = this.SSN;
                 absenceCalendar.Show();
 
-                int res = 0;
                 // Every open absence calendar is switched to the current employee and year, so all
                 // of them match what Print produces.
-                for (res = 0; res < MdiChildren.Length; res++)
+                for (int i = 0; i < MdiChildren.Length; i++)
                 {
-                    if (MdiChildren[res] is RALDALIN.HrCalendar.frmReportAbSence)
+                    if (MdiChildren[i] is RALDALIN.HrCalendar.frmReportAbSence)
                     {
-                        ((RALDALIN.HrCalendar.frmReportAbSence)MdiChildren[res]).SSN = this.SSN;
-                        ((RALDALIN.HrCalendar.frmReportAbSence)MdiChildren[res]).year = wich.year;
+                        ((RALDALIN.HrCalendar.frmReportAbSence)MdiChildren[i]).SSN = this.SSN;
+                        ((RALDALIN.HrCalendar.frmReportAbSence)MdiChildren[i]).year = wich.year;
                     }
                         
                 }
