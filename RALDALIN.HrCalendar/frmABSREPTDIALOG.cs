@@ -457,7 +457,6 @@ namespace RALDALIN.HrCalendar
 			set_MultipleEmp(true);
 			checkBoxPage.Enabled = true;
 			checkBoxOmitTerEmp.Visible = true;
-			checkBoxOmitTerEmp.Visible = true;
 		}
 
 		private void radioButtonAllEmp_Click(object sender, EventArgs e)
@@ -531,7 +530,6 @@ namespace RALDALIN.HrCalendar
 			// For a single employee, terminated status does not hide that person's own records.
 			checkBoxOmitTerEmp.Checked = false;
 			checkBoxPage.Enabled = false;
-			checkBoxOmitTerEmp.Visible = true;
 			checkBoxOmitTerEmp.Visible = true;
 		}
 

@@ -264,11 +264,9 @@ namespace RALDALIN.HrCalendar
             // These handlers assume the sender is a DateTimePicker; any other sender throws on the
             // cast.
             DateTimePicker dtpDate = (DateTimePicker)sender;
-            {
-                // Delete blanks only the display. The picker's Value is unchanged, but its text no
-                // longer parses on OK.
-                if (e.KeyValue == Convert.ToInt32(Keys.Delete)) { dtpDate.CustomFormat = " "; }
-            }
+            // Delete blanks only the display. The picker's Value is unchanged, but its text no
+            // longer parses on OK.
+            if (e.KeyValue == Convert.ToInt32(Keys.Delete)) { dtpDate.CustomFormat = " "; }
         }
 
         /// <summary>
@@ -278,8 +276,7 @@ namespace RALDALIN.HrCalendar
         private void txtStartDay_KeyPress(object sender, KeyPressEventArgs e)
         {
             DateTimePicker dtpDate = (DateTimePicker)sender;
-
-            { dtpDate.CustomFormat = "MM/dd/yyyy"; }
+            dtpDate.CustomFormat = "MM/dd/yyyy";
         }
 
         /// <summary>
@@ -288,7 +285,7 @@ namespace RALDALIN.HrCalendar
         private void txtStartDay_ValueChanged(object sender, EventArgs e)
         {
             DateTimePicker dtpDate = (DateTimePicker)sender;
-            { dtpDate.CustomFormat = "MM/dd/yyyy"; }
+            dtpDate.CustomFormat = "MM/dd/yyyy";
         }
         #endregion
     
