@@ -218,11 +218,11 @@ namespace RALDALIN.HrCalendar
 
                 // The binding source is reset to EmployeeTable first, so Find searches the current
                 // table. A result of -1 keeps the old position.
-                bindSourcePosition = bindingSourceEmployee.Find("SSN", personalInfo.ssn.ToString());
+                bindSourcePosition = bindingSourceEmployee.Find("SSN", personalInfo.ssn);
                 if (bindSourcePosition != -1)
                 {
                     bindingSourceEmployee.Position = bindSourcePosition;
-                    SSN = personalInfo.ssn.ToString();
+                    SSN = personalInfo.ssn;
                     setTitle(SSN);
 
                 }
@@ -878,11 +878,11 @@ namespace RALDALIN.HrCalendar
                 {
                     // An SSN that is not in the loaded table leaves the current employee
                     // unchanged.
-                    bindSourcePosition = bindingSourceEmployee.Find("SSN", searchName.SSN.ToString());
+                    bindSourcePosition = bindingSourceEmployee.Find("SSN", searchName.SSN);
                     if (bindSourcePosition != -1)
                     {
                         bindingSourceEmployee.Position = bindSourcePosition;
-                        SSN = searchName.SSN.ToString();
+                        SSN = searchName.SSN;
                         setTitle(SSN);
 
                     }
@@ -914,7 +914,7 @@ namespace RALDALIN.HrCalendar
                     bindingSourceEmployee.DataSource = EmployeeTable;
 
                     // Realigns the binding with the SSN the calendar ended on.
-                    bindSourcePosition = bindingSourceEmployee.Find("SSN", SSN.ToString());
+                    bindSourcePosition = bindingSourceEmployee.Find("SSN", SSN);
                     if (bindSourcePosition != -1)
                     {
                         bindingSourceEmployee.Position = bindSourcePosition;
@@ -1548,7 +1548,7 @@ namespace RALDALIN.HrCalendar
                 frm.setReportDataSet(null);
                 frm.setReportSelectionFormula(wich.selection);
                 // An empty sTempFor falls back to wich.formula for the abscodes formula.
-                if (wich.sTempFor.ToString().Length == 0)
+                if (wich.sTempFor.Length == 0)
                 {
                     frm.setFormula("abscodes", wich.formula);
                 }
