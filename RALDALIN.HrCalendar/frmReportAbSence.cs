@@ -80,13 +80,13 @@ namespace RALDALIN.HrCalendar {
 		}
 		#endregion
 		private void frmReportAbSence_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
-			Size ss = new System.Drawing.Size(AutoScrollPosition);
+			Size scroll = new System.Drawing.Size(AutoScrollPosition);
 			Graphics gfx = e.Graphics;
 			gfx.Clear(Color.White);
 			gfx.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
 			// Translating by AutoScrollPosition, which is zero or negative once scrolled, lets
 			// everything below draw in fixed page coordinates and still scroll with the form.
-			if (e.ClipRectangle.Top + ss.Width < 1000 || e.ClipRectangle.Left + ss.Height < 2000) {
+			if (e.ClipRectangle.Top + scroll.Width < 1000 || e.ClipRectangle.Left + scroll.Height < 2000) {
 				drawAll(gfx);
 			}
 		}

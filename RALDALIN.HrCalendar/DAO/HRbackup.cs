@@ -15,9 +15,9 @@ namespace RALDALIN.HrCalendar.DAO
         {
             DataSet backup = new DataSet("HRcalendar");
             using (MySqlConnection connection = open())
-                foreach (DataRow table in getTable("SHOW TABLES").Rows)
+                foreach (DataRow name in getTable("SHOW TABLES").Rows)
                 {
-                    DataTable rows = backup.Tables.Add(table[0].ToString());
+                    DataTable rows = backup.Tables.Add(name[0].ToString());
                     new MySqlDataAdapter(command(connection, "SELECT * FROM `" + rows.TableName + "`", new object[0])).Fill(rows);
                     foreach (DataColumn column in rows.Columns)
                         if (column.DataType == typeof(DateTime))
